@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using CalvaRo.Downloads;
+using CalvaRo.EscapeProtocol;
+using CalvaRo.LoggerHeaders;
+using CalvaRo.SerialCommunications;
+using CalvaRo.SerialCommunications.Data;
+using CalvaRo.SerialCommunications.LegacyData;
+using CalvaRo.Extensions;
+using CalvaRo.Tasks;
+
+namespace CalvaRo.DownloadRealtimeValues;
+
+/// <summary>
+/// Background worker that downloads the generic header once and reports whether the unit is a
+/// controller.
+/// </summary>
+public class RealtimeValuesSelectorWorker : SingleTask
+{
+    private readonly SelectorEventArgs mSelector;
+    private readonly GenericHeader mGenericHeader;
+    private readonly SingleHeaderParams mGenericHeaderDownloadParams;
+
+    /// <summary>
+    /// Fired when the download is completed
+    /// </summary>
+    public event EventHandler<SelectorEventArgs> SelectionCompleted;
+
+    public RealtimeValuesSelectorWorker() : base(3000)
+    {
+        mSelector = new SelectorEventArgs();
+        mGenericHeader = new GenericHeader();
+        mGenericHeaderDownloadParams = new SingleHeaderParams(mGenericHeader, 350, "Generic Header", new BinaryByteCommandMessage { CommandCode = 103 });
+        ComPort = "COM1";
+    }
+
+    public string ComPort { get; set; }
+
+    protected override void Run()
+    {
+        try
+        {
+            var serialPortManager = new SerialPortManager();
+            var commandManager = new CommandManager(serialPortManager);
+            var escapeProcessor = new EscapeProtocolProcessor();
+            serialPortManager.Open(ComPort);
+
+            // Here "result" true also means failure; it starts as failure so an error is reported
+            // if no attempt ever clears it.
+            var result = true;
+            string error = "Unknown Error";
+
+            for (var tryCount = 0; tryCount < 5; tryCount++)
+            {
+                result = false;
+                error = string.Empty;
+
+                try
+                {
+                    Download(ref result, ref error, serialPortManager, commandManager, escapeProcessor, mGenericHeaderDownloadParams);
+                }
+                catch (Exception e)
+                {
+                    result = true;
+                    // Keeps the full exception text, including the stack trace, as the error
+                    // message.
+                    error = e.ToString();
+                }
+                if (!result)
+                {
+                    break;
+                }
+            }
+
+            // IsController is only updated on success; on failure it keeps whatever value it had
+            // before.
+            if (!result)
+            {
+                mSelector.IsController = mGenericHeader.IsController();
+                mSelector.HasError = false;
+                mSelector.Error = string.Empty;
+            }
+            else
+            {
+                mSelector.HasError = true;
+                mSelector.Error = error;
+            }
+
+            // Not reached if an earlier step throws, in which case the port stays open.
+            serialPortManager.Close();
+        }
+        catch (Exception e)
+        {
+            mSelector.HasError = true;
+            mSelector.Error = e.Message;
+        }
+
+        // Always raised once per run, both on success and on error.
+        SelectionCompleted?.Invoke(this, mSelector);
+    }
+
+    private void Download(ref bool error, ref string errorMsg, SerialPortManager serialPortManager,
+        CommandManager commandManager, EscapeProtocolProcessor escapeProcessor, DownloadParams downloadParams)
+    {
+        if (IsCancellationRequested)
+        {
+            error = true;
+            errorMsg = "Download cancelled!";
+            return;
+        }
+
+        var prefixBytes = CommandManager.CreateBinaryCommandPrefixBytes();
+        var commandBytes = CommandManager.CreateBinaryCommandBytes(downloadParams.BinaryCommandMessage);
+
+        commandManager.SendAsciiCommandBytes(prefixBytes);
+        serialPortManager.DiscardInBuffer();
+        commandManager.SendBinaryCommandBytes(commandBytes);
+
+        var binaryBlocks = new List<LegacyBinaryBlock>();
+        var offset = 0u;
+
+        while (!IsCancellationRequested)
+        {
+            // Fixed delay before each read, twice the header's wait time.
+            Thread.Sleep(downloadParams.WaitTimeMs * 2);
+
+            var receivedBytes = commandManager.ReceiveReplyBytes(4000);
+            var unEscapedBytes = escapeProcessor.UnEscape(receivedBytes, 0, receivedBytes.Length);
+
+            if (unEscapedBytes.Length == 0)
+            {
+                error = true;
+                errorMsg = "Failed to receive a full frame when downloading " + downloadParams.Title;
+                break;
+            }
+
+            var data = new byte[unEscapedBytes.Length - 2];
+            Array.Copy(unEscapedBytes, 0, data, 0, data.Length);
+            EscapeProtocolProcessor.CalculateChecksum(data, out var crc1, out var crc2);
+            // The two trailing checksum bytes are compared in reverse order, last byte against
+            // crc1.
+            if ((crc1 != unEscapedBytes[^1]) || (crc2 != unEscapedBytes[^2]))
+            {
+                error = true;
+                errorMsg = "CRC error occurs when downloading " + downloadParams.Title;
+                break;
+            }
+
+            var b = new LegacyBinaryBlock();
+            b.DeserializeFromBytes(data);
+            binaryBlocks.Add(b);
+
+            // The ack carries the total byte count received so far, including this block.
+            commandManager.SendBinaryAckNack(6, offset + (uint)b.Header.Length);
+
+            offset += (uint)b.Header.Length;
+
+            // Type 1 marks the final block and ends the transfer.
+            if (b.Header.Type == 1)
+            {
+                break;
+            }
+        }
+
+        if (error)
+        {
+            return;
+        }
+
+        if (binaryBlocks.Count <= 0)
+        {
+            error = true;
+            errorMsg = "Received no data when downloading " + downloadParams.Title;
+            return;
+        }
+
+        if (downloadParams is SingleHeaderParams singleHeaderParams)
+        {
+            /*
+                *  Combine binary block to one data array.
+                */
+            var allData = new byte[binaryBlocks.Sum(binaryBlock => binaryBlock.Data.Length)];
+            var dataIndex = 0;
+            for (var i = 0; i < binaryBlocks.Count; i++)
+            {
+                Array.Copy(binaryBlocks[i].Data, 0, allData, dataIndex, binaryBlocks[i].Data.Length);
+                dataIndex += binaryBlocks[i].Data.Length;
+            }
+
+            // Fills mGenericHeader in place, which Run then queries for IsController.
+            singleHeaderParams.Header.DeserializeFromBytes(allData);
+        }
+    }
+
+}
