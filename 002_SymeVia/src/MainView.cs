@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace SymeVia
 {
     using DevExpress.XtraBars.Ribbon;
-    using SymeViaCommon;
+    using static SymeVia.SymeViaCommon;
     using SymeVia.LoggerConfigurations;
     using SymeVia.RegistryManagement;
     using SymeVia.SerialPorts;
@@ -592,7 +592,7 @@ namespace SymeVia
             // ResetControls runs only after a port is found, so it hides the previous
             // configuration and disables Send until the new download succeeds.
             this.ResetControls();
-            this.mDownloadLoggerConfigWorker.Start();
+            this.mDownloadLoggerConfigWorker.Start(TaskCreationOptions.None);
             this.mProgressTimer.Start();
         }
 
@@ -768,7 +768,7 @@ namespace SymeVia
             this.mSerialPortOwnerMonitor.ComPort = this.mRealtimeValuesSelectorWorker.ComPort;
             this.mStatusToolStripLabel.Text = "Detecting logger ...";
             this.mImageToolStripLabel.Image = Properties.Resources.GreenBall16;
-            this.mRealtimeValuesSelectorWorker.Start();
+            this.mRealtimeValuesSelectorWorker.Start(TaskCreationOptions.None);
         }
 
         private void OnAboutBarButtonItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -868,7 +868,7 @@ namespace SymeVia
             // The port is claimed only after validation passes, so an early return leaves the port
             // free.
             this.mSerialPortOwnerMonitor.TakePort(SerialPortOwner.ConfigureUploader);
-            this.mUploadLoggerConfigWorker.Start();
+            this.mUploadLoggerConfigWorker.Start(TaskCreationOptions.None);
         }
 
         private void OnUploadLoggerConfigWorkerUploadError(object sender, UploadLoggerConfigErrorEventArgs e)

@@ -200,7 +200,7 @@ namespace CalvaRo.Calibrations
                     Array.Copy(frameBytes, 0, checkSumBytes, 0, checkSumBytes.Length);
                     EscapeProtocolProcessor.CalculateChecksum(checkSumBytes, out byte checksum1, out byte checksum2);
 
-                    if ((checksum1 == frameBytes[^1]) && (checksum2 == frameBytes[^2]))
+                    if ((checksum1 == frameBytes[frameBytes.Length - 1]) && (checksum2 == frameBytes[frameBytes.Length - 2]))
                     {
                         var replyLegacyBinaryBlock = new CalvaRo.SerialCommunications.LegacyData.LegacyBinaryBlock();
                         replyLegacyBinaryBlock.DeserializeFromBytes(checkSumBytes);

@@ -196,7 +196,7 @@ namespace CalvaRo.DownloadLoggerConfig
 
                     // The checksum bytes are stored in reverse order: checksum1 is the final byte
                     // and checksum2 the one before it.
-                    if ((checksum1 == frameBytes[^1]) && (checksum2 == frameBytes[^2]))
+                    if ((checksum1 == frameBytes[frameBytes.Length - 1]) && (checksum2 == frameBytes[frameBytes.Length - 2]))
                     {
                         var replyLegacyBinaryBlock = new CalvaRo.SerialCommunications.LegacyData.LegacyBinaryBlock();
                         replyLegacyBinaryBlock.DeserializeFromBytes(checkSumBytes);

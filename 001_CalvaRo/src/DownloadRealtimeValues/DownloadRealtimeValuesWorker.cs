@@ -186,7 +186,7 @@ public class DownloadRealtimeValuesWorker : SingleTask
             EscapeProtocolProcessor.CalculateChecksum(data, out var crc1, out var crc2);
             // The checksum bytes are stored in reverse order: crc1 is the last byte and crc2 the
             // one before it.
-            if ((crc1 != unEscapedBytes[^1]) || (crc2 != unEscapedBytes[^2]))
+            if ((crc1 != unEscapedBytes[unEscapedBytes.Length - 1]) || (crc2 != unEscapedBytes[unEscapedBytes.Length - 2]))
             {
                 error = true;
                 errorMsg = "CRC error occurs when downloading " + downloadParams.Title;

@@ -141,7 +141,7 @@ public class RealtimeValuesSelectorWorker : SingleTask
             EscapeProtocolProcessor.CalculateChecksum(data, out var crc1, out var crc2);
             // The two trailing checksum bytes are compared in reverse order, last byte against
             // crc1.
-            if ((crc1 != unEscapedBytes[^1]) || (crc2 != unEscapedBytes[^2]))
+            if ((crc1 != unEscapedBytes[unEscapedBytes.Length - 1]) || (crc2 != unEscapedBytes[unEscapedBytes.Length - 2]))
             {
                 error = true;
                 errorMsg = "CRC error occurs when downloading " + downloadParams.Title;

@@ -14,7 +14,7 @@ namespace CalvaRo.LoggerHeaders
         {
             SMSEnableTime = 0;
             SMSNumberBytes = new byte[20];
-            Array.Clear(SMSNumberBytes);
+            Array.Clear(SMSNumberBytes, 0, SMSNumberBytes.Length);
         }
         public AlarmSMSHeader(AlarmSMSHeader alarmSMSHeader) : this()
         {

@@ -81,7 +81,7 @@ namespace CalvaRo.LoggerHeaders
             // Padding that keeps the block at its fixed size. It is read and written as-is so a
             // round trip keeps whatever the device stored there.
             ReservedBytes = new byte[156];
-            Array.Clear(ReservedBytes);
+            Array.Clear(ReservedBytes, 0, ReservedBytes.Length);
         }
         public AlarmsCoreHeader(AlarmsCoreHeader alarmsHeader) : this()
         {

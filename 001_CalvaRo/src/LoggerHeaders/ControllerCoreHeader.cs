@@ -59,12 +59,12 @@ public class ControllerCoreHeader : ISerializable
         OffsetOverridePressure = 0;
         OffsetOverrideDuration = 0;
         Reserveds = new byte[64];
-        Array.Clear(Reserveds);
+        Array.Clear(Reserveds, 0, Reserveds.Length);
         NumberOfControlProfilesPrNc = 5;
         ActiveControlProfile = 0;
 
         ReservedBytes = new byte[126];
-        Array.Clear(ReservedBytes);
+        Array.Clear(ReservedBytes, 0, ReservedBytes.Length);
 
         // Set Up the Default Daylight Savings State and Times
         CreateDefaultDaylightSavingTable();

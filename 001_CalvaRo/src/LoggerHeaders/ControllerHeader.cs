@@ -1,6 +1,4 @@
 using System;
-using CalvaRo.Data;
-using CalvaRo.Lib;
 using CalvaRo.SerialCommunications;
 using CalvaRo.SerialCommunications.Data;
 using CalvaRo.SerialCommunications.Uploads;
@@ -42,7 +40,7 @@ namespace CalvaRo.LoggerHeaders
             {
                 NumberOfControlProfilesPrNc = 5,
                 ActiveControlProfile = 0,
-                ControllerType = (byte)ControllerTypes.FlowModulation,
+                ControllerType = (byte)ControllerTypes.TypeFullModulation,
                 ActuatorPolarity = 1
             };
 
@@ -86,12 +84,12 @@ namespace CalvaRo.LoggerHeaders
         /// <returns></returns>
         public ControllerTypes GetControllerType()
         {
-            // Any stored type above ExternalControl is rewritten to NoControl in the header
+            // Any stored type above TypeFullModulation is rewritten to TypeNoController in the header
             // itself, so this getter changes state as well as reading it.
-            if (ControllerCoreHeader.ControllerType > (byte)ControllerTypes.ExternalControl)
+            if (ControllerCoreHeader.ControllerType > (byte)ControllerTypes.TypeFullModulation)
             {
                 // For compatibility with old firmware
-                ControllerCoreHeader.ControllerType = (byte)ControllerTypes.NoControl;
+                ControllerCoreHeader.ControllerType = (byte)ControllerTypes.TypeNoController;
             }
             return (ControllerTypes)ControllerCoreHeader.ControllerType;
         }

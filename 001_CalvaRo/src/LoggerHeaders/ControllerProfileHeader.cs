@@ -33,9 +33,9 @@ namespace CalvaRo.LoggerHeaders
                 FlowTables[i] = new FlowTableHeader();
             }
             CommentBytes = new byte[16];
-            Array.Clear(CommentBytes);
+            Array.Clear(CommentBytes, 0, CommentBytes.Length);
             ReservedBytes = new byte[33];
-            Array.Clear(ReservedBytes);
+            Array.Clear(ReservedBytes, 0, ReservedBytes.Length);
         }
 
         /// <summary>

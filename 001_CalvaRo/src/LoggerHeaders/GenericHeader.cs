@@ -19,7 +19,7 @@ namespace CalvaRo.LoggerHeaders
             AlarmHeader.Header.Type = 1;
             ControllerHeader = new ModuleHeader();
             ReservedBytes = new byte[226];
-            Array.Clear(ReservedBytes);
+            Array.Clear(ReservedBytes, 0, ReservedBytes.Length);
         }
 
         /// <summary>

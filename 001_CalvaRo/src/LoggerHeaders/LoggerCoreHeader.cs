@@ -83,7 +83,7 @@ namespace CalvaRo.LoggerHeaders
             Header = new HeaderHeader();
             //LoggerIDs = 0x20-0x5f 64
             LoggerIDs = new byte[64];
-            Array.Clear(LoggerIDs);
+            Array.Clear(LoggerIDs, 0, LoggerIDs.Length);
             LoggerSerial = 0;
             LoggerDOM0x = 0;
             LoggerDOM1x = 0;
@@ -92,7 +92,7 @@ namespace CalvaRo.LoggerHeaders
             DiagnosticsStatus = 0;
 
             RealTimes = new byte[6];//0x110-0x115
-            Array.Clear(RealTimes);
+            Array.Clear(RealTimes, 0, RealTimes.Length);
             // These are the defaults for a new header: 4 hardware channels, 8 recording channels,
             // flow modes 3 and a PIT divider of 1. Everything else starts at zero.
             HardwareChannels = 4;
@@ -101,11 +101,11 @@ namespace CalvaRo.LoggerHeaders
             Battery1 = new BatteryHeader();
             Battery2 = new BatteryHeader();
             ScratchPads = new byte[256];
-            Array.Clear(ScratchPads);
+            Array.Clear(ScratchPads, 0, ScratchPads.Length);
 
             DisplayType = 0;
             DisplayEnables = new byte[16];
-            Array.Clear(DisplayEnables);
+            Array.Clear(DisplayEnables, 0, DisplayEnables.Length);
             SupportedDataDnlds = 0;
             FlowModes = 3;
 
@@ -114,22 +114,22 @@ namespace CalvaRo.LoggerHeaders
             PitPulseDivider = 1;
 
             Reserveds = new byte[15];
-            Array.Clear(Reserveds);
+            Array.Clear(Reserveds, 0, Reserveds.Length);
 
             //24C04 eeprom limits the following data, but transmit anyway
             //0x200-0x20f
             ProductTypes = new byte[16]; //2 * 8
-            Array.Clear(ProductTypes);
+            Array.Clear(ProductTypes, 0, ProductTypes.Length);
             //0x210-0x214 
             FirmwareVersions = new byte[5];
-            Array.Clear(FirmwareVersions);
+            Array.Clear(FirmwareVersions, 0, FirmwareVersions.Length);
             //0x215 MODEM TYPE (0) = NONE / (1) = ASYNC / (2) = BISYNC
             ModemType = 0;
             //0x216-0x217
             ModemBaudRate = 0;
             //0x218-0x26f
             ReservedBytes = new byte[88];
-            Array.Clear(ReservedBytes);
+            Array.Clear(ReservedBytes, 0, ReservedBytes.Length);
         }
 
 

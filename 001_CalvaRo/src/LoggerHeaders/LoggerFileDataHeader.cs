@@ -172,7 +172,7 @@ namespace CalvaRo.LoggerHeaders
 
 			ScratchPads = new byte[128];
 			// The new array is already all zero, so this clear only restates that default.
-			Array.Clear(ScratchPads);
+			Array.Clear(ScratchPads, 0, ScratchPads.Length);
 		}
 
 		/// <summary>

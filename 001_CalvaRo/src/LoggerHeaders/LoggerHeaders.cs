@@ -7,7 +7,9 @@ namespace CalvaRo.LoggerHeaders {
         Recording = 0x01,
         Waiting = 0x02,
         Stopped = 0x04,
-        Disabled = 0x08
+        Disabled = 0x08,
+        PostCollect = 0x10,
+        Uploading = 0x20
     }
 
     /// <summary>

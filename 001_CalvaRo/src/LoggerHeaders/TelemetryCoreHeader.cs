@@ -45,10 +45,10 @@ namespace CalvaRo.LoggerHeaders
             // Text fields are fixed-width byte buffers. Shorter text is padded with NUL bytes,
             // except the FTP/HTTP fields, which are padded with spaces.
             LoggerSIMNumberBytes = new byte[20];
-            Array.Clear(LoggerSIMNumberBytes);
+            Array.Clear(LoggerSIMNumberBytes, 0, LoggerSIMNumberBytes.Length);
 
             APNBytes = new byte[128];
-            Array.Clear(APNBytes);
+            Array.Clear(APNBytes, 0, APNBytes.Length);
 
             CallOut1 = new CallOutHeader();
             CallOut2 = new CallOutHeader();
@@ -57,29 +57,29 @@ namespace CalvaRo.LoggerHeaders
             PowerWindows = new PowerWindowHeader[] { new PowerWindowHeader(), new PowerWindowHeader(), new PowerWindowHeader(), new PowerWindowHeader() };
 
             TelNumber1Bytes = new byte[20];
-            Array.Clear(TelNumber1Bytes);
+            Array.Clear(TelNumber1Bytes, 0, TelNumber1Bytes.Length);
 
             TelNumber2Bytes = new byte[20];
-            Array.Clear(TelNumber2Bytes);
+            Array.Clear(TelNumber2Bytes, 0, TelNumber2Bytes.Length);
 
             FtpHttp1Bytes = new byte[64];
-            Array.Clear(FtpHttp1Bytes);
+            Array.Clear(FtpHttp1Bytes, 0, FtpHttp1Bytes.Length);
 
             FtpPath1Bytes = new byte[32];
-            Array.Clear(FtpPath1Bytes);
+            Array.Clear(FtpPath1Bytes, 0, FtpPath1Bytes.Length);
 
             FtpHttp2Bytes = new byte[64];
-            Array.Clear(FtpHttp2Bytes);
+            Array.Clear(FtpHttp2Bytes, 0, FtpHttp2Bytes.Length);
 
             FtpPath2Bytes = new byte[32];
-            Array.Clear(FtpPath2Bytes);
+            Array.Clear(FtpPath2Bytes, 0, FtpPath2Bytes.Length);
 
             // Default of 2 call-outs per day, used until a block is read or copied in.
             MaxCalloutsPerDay = 2;
 
             TimeServerIPAdressBytes = new byte[32];
 
-            Array.Clear(TimeServerIPAdressBytes);
+            Array.Clear(TimeServerIPAdressBytes, 0, TimeServerIPAdressBytes.Length);
 
             TimeServerPort = 0;
             UTCTimeShift = 0;
@@ -91,7 +91,7 @@ namespace CalvaRo.LoggerHeaders
             // Trailing padding that fills the block out to its fixed size. Its contents are kept
             // through a read and write.
             ReservedBytes = new byte[35];
-            Array.Clear(ReservedBytes);
+            Array.Clear(ReservedBytes, 0, ReservedBytes.Length);
         }
 
         public TelemetryCoreHeader(TelemetryCoreHeader telemetryHeader) : this()

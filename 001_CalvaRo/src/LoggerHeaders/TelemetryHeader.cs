@@ -634,7 +634,7 @@ public class TelemetryHeader {
     /// <param name="commandArray"></param>
     /// <param name="callOutNumber"></param>
     public void CreateUploadCallOutNumberByteArray(out byte[] commandArray, int callOutNumber) {
-        int byteCounter = InitUploadCommandArray((ushort)UploadCommandCodes.CallOutNumbers, 21, out commandArray);
+        int byteCounter = InitUploadCommandArray((ushort)UploadCommandCodes.CallOutNumber, 21, out commandArray);
 
         // The number string is padded to 20 bytes, so the data is 1 + 20 = 21 bytes.
         commandArray[byteCounter++] = (byte)callOutNumber;
@@ -739,7 +739,7 @@ public class TelemetryHeader {
         ushort readings) {
         // The data is 10 bytes: position, file number, six time bytes in seconds-to-years order,
         // then the reading count as two bytes.
-        int byteCounter = InitUploadCommandArray((ushort)UploadCommandCodes.GPRSProfileDownloadLength, 10, out commandArray);
+        int byteCounter = InitUploadCommandArray((ushort)UploadCommandCodes.GPRDDataRequestLength, 10, out commandArray);
 
         commandArray[byteCounter++] = calloutPosition;
         commandArray[byteCounter++] = fileNumber;
@@ -777,7 +777,7 @@ public class TelemetryHeader {
         ushort duration) {
         // The layout matches the length request, except that the last two bytes hold a duration
         // instead of a reading count.
-        int byteCounter = InitUploadCommandArray((ushort)UploadCommandCodes.GPRSProfileDownloadTime, 10, out commandArray);
+        int byteCounter = InitUploadCommandArray((ushort)UploadCommandCodes.GPRDDataRequestTime, 10, out commandArray);
 
         commandArray[byteCounter++] = calloutPosition;
         commandArray[byteCounter++] = fileNumber;

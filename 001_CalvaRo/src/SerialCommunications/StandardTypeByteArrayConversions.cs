@@ -120,7 +120,7 @@ namespace CalvaRo.SerialCommunications
         /// <param name="byteArray">Byte array that value is to be copied into</param>
         /// <param name="offset">Offset describes the index of the byte array where the value would be located</param>
         /// <returns>Size of the value</returns>
-        public static int CopyIntoByteArray(ushort value, byte[] byteArray, int offset)
+        public static int CopyIntoByteArray(this ushort value, byte[] byteArray, int offset)
         {
             byte[] buffer;
 
@@ -141,7 +141,7 @@ namespace CalvaRo.SerialCommunications
         /// <param name="byteArray">Byte array that value is to be copied into</param>
         /// <param name="offset">Offset describes the index of the byte array where the value would be located</param>
         /// <returns>Size of the value</returns>
-        public static int CopyIntoByteArray(float value, byte[] byteArray, int offset)
+        public static int CopyIntoByteArray(this float value, byte[] byteArray, int offset)
         {
             byte[] buffer;
 

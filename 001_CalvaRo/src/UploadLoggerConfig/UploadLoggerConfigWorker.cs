@@ -144,8 +144,8 @@ namespace CalvaRo.UploadLoggerConfig
             param.UploadCommand.Trailer.Checksum1 = msByte;
             
             // Update the bytes also
-            payloadBytes[^2] = lsByte;
-            payloadBytes[^1] = msByte;
+            payloadBytes[payloadBytes.Length - 2] = lsByte;
+            payloadBytes[payloadBytes.Length - 1] = msByte;
 
             // Escaping must come after the checksum, because the checksum is over the unescaped
             // bytes.
@@ -253,7 +253,7 @@ namespace CalvaRo.UploadLoggerConfig
                 var tmp = new byte[payLoadBytes.Length - 2];
                 Array.Copy(payLoadBytes, 0, tmp, 0, tmp.Length);
                 EscapeProtocolProcessor.CalculateChecksum(tmp, out var msbCrc, out var lsbCrc);
-                if (msbCrc != payLoadBytes[^1] || lsbCrc != payLoadBytes[^2])
+                if (msbCrc != payLoadBytes[payLoadBytes.Length - 1] || lsbCrc != payLoadBytes[payLoadBytes.Length - 2])
                 {
                     errorMsg = "CRC error occurs when uploading " + param.Title;
                 }

@@ -215,7 +215,7 @@ namespace SymeVia.Calibrations
 		{
 			try
 			{
-				mLoggerHeader.SetLoggerCoreHeader(e.LoggerCoreHeader);
+				mLoggerHeader.SetLoggerCoreHeader(e.LoggerCoreHeader, 0);
 				for (int i = 0; i < e.LoggerHardwareChannelHeaderCount; i++)
 				{
 					mLoggerHeader.LoggerChannelHeaders[i].CopyFrom(e.LoggerHardwareChannelHeaders[i]);
@@ -287,8 +287,8 @@ namespace SymeVia.Calibrations
 								mEntries[i].MaxExcitationValue = mEntries[i].ExcitationValues[mEntries[i].CalibrationPoints - 1];
 							}
 						}
-						mLoggerHeader.GetHardwareChannelType(i, ref type);
-						if ((type == HardwareChannelType.Pressure) || (type == HardwareChannelType.mA420))
+						mLoggerHeader.GetHardwareChannelType(i, out type);
+						if ((type == HardwareChannelType.Pressure) || (type == HardwareChannelType.MA420))
 						{
 							string downloadStatus = "Channel " + (i + 1).ToString() + " - ";
 							switch (type)
@@ -296,7 +296,7 @@ namespace SymeVia.Calibrations
 							case HardwareChannelType.Pressure:
 								downloadStatus += "Pressure";
 								break;
-							case HardwareChannelType.mA420:
+							case HardwareChannelType.MA420:
 								downloadStatus += "mA420";
 								break;
 							default:

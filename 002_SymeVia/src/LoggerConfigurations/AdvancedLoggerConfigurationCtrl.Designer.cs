@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 
-using SYBEVANColors = CalvaRo.Colors;
 using DXUtils = DevExpress.Utils;
 
 namespace SymeVia.LoggerConfigurations

@@ -7,19 +7,16 @@ using CalvaRo;
 using CalvaRo.LoggerHeaders;
 using CalvaRo.SerialCommunications.Data;
 
-using SYBEVANColors = CalvaRo.Colors;
 using SymeVia.Events;
-using SymeViaCommon;
+using static SymeVia.SymeViaCommon;
 using SymeVia.SerialPorts;
-using CalvaRo.LoggerCores;
-using CalvaRo.SerialCommunications.Core;
 
 namespace SymeVia.LoggerConfigurations
 {
     public partial class AdvancedLoggerConfigurationCtrl : UserControl
     {
         LoggerHeader mLoggerHeader = null;
-        ProductType mProductType = ProductType.ProductU16h;
+        ProductType mProductType = ProductType.Logger;
         readonly FileRecordingCtrl[] mFileRecordingCtrls;
         readonly XtraTabPage[] mTabPages;
 
@@ -161,8 +158,8 @@ namespace SymeVia.LoggerConfigurations
                     mFileRecordingCtrls[i].Visible = true;
                     // fileLoggingType is passed by ref and reused on each pass, so it holds this
                     // file's type only after the call.
-                    mLoggerHeader.GetFileType(i, ref fileLoggingType);
-                    if (fileLoggingType == FileLoggingTypes.Transient)
+                    mLoggerHeader.GetFileType(i, out fileLoggingType);
+                    if (fileLoggingType == FileLoggingTypes.TransientLoggingFile)
                     {
                         mFileRecordingCtrls[i].Set(mLoggerHeader, i, mProductType, isTelemetry, true);
                     }
@@ -225,11 +222,11 @@ namespace SymeVia.LoggerConfigurations
         void OnFileRecordingCtrlUpdatable(object sender, FileUpdatableEventArgs e)
         {
             FileLoggingTypes fileLoggingType = default;
-            mLoggerHeader.GetFileType(e.FileNumber, ref fileLoggingType);
+            mLoggerHeader.GetFileType(e.FileNumber, out fileLoggingType);
             // FileNumber is 0-based and the label is 1-based. For example, a pending edit on
             // transient file 3 gives " File 4  (Transient)*".
             string pageHeader = " File " + (e.FileNumber + 1).ToString();
-            if (fileLoggingType == FileLoggingTypes.Transient)
+            if (fileLoggingType == FileLoggingTypes.TransientLoggingFile)
             {
                 pageHeader += "  (Transient)";
             }

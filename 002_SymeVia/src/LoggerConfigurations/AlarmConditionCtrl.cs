@@ -157,7 +157,7 @@ public partial class AlarmConditionCtrl : UserControl
         // before.
         switch (alarmType)
         {
-            case AlarmType.AlarmVolumeUnderLowLevel:
+            case AlarmType.LowLevelAlarm:
                 this.mHighLevelLabel.Visible = false;
                 this.mHighLevelTextBox.Visible = false;
                 this.mLowLevelLabel.Visible = true;
@@ -168,7 +168,7 @@ public partial class AlarmConditionCtrl : UserControl
                 this.mHysteresisTextBox.Visible = true;
                 break;
 
-            case AlarmType.AlarmVolumeExceedsHighLevel:
+            case AlarmType.HighLevelAlarm:
                 this.mHighLevelLabel.Visible = true;
                 this.mHighLevelTextBox.Visible = true;
                 this.mLowLevelLabel.Visible = false;
@@ -179,7 +179,7 @@ public partial class AlarmConditionCtrl : UserControl
                 this.mHysteresisTextBox.Visible = true;
                 break;
 
-            case AlarmType.AlarmVolumeOutsideLevelRange:
+            case AlarmType.OutBandAlarm:
                 this.mHighLevelLabel.Visible = true;
                 this.mHighLevelTextBox.Visible = true;
                 this.mLowLevelLabel.Visible = true;
@@ -190,7 +190,7 @@ public partial class AlarmConditionCtrl : UserControl
                 this.mHysteresisTextBox.Visible = true;
                 break;
 
-            case AlarmType.AlarmVolumeInsideLevelRange:
+            case AlarmType.InBandAlarm:
                 this.mHighLevelLabel.Visible = true;
                 this.mHighLevelTextBox.Visible = true;
                 this.mLowLevelLabel.Visible = true;
@@ -201,7 +201,7 @@ public partial class AlarmConditionCtrl : UserControl
                 this.mHysteresisTextBox.Visible = true;
                 break;
 
-            case AlarmType.AlarmVolumeExceedsDailyDemand:
+            case AlarmType.MaximumDailyDemand:
                 this.mHighLevelLabel.Visible = false;
                 this.mHighLevelTextBox.Visible = false;
                 this.mLowLevelLabel.Visible = false;
@@ -212,7 +212,7 @@ public partial class AlarmConditionCtrl : UserControl
                 this.mHysteresisTextBox.Visible = false;
                 break;
 
-            case AlarmType.AlarmNone:
+            case AlarmType.Disabled:
             default:
                 this.mHighLevelLabel.Visible = false;
                 this.mHighLevelTextBox.Visible = false;
@@ -304,7 +304,7 @@ public partial class AlarmConditionCtrl : UserControl
 
                     // For the daily-demand type the high level comes from the Max Daily field
                     // instead of the High Level field.
-                    if (alarmType == (byte)AlarmType.AlarmVolumeExceedsDailyDemand)
+                    if (alarmType == (byte)AlarmType.MaximumDailyDemand)
                     {
                         if (float.TryParse(this.mMaxDailyTextBox.Text, out highLevel))
                         {

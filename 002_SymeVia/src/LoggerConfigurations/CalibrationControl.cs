@@ -1,5 +1,3 @@
-using FPShared;
-using SymeVia.Utils.Extensions;
 using CalvaRo.LoggerHeaders;
 using CalvaRo.SerialCommunications.Data;
 using CalvaRo.Units;
@@ -260,8 +258,8 @@ namespace SymeVia.LoggerConfigurations
                 for (int i = 0; i < channelCount; ++i)
                 {
                     // Populating channel Ui
-                    mLoggerHeader.GetHardwareChannelType(i, ref hardwareType);
-                    mLoggerHeader.GetHardwareChannelSensor(i, ref sensor);
+                    mLoggerHeader.GetHardwareChannelType(i, out hardwareType);
+                    mLoggerHeader.GetHardwareChannelSensor(i, out sensor);
 
                     // Channel types other than Digital and Analog420mA leave their row hidden and
                     // do not count toward mVisibleRows.
@@ -294,7 +292,7 @@ namespace SymeVia.LoggerConfigurations
                                 mChannelLitresPulseTextBoxes[i].Visible = true;
 
                                 // Getting value and converting
-                                mLoggerHeader.GetHardwareChannelMeterPulses(i, ref register);
+                                mLoggerHeader.GetHardwareChannelMeterPulses(i, out register);
                                 double valueRegister = register;
                                 // Register volume in litres is the pulse count times the raw
                                 // per-pulse value over 1000. For example, 4000 pulses × 2500 /
@@ -316,7 +314,7 @@ namespace SymeVia.LoggerConfigurations
 
                         // 4-20 mA rows show only the label and sensor name. Their pulse and
                         // register boxes stay hidden, which also excludes them from saving.
-                        case HardwareChannelType.Analog420mA:
+                        case HardwareChannelType.MA420:
                             {
                                 mChannelLabels[i].Text = "Channel " + (i + 1) + " - mA420";
                                 mChannelLabels[i].Visible = true;
@@ -363,7 +361,7 @@ namespace SymeVia.LoggerConfigurations
                 for (byte i = 0; i < mLoggerHeader.LoggerCoreHeader.HardwareChannels; ++i)
                 {
                     // Sensor type
-                    mLoggerHeader.GetHardwareChannelSensor(i, ref sensor);
+                    mLoggerHeader.GetHardwareChannelSensor(i, out sensor);
                     // The sensor comes from the header, not from the UI, and is added for every
                     // hardware channel whatever its type. The sensor text box is read-only.
                     LoggerHeader.AddSensorToUploadCommand(command, i, sensor);
@@ -418,7 +416,7 @@ namespace SymeVia.LoggerConfigurations
                         }
 
                         // Adding to repository depending on hardware type
-                        mLoggerHeader.GetHardwareChannelType(i, ref hardwareType);
+                        mLoggerHeader.GetHardwareChannelType(i, out hardwareType);
                         // Only digital channels receive units per pulse and meter pulses.
                         switch (hardwareType)
                         {

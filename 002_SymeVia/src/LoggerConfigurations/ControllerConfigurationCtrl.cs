@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SymeVia.LoggerConfigurations.channels;
 using CalvaRo.LoggerHeaders;
 using CalvaRo.SerialCommunications.Data;
 

@@ -12,19 +12,19 @@ namespace SymeVia.LoggerConfigurations
         private const string OriginalControlModeTitle = " Control Mode";
         private static readonly PRVControlMode[] FullControlModeValues =
         {
-            PRVControlMode.Auto,
-            PRVControlMode.Manual,
-            PRVControlMode.TimeOnly,
-            PRVControlMode.FlowOnly,
-            PRVControlMode.TimeOrFlow,
-            PRVControlMode.TimeAndFlow,
-            PRVControlMode.Complete
+            PRVControlMode.NoControl,
+            PRVControlMode.ManualControl,
+            PRVControlMode.TimeControl,
+            PRVControlMode.FlowControl,
+            PRVControlMode.TimeFlowControl,
+            PRVControlMode.FlowControlTimeOverride,
+            PRVControlMode.FlowTimeBackup
         };
         private static readonly PRVControlMode[] NoFlowControlModeValues = 
         {
-            PRVControlMode.Auto,
-            PRVControlMode.Manual,
-            PRVControlMode.TimeOnly
+            PRVControlMode.NoControl,
+            PRVControlMode.ManualControl,
+            PRVControlMode.TimeControl
         };
 
         private LoggerHeader mLoggerHeader;
@@ -106,7 +106,7 @@ namespace SymeVia.LoggerConfigurations
             var profileControlMode = mControllerHeader.GetProfileControlMode(0);
             // Both branches pick the list the same way, by whether the logger has digital
             // channels, not by controller type.
-            if (mControllerHeader.GetControllerType() != ControllerTypes.FlowManual)
+            if (mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation)
             {
                 if (mLoggerHeader.GetDigitalChannelCount() > 0)
                 {
@@ -149,7 +149,7 @@ namespace SymeVia.LoggerConfigurations
             mControllerHeader.GetProfileComment(0, out var comment);
             mCommentTextBox.Text = comment;
 
-            if (mControllerHeader.GetControllerType() != ControllerTypes.FlowManual)
+            if (mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation)
             {
                 var selected2PState = mControllerHeader.GetManualControlPressure2P();
                 // The manual pressure state for this controller type is one of two fixed values,
@@ -203,14 +203,14 @@ namespace SymeVia.LoggerConfigurations
         {
             switch (mode)
             {
-                case PRVControlMode.Auto:
-                case PRVControlMode.Manual:
+                case PRVControlMode.NoControl:
+                case PRVControlMode.ManualControl:
                     mTimeFlowCtrl.SetControlsVisible(false, false, mControllerHeader.GetControllerType());
                     break;
-                case PRVControlMode.TimeOnly:
+                case PRVControlMode.TimeControl:
                     mTimeFlowCtrl.SetControlsVisible(true, false, mControllerHeader.GetControllerType());
                     break;
-                case PRVControlMode.FlowOnly:
+                case PRVControlMode.FlowControl:
                     mTimeFlowCtrl.SetControlsVisible(false, true, mControllerHeader.GetControllerType());
                     break;
                 default:
@@ -274,7 +274,7 @@ namespace SymeVia.LoggerConfigurations
 
                 // Only the metre text box is saved; the two-state combo marks the panel as edited
                 // but adds nothing to the command here.
-                if (mControllerHeader.GetControllerType() == ControllerTypes.FlowManual)
+                if (mControllerHeader.GetControllerType() == ControllerTypes.TypeFullModulation)
                 {
                     if (float.TryParse(mManualControlPressureTextBox.Text, out float manualControlPressureM))
                     {

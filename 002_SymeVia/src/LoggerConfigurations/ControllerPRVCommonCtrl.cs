@@ -207,7 +207,7 @@ public class ControllerPRVCommonCtrl : UserControl
 
     // Visibility only, since the rate is still read and uploaded in SaveFromUi for every
     // controller type.
-    if ( mControllerHeader.GetControllerType() != ControllerTypes.ControllerPRV )
+    if ( mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation )
     {
       mControlRateLabel.Visible = false;
       mControlRateComboBox.Visible = false;
@@ -254,7 +254,7 @@ public class ControllerPRVCommonCtrl : UserControl
       mFlowAveragingTimeComboBox.Visible = true;
     }
 
-    if ( mControllerHeader.GetControllerType() != ControllerTypes.ControllerPRV )
+    if ( mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation )
     {
       // The header holds pressures in tenths of a unit, for example 125 becomes 12.5 in the text
       // box. SaveFromUi multiplies by 10 on the way back.
@@ -356,7 +356,7 @@ public class ControllerPRVCommonCtrl : UserControl
 
     mActuatorPolarityComboBox.SelectedIndex = selectedIndex;
 
-    if ( mControllerHeader.GetControllerType() == ControllerTypes.ControllerPRV )
+    if ( mControllerHeader.GetControllerType() == ControllerTypes.TypeFullModulation )
     {
       float offsetOverridePressure = mControllerHeader.ControllerCoreHeader.OffsetOverridePressure;
 
@@ -534,7 +534,7 @@ public class ControllerPRVCommonCtrl : UserControl
         // the value PopulateUi loads for that type.
         var lowOverridePressure = (ushort)manualOverridePressure;
 
-        if ( mControllerHeader.GetControllerType() != ControllerTypes.ControllerPRV )
+        if ( mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation )
         {
           ControllerHeader.AddFlowOverridePressureToUploadCommand( command, lowOverridePressure );
         }
@@ -594,7 +594,7 @@ public class ControllerPRVCommonCtrl : UserControl
 
           ControllerHeader.AddActuatorPolarityToUploadCommand( command, sActuatorPolarityStringValues[selectedIndex] );
 
-          if ( mControllerHeader.GetControllerType() == ControllerTypes.ControllerPRV )
+          if ( mControllerHeader.GetControllerType() == ControllerTypes.TypeFullModulation )
           {
             if ( ( float.TryParse( mTimedPressureOffsetTextBox.Text, out var timedPressureOffset ) ) && ( timedPressureOffset >= 0.0f ) )
             {

@@ -1,13 +1,7 @@
-using SymeVia.Frame;
-using SymeVia.Frame.Sections;
-using SymeVia.LoggerConfigurations.FlowHealthChecks;
 using CalvaRo;
 using CalvaRo.Extensions;
-using CalvaRo.FlowDependencies;
 using CalvaRo.LoggerHeaders;
 using CalvaRo.SerialCommunications.Data;
-using CalvaRo.ServerAcess.ChannelMaps.PressureFlow;
-using CalvaRo.ServerAcess.ConfigurationTemplates;
 using CalvaRo.Times;
 using System.Diagnostics;
 
@@ -15,9 +9,9 @@ namespace SymeVia.LoggerConfigurations
 {
     public partial class ControllerProfileCtrl : UserControl
     {
-        private static readonly PRVControlMode[] FullControlModeValues = new PRVControlMode[] { PRVControlMode.Time, PRVControlMode.DigitalImmediate, PRVControlMode.TimeFlowPrimaryGreater,
-                                                                                                PRVControlMode.TimeFlowSecondaryGreater, PRVControlMode.DigitalGreaterTime, PRVControlMode.TimeSmoothed, PRVControlMode.TimeFlowAllGreater};
-        private static readonly PRVControlMode[] NoFlowControlModeValues = new PRVControlMode[] { PRVControlMode.Time, PRVControlMode.DigitalImmediate, PRVControlMode.TimeFlowPrimaryGreater, };
+        private static readonly PRVControlMode[] FullControlModeValues = new PRVControlMode[] { PRVControlMode.NoControl, PRVControlMode.ManualControl, PRVControlMode.TimeControl,
+                                                                                                PRVControlMode.FlowControl, PRVControlMode.TimeFlowControl, PRVControlMode.FlowControlTimeOverride, PRVControlMode.FlowTimeBackup};
+        private static readonly PRVControlMode[] NoFlowControlModeValues = new PRVControlMode[] { PRVControlMode.NoControl, PRVControlMode.ManualControl, PRVControlMode.TimeControl, };
 
         private const string OriginalControlModeTitle = " Control Mode";
         private const string OriginalProfilePeriodTitle = " Profile Period";
@@ -82,7 +76,7 @@ namespace SymeVia.LoggerConfigurations
             mProfileNumber = profileNumber;
             // The flow control is loaded before PopulateUi so SetTimeFlowControlVisibility acts on
             // its current profile.
-            mTimeFlowCtrl.Set(controllerHeader, profileNumber, primaryControllerEnabled: true, secondaryControllerEnabled: true, unitsConfiguration);
+            mTimeFlowCtrl.Set(controllerHeader, profileNumber, timeVisible: true, flowVisible: true, unitsConfiguration);
             try
             {
                 PopulateUi();
@@ -102,7 +96,7 @@ namespace SymeVia.LoggerConfigurations
 
             mControlModeCheckBox.Checked = profileControlEnabled;
             PRVControlMode prvControlMode = mControllerHeader.GetProfileControlMode(mProfileNumber);
-            if (mControllerHeader.GetControllerType() != ControllerTypes.Sewer_Logger)
+            if (mControllerHeader.GetControllerType() != ControllerTypes.TypeNoController)
             {
                 if (mLoggerHeader.GetDigitalChannelCount() > 0)
                     mControlModeValues = FullControlModeValues;
@@ -142,7 +136,7 @@ namespace SymeVia.LoggerConfigurations
 
             ProfileTimeMode timeMode = default;
             ProfileTimeModePeriodType timeModelPeriodType = default;
-            mControllerHeader.GetProfileTimeMode(mProfileNumber, ref timeMode, ref timeModelPeriodType);
+            mControllerHeader.GetProfileTimeMode(mProfileNumber, out timeMode, out timeModelPeriodType);
             // Relies on the combo items having been added in enum order in the constructor, so an
             // enum value doubles as its item index.
             mTimeComboBox.SelectedIndex = (int)timeMode;
@@ -173,17 +167,17 @@ namespace SymeVia.LoggerConfigurations
         {
             switch (mode)
             {
-                case PRVControlMode.Time:
-                case PRVControlMode.DigitalImmediate:
+                case PRVControlMode.NoControl:
+                case PRVControlMode.ManualControl:
                     mTimeFlowCtrl.SetControlsVisible(false, false, mControllerHeader.GetControllerType());
                     break;
-                case PRVControlMode.TimeFlowPrimaryGreater:
+                case PRVControlMode.TimeControl:
                     mTimeFlowCtrl.SetControlsVisible(true, false, mControllerHeader.GetControllerType());
                     break;
-                case PRVControlMode.TimeFlowSecondaryGreater:
+                case PRVControlMode.FlowControl:
                     mTimeFlowCtrl.SetControlsVisible(false, true, mControllerHeader.GetControllerType());
                     break;
-                case PRVControlMode.TimeFlowAllGreater:
+                case PRVControlMode.FlowTimeBackup:
                 default:
                     mTimeFlowCtrl.SetControlsVisible(true, true, mControllerHeader.GetControllerType());
                     break;

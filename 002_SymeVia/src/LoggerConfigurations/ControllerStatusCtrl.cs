@@ -62,7 +62,7 @@ public partial class ControllerStatusCtrl : UserControl
         mControllerTypeTextEdit.Text = mControllerHeader.GetControllerType().GetName();
 
         // Target
-        if (mControllerHeader.GetControllerType() != ControllerTypes.FlowMeter)
+        if (mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation)
         {
             mTargetTextEdit.Text = mControllerHeader.GetTarget2PState().Get2PStateName();
         }
@@ -77,7 +77,7 @@ public partial class ControllerStatusCtrl : UserControl
         }
 
         // Actual
-        if (mControllerHeader.GetControllerType() != ControllerTypes.FlowMeter)
+        if (mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation)
         {
             mActualTextEdit.Text = mControllerHeader.GetPresent2PState().Get2PStateName();
         }

@@ -1,6 +1,6 @@
 using SymeVia.Controls;
 using SymeVia.Events;
-using SymeViaCommon;
+using static SymeVia.SymeViaCommon;
 using SymeVia.SerialPorts;
 using CalvaRo.LoggerHeaders;
 using CalvaRo.SerialCommunications.Data;
@@ -131,7 +131,7 @@ namespace SymeVia.LoggerConfigurations
             // Defaults.
             mLoggerHeader = null;
             mRecordingChannel = 0;
-            mProductType = ProductType.SmartLogger;
+            mProductType = ProductType.Logger;
             mIsTelemetry = false;
             // Transient is the default until Set is called with the real file type.
             mIsTransient = true;
@@ -225,7 +225,7 @@ namespace SymeVia.LoggerConfigurations
             // opens the stop dialog.
             switch (recordingStatus)
             {
-                case RecordingStatus.Scheduled:
+                case RecordingStatus.Waiting:
                 case RecordingStatus.Recording:
                     mFileButton.Enabled = true;
                     break;
@@ -251,7 +251,7 @@ namespace SymeVia.LoggerConfigurations
             // Each mode reuses the two text boxes with different labels. With no action, duration
             // and thresholds are hidden. The floating threshold shows threshold 1 and 2, and the
             // other modes show ROC and threshold 1.
-            if (LoggerHeader.TransientLoggingModeValues[idx] == TransientLoggingModes.NoAction)
+            if (LoggerHeader.TransientLoggingModeValues[idx] == TransientLoggingModes.Simple)
             {
                 mDurationLabel.Visible = false;
                 mDurationTextBox.Visible = false;
@@ -260,7 +260,7 @@ namespace SymeVia.LoggerConfigurations
                 mThresholdOrSlowDiffLabel.Visible = false;
                 mThresholdOrSlowDiffTextBox.Visible = false;
             }
-            else if (LoggerHeader.TransientLoggingModeValues[idx] == TransientLoggingModes.FloatingThreshold)
+            else if (LoggerHeader.TransientLoggingModeValues[idx] == TransientLoggingModes.ThresholdFast)
             {
                 mLoggerHeader.GetTransientDuration(mRecordingChannel, out var duration);
                 mDurationLabel.Visible = true;
@@ -309,22 +309,22 @@ namespace SymeVia.LoggerConfigurations
 
             // Is running?
             RecordingStatus recordingStatus = default;
-            mLoggerHeader.GetRecordingStatus(mRecordingChannel, ref recordingStatus);
+            mLoggerHeader.GetRecordingStatus(mRecordingChannel, out recordingStatus);
 
             // Get number of pressure channel.
             HardwareChannelType type = default;
             var pressureChannels = 0;
             for (var channel = 0; channel < channels; ++channel)
             {
-                mLoggerHeader.GetHardwareChannelType(channel, ref type);
+                mLoggerHeader.GetHardwareChannelType(channel, out type);
                 switch (type)
                 {
                     case HardwareChannelType.Pressure:
                         ++pressureChannels;
                         break;
 
-                    case HardwareChannelType.Flow:
-                    case HardwareChannelType.Analogue4To20Ma:
+                    case HardwareChannelType.Digital:
+                    case HardwareChannelType.MA420:
                     default:
                         break;
                 }
@@ -336,7 +336,7 @@ namespace SymeVia.LoggerConfigurations
             var pressureIndex = 0;
             for (var channel = 0; channel < channels; ++channel)
             {
-                mLoggerHeader.GetHardwareChannelType(channel, ref type);
+                mLoggerHeader.GetHardwareChannelType(channel, out type);
                 // Every channel writes its label into the current slot, but the index only
                 // advances for pressure channels. A non-pressure label is therefore overwritten by
                 // the next channel or by "Disabled", so only pressure channels remain.
@@ -352,8 +352,8 @@ namespace SymeVia.LoggerConfigurations
                             break;
                         }
 
-                    case HardwareChannelType.Flow:
-                    case HardwareChannelType.Analogue4To20Ma:
+                    case HardwareChannelType.Digital:
+                    case HardwareChannelType.MA420:
                     default:
                         break;
                 }
@@ -363,7 +363,7 @@ namespace SymeVia.LoggerConfigurations
 
             // Current file channel.
             RecordingStatus recordingStatusX = default;
-            mLoggerHeader.GetRecordingStatus(mRecordingChannel, ref recordingStatusX);
+            mLoggerHeader.GetRecordingStatus(mRecordingChannel, out recordingStatusX);
             mLoggerHeader.GetHardwareChannel(mRecordingChannel, out var hardwareChannel);
             var currentFileChannel = (int)hardwareChannel;
             // A disabled recording is shown as the "Disabled" entry rather than the channel stored
@@ -401,7 +401,7 @@ namespace SymeVia.LoggerConfigurations
 
             // Transient mode.
             TransientLoggingModes transientLoggingMode = default;
-            mLoggerHeader.GetTransientLoggingMode(mRecordingChannel, ref transientLoggingMode);
+            mLoggerHeader.GetTransientLoggingMode(mRecordingChannel, out transientLoggingMode);
             mFileParameterComboBox.Items.Clear();
             var tIndex = 0;
             // The mode names and values are parallel arrays, so a combo index maps directly to a
@@ -549,7 +549,7 @@ namespace SymeVia.LoggerConfigurations
             // With no trigger action, the label shows how long memory lasts at the chosen rate.
             // With any trigger mode, it shows how many events fit instead.
             if (LoggerHeader.TransientLoggingModeValues[mFileParameterComboBox.SelectedIndex] ==
-                TransientLoggingModes.NoAction)
+                TransientLoggingModes.Simple)
             {
                 var loggingRate = StandardTransientLoggingRateValues[mTransientLoggingRateComboBox.SelectedIndex];
                 // The rate is in milliseconds per sample. For example, 100000 samples at 10 ms
@@ -608,7 +608,7 @@ namespace SymeVia.LoggerConfigurations
 
             // Is running?
             RecordingStatus recordingStatus = default;
-            mLoggerHeader.GetRecordingStatus(mRecordingChannel, ref recordingStatus);
+            mLoggerHeader.GetRecordingStatus(mRecordingChannel, out recordingStatus);
 
             // Populate channel ids.
             mNonTransientHardwareChannelStrings = new string[channels + 1];
@@ -617,7 +617,7 @@ namespace SymeVia.LoggerConfigurations
             HardwareChannelType type = default;
             for (; index < channels; ++index)
             {
-                mLoggerHeader.GetHardwareChannelType(index, ref type);
+                mLoggerHeader.GetHardwareChannelType(index, out type);
 
                 mNonTransientHardwareChannelStrings[index] = "Channel " + (index + 1);
                 mNonTransientHardwareChannelStrings[index] += "   -   ";
@@ -629,13 +629,13 @@ namespace SymeVia.LoggerConfigurations
                             break;
                         }
 
-                    case HardwareChannelType.Analogue4To20Ma:
+                    case HardwareChannelType.MA420:
                         {
                             mNonTransientHardwareChannelStrings[index] += "mA420";
                             break;
                         }
 
-                    case HardwareChannelType.Flow:
+                    case HardwareChannelType.Digital:
                         {
                             mNonTransientHardwareChannelStrings[index] += "Flow";
                             break;
@@ -649,7 +649,7 @@ namespace SymeVia.LoggerConfigurations
             // Current channel.
             var recordingChannels = mLoggerHeader.LoggerCoreHeader.RecordingChannels;
             RecordingStatus recordingStatus0 = default;
-            mLoggerHeader.GetRecordingStatus(mRecordingChannel, ref recordingStatus0);
+            mLoggerHeader.GetRecordingStatus(mRecordingChannel, out recordingStatus0);
             mLoggerHeader.GetHardwareChannel(mRecordingChannel, out var hardwareChannel);
             var currentFileChannel = (int)hardwareChannel;
             if (recordingStatus0 == RecordingStatus.Disabled)
@@ -682,18 +682,18 @@ namespace SymeVia.LoggerConfigurations
 
             // Current logging mode.
             LoggingModes loggingMode1 = default;
-            mLoggerHeader.GetLoggingModeForLoggerConfiguration(mRecordingChannel, ref loggingMode1);
+            mLoggerHeader.GetLoggingModeForLoggerConfiguration(mRecordingChannel, out loggingMode1);
 
             // Get allowed logging modes.
-            mLoggerHeader.GetHardwareChannelType(hardwareChannel, ref type);
+            mLoggerHeader.GetHardwareChannelType(hardwareChannel, out type);
             switch (type)
             {
                 case HardwareChannelType.Pressure:
-                case HardwareChannelType.Analogue4To20Ma:
+                case HardwareChannelType.MA420:
                     mNonTransientLoggingModes = LoggerHeader.LoggingModeSinglePhaseValuesAnalogue;
                     break;
 
-                case HardwareChannelType.Flow:
+                case HardwareChannelType.Digital:
                 default:
                     mNonTransientLoggingModes = mLoggerHeader.GetLoggingModeValuesDigital();
                     break;
@@ -827,17 +827,17 @@ namespace SymeVia.LoggerConfigurations
 
                 // Hardware channel type.
                 HardwareChannelType chanType = default;
-                mLoggerHeader.GetHardwareChannelType(fileChannel, ref chanType);
+                mLoggerHeader.GetHardwareChannelType(fileChannel, out chanType);
 
                 // Get allowed logging modes.
                 switch (chanType)
                 {
-                    case HardwareChannelType.Analogue4To20Ma:
+                    case HardwareChannelType.MA420:
                     case HardwareChannelType.Pressure:
                         mNonTransientLoggingModes = LoggerHeader.LoggingModeSinglePhaseValuesAnalogue;
                         break;
 
-                    case HardwareChannelType.Flow:
+                    case HardwareChannelType.Digital:
                     default:
                         mNonTransientLoggingModes = mLoggerHeader.GetLoggingModeValuesDigital();
                         break;
@@ -1110,10 +1110,10 @@ namespace SymeVia.LoggerConfigurations
                     , mStopTimeEnabledCheckBox.Checked);
 
                 // Type of file.
-                mLoggerHeader.GetFileType(mRecordingChannel, ref tmpFileLoggingTypes);
+                mLoggerHeader.GetFileType(mRecordingChannel, out tmpFileLoggingTypes);
 
                 // Logging/thin rate save. Before CyclicBlock!
-                if (tmpFileLoggingTypes == FileLoggingTypes.Transient)
+                if (tmpFileLoggingTypes == FileLoggingTypes.TransientLoggingFile)
                 {
                     // Sampling.
                     var sampleRateTmp = mLoggerHeader.LoggerFileDataHeaders[mRecordingChannel].SampleRate;
@@ -1135,16 +1135,16 @@ namespace SymeVia.LoggerConfigurations
                                         , out var hour, out var minute, out var sec, out var interval);
 
                     // Sampling
-                    if (mProductType == ProductType.SmartLogger)
+                    if (mProductType == ProductType.Logger)
                     {
                         LoggerHeader
-                            .SetDataSampleRate(1, 0, 0, 0, ref sec, ref interval);
+                            .SetDataSampleRate(1, 0, 0, 0, out sec, out interval);
                     }
                     else
                     {
                         LoggerHeader.SetDataSampleRate(mSamplingRateHourMinuteSecondCtrl.Second,
                             mSamplingRateHourMinuteSecondCtrl.Minute, mSamplingRateHourMinuteSecondCtrl.Hour,
-                            0, ref sec, ref interval);
+                            0, out sec, out interval);
                     }
 
                     // Set rates.
@@ -1171,7 +1171,7 @@ namespace SymeVia.LoggerConfigurations
                 }
 
                 // Logging mode.
-                if (tmpFileLoggingTypes == FileLoggingTypes.Transient)
+                if (tmpFileLoggingTypes == FileLoggingTypes.TransientLoggingFile)
                 {
                     // Hardware channel.
                     var selectedIndex = mFileChannelComboBox.SelectedIndex;
@@ -1200,7 +1200,7 @@ namespace SymeVia.LoggerConfigurations
                         LoggerHeader.AddLoggingModeToUploadCommand(command, mRecordingChannel, sampleMode, loggingMode);
 
                         // Add transient floating thresholds.
-                        if (tlmTmp == TransientLoggingModes.FloatingThreshold)
+                        if (tlmTmp == TransientLoggingModes.ThresholdFast)
                         {
                             // The thresholds are sent as tenths in a short. For example, 2.5 m
                             // becomes 25. Fractions below 0.1 are truncated.
@@ -1235,7 +1235,7 @@ namespace SymeVia.LoggerConfigurations
                                 }
                             }
                         }
-                        else if (tlmTmp == TransientLoggingModes.FastROC)
+                        else if (tlmTmp == TransientLoggingModes.ROCFast)
                         {
                             // In fast ROC mode the ROC and slow-diff boxes are both user values.
                             // The second threshold is carried over from the header.
@@ -1301,7 +1301,7 @@ namespace SymeVia.LoggerConfigurations
                     LoggerHeader.AddFileScratchPadToUploadCommand(command, (byte)mRecordingChannel, mFileCommentTextBox.Text);
 
                     // State.
-                    if (tmpFileLoggingTypes == FileLoggingTypes.Transient)
+                    if (tmpFileLoggingTypes == FileLoggingTypes.TransientLoggingFile)
                     {
                         var index = mFileChannelComboBox.SelectedIndex;
                         // A true flag is sent when the selected entry is "Disabled" or there is no

@@ -179,13 +179,13 @@ namespace SymeVia.LoggerConfigurations
 
                 // Left channel and display mode
                 PopulateComboBox(mLeftChannels[i], names, values, leftHardwareChannel, (byte)i);
-                mLoggerHeader!.GetHardwareChannelType(leftHardwareChannel, ref hardwareChannelType);
+                mLoggerHeader!.GetHardwareChannelType(leftHardwareChannel, out hardwareChannelType);
                 switch (hardwareChannelType)
                 {
-                    case HardwareChannelType.Type_0_Flow:
+                    case HardwareChannelType.Digital:
                         PopulateDisplayMode(mLeftUnits[i], DisplayModeLookup.FlowDisplayModes, leftDisplayMode, (byte)i);
                         break;
-                    case HardwareChannelType.Type_1_Flow:
+                    case HardwareChannelType.MA420:
                         PopulateDisplayMode(mLeftUnits[i], DisplayModeLookup.FlowDisplayModes, leftDisplayMode, (byte)i);
                         break;
                     case HardwareChannelType.Pressure:
@@ -318,7 +318,7 @@ namespace SymeVia.LoggerConfigurations
             mLoggerHeader!.LoggerCoreHeader.SetDisplayChannelLeft(displayChannel, hardwareChannel);
 
             HardwareChannelType hardwareChannelType = default;
-            mLoggerHeader.GetHardwareChannelType(hardwareChannel, ref hardwareChannelType);
+            mLoggerHeader.GetHardwareChannelType(hardwareChannel, out hardwareChannelType);
 
             int priorIndex = mLeftUnits[displayChannel].SelectedIndex;
       
@@ -328,10 +328,10 @@ namespace SymeVia.LoggerConfigurations
 
             switch (hardwareChannelType)
             {
-                case HardwareChannelType.Type_0_Flow:
+                case HardwareChannelType.Digital:
                     PopulateDisplayModeOnly(mLeftUnits[displayChannel], DisplayModeLookup.FlowDisplayModes, displayChannel);
                     break;
-                case HardwareChannelType.Type_1_Flow:
+                case HardwareChannelType.MA420:
                     PopulateDisplayModeOnly(mLeftUnits[displayChannel], DisplayModeLookup.FlowDisplayModes, displayChannel);
                     break;
                 case HardwareChannelType.Pressure:
@@ -391,7 +391,7 @@ namespace SymeVia.LoggerConfigurations
             mLoggerHeader!.LoggerCoreHeader.SetDisplayChannelRight(displayChannel, hardwareChannel);
 
             HardwareChannelType hardwareChannelType = default;
-            mLoggerHeader.GetHardwareChannelType(hardwareChannel, ref hardwareChannelType);
+            mLoggerHeader.GetHardwareChannelType(hardwareChannel, out hardwareChannelType);
 
             int priorIndex = mRightUnits[displayChannel].SelectedIndex;
 
@@ -401,10 +401,10 @@ namespace SymeVia.LoggerConfigurations
 
             switch (hardwareChannelType)
             {
-                case HardwareChannelType.Type_0_Flow:
+                case HardwareChannelType.Digital:
                     PopulateDisplayModeOnly(mRightUnits[displayChannel], DisplayModeLookup.FlowDisplayModes, displayChannel);
                     break;
-                case HardwareChannelType.Type_1_Flow:
+                case HardwareChannelType.MA420:
                     PopulateDisplayModeOnly(mRightUnits[displayChannel], DisplayModeLookup.FlowDisplayModes, displayChannel);
                     break;
                 case HardwareChannelType.Pressure:

@@ -107,12 +107,12 @@ namespace SymeVia.LoggerConfigurations
                     string str;
                     switch (type)
                     {
-                        case HardwareChannelType.Analogue:
+                        case HardwareChannelType.Pressure:
                             str = "Analogue";
                             mChannelUnits[i] = UnitLookup.PressureUnits;
                             break;
 
-                        case HardwareChannelType.Current:
+                        case HardwareChannelType.MA420:
                             str = "mA420";
                             switch (sensor)
                             {

@@ -321,8 +321,8 @@ namespace SymeVia.LoggerConfigurations
                     String s;
                     switch (channelType)
                     {
-                        case HardwareChannelType.Analogue: { s = "Analogue"; break; }
-                        case HardwareChannelType.M420: { s = "mA420"; break; }
+                        case HardwareChannelType.Pressure: { s = "Analogue"; break; }
+                        case HardwareChannelType.MA420: { s = "mA420"; break; }
                         case HardwareChannelType.Digital: { s = "Digital"; break; }
                         // Any channel type not listed shows an empty box. Its calibration row is
                         // hidden by the check below.
@@ -334,7 +334,7 @@ namespace SymeVia.LoggerConfigurations
 
                     // Only analogue and 4-20 mA channels carry a calibration date; every other
                     // type hides that row.
-                    if (channelType == HardwareChannelType.Analogue || channelType == HardwareChannelType.M420)
+                    if (channelType == HardwareChannelType.Pressure || channelType == HardwareChannelType.MA420)
                     {
                         mLastCalDateLabels[i].Visible = true;
                         mLastCalDateTexts[i].Visible = true;

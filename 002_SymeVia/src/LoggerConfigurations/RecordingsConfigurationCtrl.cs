@@ -107,7 +107,7 @@ namespace SymeVia.LoggerConfigurations
         {
             mIgnoreEvent = true;
 
-            if (productType == ProductType.Transient)
+            if (productType == ProductType.TransientLogger)
                 PopulateTransientUi();
             else
                 PopulateNonTransientUi();
@@ -132,24 +132,24 @@ namespace SymeVia.LoggerConfigurations
 
             for (int fileNum = 0; fileNum < recordingChannels; fileNum++)
             {
-                if (mLoggerHeader.GetRecordingStatus(fileNum, ref state))
+                if (mLoggerHeader.GetRecordingStatus(fileNum, out state))
                 {
                     if (fileNum != firstActiveChannel)
                     {
                         switch (state)
                         {
-                            case RecordingStatus.RECORDING:
-                            case RecordingStatus.UPLOADING:
+                            case RecordingStatus.Recording:
+                            case RecordingStatus.Uploading:
                                 continue;
-                            case RecordingStatus.STOPPED:
+                            case RecordingStatus.Stopped:
                                 if (firstStopChannel == -1)
                                     firstStopChannel = fileNum;
                                 continue;
-                            case RecordingStatus.ARMED:
+                            case RecordingStatus.Waiting:
                                 if (firstArmedChannel == -1)
                                     firstArmedChannel = fileNum;
                                 continue;
-                            case RecordingStatus.POSTCOLLECT:
+                            case RecordingStatus.PostCollect:
                                 break;
                             default:
                                 continue;
@@ -175,16 +175,16 @@ namespace SymeVia.LoggerConfigurations
 
             int readingChannel = fallbackChannel;
 
-            if (mLoggerHeader.GetRecordingStatus(firstActiveChannel, ref state))
+            if (mLoggerHeader.GetRecordingStatus(firstActiveChannel, out state))
             {
                 switch (state)
                 {
-                    case RecordingStatus.POSTCOLLECT:
-                    case RecordingStatus.ARMED:
+                    case RecordingStatus.PostCollect:
+                    case RecordingStatus.Waiting:
                         readingChannel = firstActiveChannel;
                         break;
-                    case RecordingStatus.STOPPED:
-                    case RecordingStatus.UPLOADING:
+                    case RecordingStatus.Stopped:
+                    case RecordingStatus.Uploading:
                         break;
                 }
             }
@@ -293,22 +293,22 @@ namespace SymeVia.LoggerConfigurations
 
             for (int fileNum = 0; fileNum < recordingChannels; fileNum++)
             {
-                if (mLoggerHeader.GetRecordingStatus(fileNum, ref state))
+                if (mLoggerHeader.GetRecordingStatus(fileNum, out state))
                 {
                     switch (state)
                     {
-                        case RecordingStatus.RECORDING:
-                        case RecordingStatus.UPLOADING:
+                        case RecordingStatus.Recording:
+                        case RecordingStatus.Uploading:
                             continue;
-                        case RecordingStatus.STOPPED:
+                        case RecordingStatus.Stopped:
                             if (firstStopChannel == -1)
                                 firstStopChannel = fileNum;
                             continue;
-                        case RecordingStatus.ARMED:
+                        case RecordingStatus.Waiting:
                             if (firstArmedChannel == -1)
                                 firstArmedChannel = fileNum;
                             continue;
-                        case RecordingStatus.POSTCOLLECT:
+                        case RecordingStatus.PostCollect:
                             break;
                         default:
                             continue;
@@ -466,13 +466,13 @@ namespace SymeVia.LoggerConfigurations
                                               mStopHourMinuteSecondCtrl.Minute, mStopHourMinuteSecondCtrl.Second, mStopTimeEnabledCheckBox.Checked);
 
                     FileLoggingTypes fileType = default;
-                    mLoggerHeader.GetFileType(fileNum, ref fileType);
-                    if (fileType != FileLoggingTypes.Transient)
+                    mLoggerHeader.GetFileType(fileNum, out fileType);
+                    if (fileType != FileLoggingTypes.TransientLoggingFile)
                     {
                         byte sampleRate = 0, sampleRateMode = 0;
                         // Non-transient files always get a fixed sample rate of FileSampleRate.
                         // The sampling-rate control shown on the panel is not read here.
-                        LoggerHeader.SetDataSampleRate(FileSampleRate, 0, 0, 0, ref sampleRate, ref sampleRateMode);
+                        LoggerHeader.SetDataSampleRate(FileSampleRate, 0, 0, 0, out sampleRate, out sampleRateMode);
                         byte loggingRate = GetLoggingRateFromUi();
                         byte loggingRateMode;
                         // A value of 60 means exactly one minute, which is sent as rate 1 in the
@@ -549,11 +549,11 @@ namespace SymeVia.LoggerConfigurations
                 for (int fileNum = 0; fileNum < mLoggerHeader.LoggerCoreHeader.RecordingChannels; fileNum++)
                 {
                     FileLoggingTypes fileType = default;
-                    mLoggerHeader.GetFileType(fileNum, ref fileType);
-                    if (fileType != FileLoggingTypes.Transient)
+                    mLoggerHeader.GetFileType(fileNum, out fileType);
+                    if (fileType != FileLoggingTypes.TransientLoggingFile)
                     {
                         byte sampleRate = 0, sampleRateMode = 0;
-                        LoggerHeader.SetDataSampleRate(FileSampleRate, 0, 0, 0, ref sampleRate, ref sampleRateMode);
+                        LoggerHeader.SetDataSampleRate(FileSampleRate, 0, 0, 0, out sampleRate, out sampleRateMode);
                         byte loggingRate = GetLoggingRateFromUi();
                         byte loggingRateMode;
                         // Same one-minute mapping as in SaveFromUi, so the command path and the

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SymeViaCommon;
+using static SymeVia.SymeViaCommon;
 using CalvaRo.LoggerHeaders;
 using CalvaRo.SerialCommunications.Data;
 using SymeVia.SerialPorts;
@@ -250,7 +250,7 @@ namespace SymeVia.LoggerConfigurations
             RecordingStatus[] recordingStatus = new RecordingStatus[noOfRecs];
 
             for (int n = 0; n < noOfRecs; ++n)
-                mLoggerHeader.GetRecordingStatus(n, ref recordingStatus[n]);
+                mLoggerHeader.GetRecordingStatus(n, out recordingStatus[n]);
 
             // This is the best time to create the arrays used for population.
             // Hardware Channels - UI.
@@ -263,13 +263,13 @@ namespace SymeVia.LoggerConfigurations
             int transientChanNo = 0;
             for (int n = 0; n < noOfChannels; ++n)
             {
-                mLoggerHeader.GetHardwareChannelType(n, ref type);
+                mLoggerHeader.GetHardwareChannelType(n, out type);
 
                 // Only pressure channels can drive a transient recording. The count from this loop
                 // must match the fill loop below, or the arrays overrun.
                 switch (type)
                 {
-                    case HardwareChannelType.Flow: continue;
+                    case HardwareChannelType.Digital: continue;
                     case HardwareChannelType.Pressure: break;
                     case HardwareChannelType.MA420: continue;
                     default: continue;
@@ -286,14 +286,14 @@ namespace SymeVia.LoggerConfigurations
 
             for (int n = 0; n < noOfChannels; ++n)
             {
-                mLoggerHeader.GetHardwareChannelType(n, ref type);
+                mLoggerHeader.GetHardwareChannelType(n, out type);
 
                 // The prefix is written before the type check. For a skipped channel, index is not
                 // advanced, so the next pressure channel overwrites that slot.
                 mTransientHardwareChannelStrings[index] = (("Channel " + (n + 1).ToString()) + "   -   ");
                 switch (type)
                 {
-                    case HardwareChannelType.Flow: continue;
+                    case HardwareChannelType.Digital: continue;
                     case HardwareChannelType.Pressure: break;
                     case HardwareChannelType.MA420: continue;
                     default: continue;
@@ -311,12 +311,12 @@ namespace SymeVia.LoggerConfigurations
             for (int n = 0; n < noOfRecs; ++n)
             {
                 FileLoggingTypes fileType = default;
-                if (mLoggerHeader.GetFileType(n, ref fileType))
+                if (mLoggerHeader.GetFileType(n, out fileType))
                 {
                     switch (fileType)
                     {
 
-                        case FileLoggingTypes.Transient:
+                        case FileLoggingTypes.TransientLoggingFile:
                             {
                                 // Yes - populate.
 
@@ -328,7 +328,7 @@ namespace SymeVia.LoggerConfigurations
                                 mFileLabels[n].Visible = (true);
 
                                 RecordingStatus status = default;
-                                mLoggerHeader.GetRecordingStatus(n, ref status);
+                                mLoggerHeader.GetRecordingStatus(n, out status);
 
                                 // Hardware Channel - UI.
                                 // Important to get slow index - channel values may not be continuous due to flow.
@@ -341,7 +341,7 @@ namespace SymeVia.LoggerConfigurations
 
                                 // A halted recording is shown as Disabled, meaning the last item
                                 // in the list.
-                                if (status == RecordingStatus.RecordingHalted)
+                                if (status == RecordingStatus.Disabled)
                                     hardwareChannelIndex = (-1);
 
                                 mFileChannelComboBoxes[n].Visible = (true);
@@ -370,7 +370,7 @@ namespace SymeVia.LoggerConfigurations
                                 // Parameters - UI.
 
                                 TransientLoggingModes currentTransientLoggingMode = default;
-                                mLoggerHeader.GetTransientLoggingMode(n, ref currentTransientLoggingMode);
+                                mLoggerHeader.GetTransientLoggingMode(n, out currentTransientLoggingMode);
 
                                 mFileParamComboBoxes[n].Visible = (true);
                                 mFileParamComboBoxes[n].Items.Clear();
@@ -386,7 +386,7 @@ namespace SymeVia.LoggerConfigurations
                                     // indexes that same array with the selected position.
                                     if (LoggerHeader.TransientLoggingModeValues[i] == TransientLoggingModes.Simple)
                                         transientLoggingModNameStr = ("Simple");
-                                    else if (LoggerHeader.TransientLoggingModeValues[i] == TransientLoggingModes.THRES)
+                                    else if (LoggerHeader.TransientLoggingModeValues[i] == TransientLoggingModes.ThresholdFast)
                                         transientLoggingModNameStr = ("Threshold");
                                     else
                                         transientLoggingModNameStr = ("ROC");
@@ -412,14 +412,14 @@ namespace SymeVia.LoggerConfigurations
                                 // enable the button. The button text is the status name.
                                 switch (status)
                                 {
-                                    case RecordingStatus.RecordingRunning:
-                                    case RecordingStatus.RecordingPending:
+                                    case RecordingStatus.Recording:
+                                    case RecordingStatus.Waiting:
                                         {
                                             mFileButtons[n].Enabled = (true);
                                             break;
                                         }
-                                    case RecordingStatus.RecordingHalted:
-                                    case RecordingStatus.RecordingCompleted:
+                                    case RecordingStatus.Disabled:
+                                    case RecordingStatus.Stopped:
                                     default:
                                         {
                                             mFileButtons[n].Enabled = (false);
@@ -448,7 +448,7 @@ namespace SymeVia.LoggerConfigurations
             RecordingStatus[] Status = new RecordingStatus[noOfRecs];
             for (int n = 0; n < noOfRecs; ++n)
             {
-                mLoggerHeader.GetRecordingStatus(n, ref Status[n]);
+                mLoggerHeader.GetRecordingStatus(n, out Status[n]);
             }
 
 
@@ -472,7 +472,7 @@ namespace SymeVia.LoggerConfigurations
 
             for (int n = 0; n < noOfChannels; ++n)
             {
-                mLoggerHeader.GetHardwareChannelType(n, ref channelType);
+                mLoggerHeader.GetHardwareChannelType(n, out channelType);
 
                 mNonTransientHardwareChannelStrings[index] = ("Channel " + (n + 1).ToString());
 
@@ -489,7 +489,7 @@ namespace SymeVia.LoggerConfigurations
                             mNonTransientHardwareChannelStrings[index] += ("mA420");
                             break;
                         }
-                    case HardwareChannelType.Flow:
+                    case HardwareChannelType.Digital:
                         {
                             mNonTransientHardwareChannelStrings[index] += ("Flow");
                             break;
@@ -510,7 +510,7 @@ namespace SymeVia.LoggerConfigurations
             //start
             for (int n = 0; n < noOfRecs; ++n)
             {
-                if (mLoggerHeader.GetFileType(n, ref Method) && Method != FileLoggingTypes.Transient)
+                if (mLoggerHeader.GetFileType(n, out Method) && Method != FileLoggingTypes.TransientLoggingFile)
                 {
                     // Yes - populate.
 
@@ -521,7 +521,7 @@ namespace SymeVia.LoggerConfigurations
                     mFileLabels[n].Text = (textStr);
                     mFileLabels[n].Visible = (true);
 
-                    mLoggerHeader.GetRecordingStatus(n, ref recordingStatus);
+                    mLoggerHeader.GetRecordingStatus(n, out recordingStatus);
 
                     // Hardware Channel - UI.
                     // Important to get slow index - channel values may not be continuous due to flow.
@@ -529,7 +529,7 @@ namespace SymeVia.LoggerConfigurations
                     mLoggerHeader.GetHardwareChannel(n, out byte hardwareChannel);
                     int hardwareChannelIndex = (hardwareChannel);
 
-                    if (recordingStatus == RecordingStatus.RecordingHalted)
+                    if (recordingStatus == RecordingStatus.Disabled)
                         hardwareChannelIndex = (-1);
 
                     mFileChannelComboBoxes[n].Visible = (true);
@@ -556,12 +556,12 @@ namespace SymeVia.LoggerConfigurations
 
                     // Parameters - UI.
 
-                    mLoggerHeader.GetLoggingModeForLoggerConfiguration(n, ref loggingMode);
+                    mLoggerHeader.GetLoggingModeForLoggerConfiguration(n, out loggingMode);
 
                     // The type of the channel currently assigned decides the mode list. Pressure
                     // and mA420 get the analogue list; any other type gets the digital list from
                     // the header.
-                    mLoggerHeader.GetHardwareChannelType(hardwareChannel, ref channelType);
+                    mLoggerHeader.GetHardwareChannelType(hardwareChannel, out channelType);
                     switch (channelType)
                     {
                         case HardwareChannelType.Pressure:
@@ -602,14 +602,14 @@ namespace SymeVia.LoggerConfigurations
 
                     switch (recordingStatus)
                     {
-                        case RecordingStatus.RecordingRunning:
-                        case RecordingStatus.RecordingPending:
+                        case RecordingStatus.Recording:
+                        case RecordingStatus.Waiting:
                             {
                                 mFileButtons[n].Enabled = (true);
                                 break;
                             }
-                        case RecordingStatus.RecordingHalted:
-                        case RecordingStatus.RecordingCompleted:
+                        case RecordingStatus.Disabled:
+                        case RecordingStatus.Stopped:
                         default:
                             {
                                 mFileButtons[n].Enabled = (false);
@@ -634,11 +634,11 @@ namespace SymeVia.LoggerConfigurations
             var fileNumber = ((ChannelComboBoxContent)channelComboBox.Tag).FileNumber;
 
             FileLoggingTypes fileType = default;
-            mLoggerHeader.GetFileType(fileNumber, ref fileType);
+            mLoggerHeader.GetFileType(fileNumber, out fileType);
 
             // A transient file's mode list does not depend on the channel, so changing the channel
             // only marks the screen as changed.
-            if (fileType == FileLoggingTypes.Transient)
+            if (fileType == FileLoggingTypes.TransientLoggingFile)
             {
                 mUpdatable = (true);
 
@@ -654,7 +654,7 @@ namespace SymeVia.LoggerConfigurations
             int selectedChannelValue = mNonTransientHardwareChannelValues[selectedChannelIndex];
 
             HardwareChannelType channelType = default;
-            mLoggerHeader.GetHardwareChannelType(selectedChannelValue, ref channelType);
+            mLoggerHeader.GetHardwareChannelType(selectedChannelValue, out channelType);
 
             // Changing a non-transient file's channel can switch between the analogue and digital
             // mode lists, so the dependent list is rebuilt below.
@@ -707,7 +707,7 @@ namespace SymeVia.LoggerConfigurations
             FileLoggingTypes fileType = default;
             // Only transient files have trigger fields to show or hide. Every file still marks the
             // screen as changed.
-            if (mLoggerHeader.GetFileType(fileNumber, ref fileType) && fileType == FileLoggingTypes.Transient)
+            if (mLoggerHeader.GetFileType(fileNumber, out fileType) && fileType == FileLoggingTypes.TransientLoggingFile)
                 HandleTransientParameterComboBoxSelectedIndexChanged(paramComboBox);
 
             mUpdatable = (true);
@@ -773,8 +773,8 @@ namespace SymeVia.LoggerConfigurations
                             mThresholdOrSlowDiffTextBox.Visible = (false);
                             break;
                         }
-                    case TransientLoggingModes.BASE:
-                    case TransientLoggingModes.THRES:
+                    case TransientLoggingModes.ThresholdSlow:
+                    case TransientLoggingModes.ThresholdFast:
                         {
                             // There is one set of trigger boxes shared by all transient files.
                             // They are filled from the first transient file in the header; if
@@ -800,8 +800,8 @@ namespace SymeVia.LoggerConfigurations
 
                             break;
                         }
-                    case TransientLoggingModes.ROC:
-                    case TransientLoggingModes.DROC:
+                    case TransientLoggingModes.ROCSlow:
+                    case TransientLoggingModes.ROCFast:
                     default:
                         {
                             if (mLoggerHeader.GetFirstTransientFileNumber(out int transientFileNumber))
@@ -906,13 +906,13 @@ namespace SymeVia.LoggerConfigurations
                             FileLoggingTypes fileType = default;
                             // A file type that cannot be read aborts the whole loop with the error
                             // flag set, so no recording state flags are written either.
-                            if (!mLoggerHeader.GetFileType(n, ref fileType))
+                            if (!mLoggerHeader.GetFileType(n, out fileType))
                             {
                                 error = true;
                                 break;
                             }
 
-                            if (fileType == FileLoggingTypes.Transient)
+                            if (fileType == FileLoggingTypes.TransientLoggingFile)
                             {
                                 // Hardware Channel.
 
@@ -945,7 +945,7 @@ namespace SymeVia.LoggerConfigurations
                                     LoggerHeader.AddLoggingModeToUploadCommand(command, n, sampleMode, loggingMode);
                                     // Simple mode sends only the logging mode, with no trigger
                                     // values or duration.
-                                    if (transientLoggingMode == TransientLoggingModes.THRES)
+                                    if (transientLoggingMode == TransientLoggingModes.ThresholdFast)
                                     {
                                         // Threshold
                                         mLoggerHeader.GetTransientROC(n, out double roc);
@@ -987,7 +987,7 @@ namespace SymeVia.LoggerConfigurations
                                         }
 
                                     }
-                                    else if (transientLoggingMode == TransientLoggingModes.DROC)
+                                    else if (transientLoggingMode == TransientLoggingModes.ROCFast)
                                     {
                                         // In DROC mode both the ROC and the slow-diff text boxes
                                         // must parse. Either failing sets the error flag and
@@ -1081,13 +1081,13 @@ namespace SymeVia.LoggerConfigurations
                             // File level.
 
                             FileLoggingTypes fileType = default;
-                            if (!mLoggerHeader.GetFileType(n, ref fileType))
+                            if (!mLoggerHeader.GetFileType(n, out fileType))
                             {
                                 error = true;
                                 break;
                             }
 
-                            if (fileType == FileLoggingTypes.Transient)
+                            if (fileType == FileLoggingTypes.TransientLoggingFile)
                             {
                                 int selectedIndex = fileComboBox.SelectedIndex;
                                 if (selectedIndex < 0 || mTransientHardwareChannelValues[selectedIndex] == -1)

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using CalvaRo.LoggerHeaders;
 using CalvaRo.SerialCommunications.Data;
-using SymeViaCommon;
+using static SymeVia.SymeViaCommon;
 using SymeVia.SerialPorts;
 
 

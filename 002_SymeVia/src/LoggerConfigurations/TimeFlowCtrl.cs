@@ -204,7 +204,7 @@ public partial class TimeFlowCtrl : UserControl
         }
 
         //Set Visibility
-        SetControlsVisible(false, false, ControllerTypes.Fm51);
+        SetControlsVisible(false, false, ControllerTypes.TypeFullModulation);
 
         //Handle Value Changed Events
         for (var i = 0; i < ControlCount; i++)
@@ -263,9 +263,9 @@ public partial class TimeFlowCtrl : UserControl
         // When hiding, rows go first and headers last. When showing, headers go first, so the
         // header never appears alone during a partial redraw.
         if (!(timeVisible || flowVisible))
-            SetControlsVisibleDesending(ControllerTypes.Fm51);
+            SetControlsVisibleDesending(ControllerTypes.TypeFullModulation);
         else
-            SetControlsVisibleAsending(ControllerTypes.Fm51);
+            SetControlsVisibleAsending(ControllerTypes.TypeFullModulation);
     }
 
     /// <summary>
@@ -293,9 +293,9 @@ public partial class TimeFlowCtrl : UserControl
                 // The pressure text box and the two-point state combo share a grid cell. Exactly
                 // one of them is shown per row while its table is visible.
                 mTimePressureTextBoxes[i].Visible = controllerType ==
-                                                    ControllerTypes.Fm51;
+                                                    ControllerTypes.TypeFullModulation;
                 mTimePressureStateComboBoxes[i].Visible =
-                    !(controllerType == ControllerTypes.Fm51);
+                    !(controllerType == ControllerTypes.TypeFullModulation);
             }
             else
             {
@@ -305,9 +305,9 @@ public partial class TimeFlowCtrl : UserControl
             if (mFlowVisible)
             {
                 mFlowPressureTextBoxes[i].Visible = controllerType ==
-                                                    ControllerTypes.Fm51;
+                                                    ControllerTypes.TypeFullModulation;
                 mFlowPressureStateComboBoxes[i].Visible =
-                    !(controllerType == ControllerTypes.Fm51);
+                    !(controllerType == ControllerTypes.TypeFullModulation);
             }
             else
             {
@@ -334,9 +334,9 @@ public partial class TimeFlowCtrl : UserControl
             if (mTimeVisible)
             {
                 mTimePressureTextBoxes[i].Visible = controllerType ==
-                                                    ControllerTypes.Fm51;
+                                                    ControllerTypes.TypeFullModulation;
                 mTimePressureStateComboBoxes[i].Visible =
-                    !(controllerType == ControllerTypes.Fm51);
+                    !(controllerType == ControllerTypes.TypeFullModulation);
             }
             else
             {
@@ -346,9 +346,9 @@ public partial class TimeFlowCtrl : UserControl
             if (mFlowVisible)
             {
                 mFlowPressureTextBoxes[i].Visible = controllerType ==
-                                                    ControllerTypes.Fm51;
+                                                    ControllerTypes.TypeFullModulation;
                 mFlowPressureStateComboBoxes[i].Visible =
-                    !(controllerType == ControllerTypes.Fm51);
+                    !(controllerType == ControllerTypes.TypeFullModulation);
             }
             else
             {
@@ -419,16 +419,16 @@ public partial class TimeFlowCtrl : UserControl
             mTimeCheckBoxes[i].Checked = i <= timeMintues - 1;
 
             //Time Duration
-            mControllerHeader.GetProfileTimeControlTableTime(mProfileNumber, i, ref timeMinutes, ref timeHours);
+            mControllerHeader.GetProfileTimeControlTableTime(mProfileNumber, i, out timeMinutes, out timeHours);
             mTimeHourMinuteCtrls[i].Hour = timeHours;
             mTimeHourMinuteCtrls[i].Minute = timeMinutes;
 
             //Pressure
             float value;
-            if (mControllerHeader.GetControllerType() != ControllerTypes.Fm51)
+            if (mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation)
             {
                 byte s2p = 0;
-                mControllerHeader.GetProfileTimeControlTable2PState(mProfileNumber, i, ref s2p);
+                mControllerHeader.GetProfileTimeControlTable2PState(mProfileNumber, i, out s2p);
                 // If the stored state matches no TwoPointStates entry, the first entry is
                 // selected.
                 var sel = 0;
@@ -449,7 +449,7 @@ public partial class TimeFlowCtrl : UserControl
                 // becomes 12.3 m, which is then converted to the user's unit and shown with one
                 // decimal place.
                 ushort dmPressure = 0;
-                mControllerHeader.GetProfileTimeControlTableFMPressure(mProfileNumber, i, ref dmPressure);
+                mControllerHeader.GetProfileTimeControlTableFMPressure(mProfileNumber, i, out dmPressure);
 
                 value = dmPressure;
                 value /= 10f;
@@ -470,18 +470,18 @@ public partial class TimeFlowCtrl : UserControl
             // The stored flow value is treated as M3ph. It is converted to L/s and then to the
             // user's flow unit. Six decimals keep small unit values from rounding to zero on
             // screen.
-            mControllerHeader.GetProfileFlowControlTableFlowDLS(mProfileNumber, i, ref dlsFlow);
+            mControllerHeader.GetProfileFlowControlTableFlowDLS(mProfileNumber, i, out dlsFlow);
 
-            var volumeFlow = UnitConverter.ConvertToLitresPerSecond(FlowUnitType.M3ph, dlsFlow);
+            var volumeFlow = UnitConverter.ConvertToLitresPerSecond(FlowUnitType.CubicMetersPerHour, dlsFlow);
             volumeFlow = UnitConverter.ConvertFromLitresPerSecond(mUnitsConfiguration!.FlowUnit, volumeFlow);
             mFlowTextBoxes[i].Text = volumeFlow.ToString("0.000000");
             mFlowLabel.Text = @"Flow (" + UnitConverter.GetShortName(mUnitsConfiguration.FlowUnit) + @")";
 
             //Flow Pressure
-            if (mControllerHeader.GetControllerType() != ControllerTypes.Fm51)
+            if (mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation)
             {
                 byte s2p = 0;
-                mControllerHeader.GetProfileFlowControlTable2PState(mProfileNumber, i, ref s2p);
+                mControllerHeader.GetProfileFlowControlTable2PState(mProfileNumber, i, out s2p);
                 var sel = 0;
                 for (var j = 0; j < TwoPointStateExtensions.TwoPointStates.Length; j++)
                 {
@@ -497,7 +497,7 @@ public partial class TimeFlowCtrl : UserControl
             else
             {
                 ushort dmPressure = 0;
-                mControllerHeader.GetProfileFlowControlTableFMPressure(mProfileNumber, i, ref dmPressure);
+                mControllerHeader.GetProfileFlowControlTableFMPressure(mProfileNumber, i, out dmPressure);
                 value = dmPressure;
                 value /= 10f;
                 value = (float)UnitConverter.ConvertFromMetersHead(mUnitsConfiguration!.PressureUnit, value);
@@ -611,7 +611,7 @@ public partial class TimeFlowCtrl : UserControl
                     if (float.TryParse(mFlowTextBoxes[i].Text, out var value))
                     {
                         value = (float)UnitConverter.ConvertToLitresPerSecond(mUnitsConfiguration!.FlowUnit, value);
-                        value = (float)UnitConverter.ConvertFromLitresPerSecond(FlowUnitType.M3ph, value);
+                        value = (float)UnitConverter.ConvertFromLitresPerSecond(FlowUnitType.CubicMetersPerHour, value);
 
                         // Due to rounding issues (0.8(value is 0.7999999997)) we round.
                         mFlows[i] = (ushort)(value + 0.5f);

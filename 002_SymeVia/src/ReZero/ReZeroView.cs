@@ -12,7 +12,7 @@ using CalvaRo.UploadLoggerConfig;
 
 using System.Linq;
 
-using SymeViaCommon;
+using static SymeVia.SymeViaCommon;
 
 namespace SymeVia.ReZero;
 
@@ -236,11 +236,11 @@ public partial class ReZeroView : Form
                     mReZeroEntries[n].Value =
                         pressureCal.AnalogueCalibrationYs[0];
                 }
-                mLoggerHeader.GetHardwareChannelType(n, ref hcType);
+                mLoggerHeader.GetHardwareChannelType(n, out hcType);
                 // Only pressure and 4–20 mA channels can be re-zeroed. Other channels get an entry
                 // but no combo box item, so the combo index can differ from the channel number.
                 if (hcType == HardwareChannelType.Pressure ||
-                    hcType == HardwareChannelType.mA420)
+                    hcType == HardwareChannelType.MA420)
                 {
                     strChannel = "Channel " + ((int)(n + 1)).ToString() + " - ";
                     switch (hcType)
@@ -248,7 +248,7 @@ public partial class ReZeroView : Form
                         case HardwareChannelType.Pressure:
                             strChannel += "Pressure";
                             break;
-                        case HardwareChannelType.mA420:
+                        case HardwareChannelType.MA420:
                             strChannel += "mA420";
                             break;
                         default:
@@ -439,7 +439,7 @@ public partial class ReZeroView : Form
         // turns it back on.
         mUploadButton.Enabled = false;
         
-        if (SerialPortOwnerMonitor.Owner == SerialPortOwner.NoOwner)
+        if (SerialPortOwnerMonitor.Owner == SerialPortOwner.None)
         {
             mStatusToolStripLabel.Text =
                 "Please start Re-Zero first.";
@@ -541,7 +541,7 @@ public partial class ReZeroView : Form
 
         if (mActionToolStripButton.Text == Start)
         {
-            if (SerialPortOwnerMonitor.Owner != SerialPortOwner.NoOwner)
+            if (SerialPortOwnerMonitor.Owner != SerialPortOwner.None)
             {
                 mStatusToolStripLabel.Text =
                     SerialPortOwnerMonitor.Description;

@@ -1,4 +1,3 @@
-using FPShared.Packets.Messages;
 
 namespace SymeVia.RealtimeValues
 {

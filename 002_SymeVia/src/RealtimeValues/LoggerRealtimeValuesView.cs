@@ -3,8 +3,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using SymeVia.Properties;
 using SymeVia.SerialPorts;
-using SymeViaCommon;
-using SymeViaCommon.ConfigAndDownload;
+using static SymeVia.SymeViaCommon;
 using CalvaRo.DownloadRealtimeValues;
 using CalvaRo.Events;
 using CalvaRo.LoggerHeaders;
@@ -115,12 +114,12 @@ namespace SymeVia.RealtimeValues
 
                 int hardwareChannels = this.mLoggerHeader.LoggerCoreHeader.HardwareChannels;
 
-                if (this.mPulseHistory != null)
+                if (this.mPulseHistory != null && this.mPulseHistory.Length != hardwareChannels)
                     this.mPulseHistory = null;
 
-                // The history is sized by the reported channel count, so it is rebuilt for every
-                // header rather than kept between polls.
-                this.mPulseHistory = RealtimeValuesUtility.CreatePulseHistory(hardwareChannels);
+                // The history is sized by the reported channel count and kept between polls, since
+                // a flow rate needs the pulse counts of two of them.
+                this.mPulseHistory ??= RealtimeValuesUtility.CreatePulseHistory(hardwareChannels);
 
                 this.mLocationRichTextBox.Text = e.LoggerCoreHeader.GetLoggerId();
 
@@ -140,7 +139,7 @@ namespace SymeVia.RealtimeValues
                 for (int channel = 0; channel < hardwareChannels; channel++)
                 {
                     HardwareChannelType hardwareChannelType = default;
-                    this.mLoggerHeader.GetHardwareChannelType(channel, ref hardwareChannelType);
+                    this.mLoggerHeader.GetHardwareChannelType(channel, out hardwareChannelType);
 
                     string text = "Channel " + (channel + 1) + " - ";
 
@@ -151,10 +150,10 @@ namespace SymeVia.RealtimeValues
                         case HardwareChannelType.Pressure:
                             text += "Pressure";
                             break;
-                        case HardwareChannelType.mA420:
+                        case HardwareChannelType.MA420:
                             text += "mA420";
                             break;
-                        case HardwareChannelType.Flow:
+                        case HardwareChannelType.Digital:
                             text += "Flow";
                             break;
                     }
@@ -166,12 +165,12 @@ namespace SymeVia.RealtimeValues
 
                     long meterPulses = 0;
                     long totalFLwoPulsesFromStart = 0;
-                    this.mLoggerHeader.GetHardwareChannelMeterPulses(channel, ref meterPulses);
-                    this.mLoggerHeader.GetHardwareChannelTotalFlowPulsesFromStart(channel, ref totalFLwoPulsesFromStart);
+                    this.mLoggerHeader.GetHardwareChannelMeterPulses(channel, out meterPulses);
+                    this.mLoggerHeader.GetHardwareChannelTotalFlowPulsesFromStart(channel, out totalFLwoPulsesFromStart);
 
                     switch (hardwareChannelType)
                     {
-                        case HardwareChannelType.Flow:
+                        case HardwareChannelType.Digital:
                             this.mLoggerHeader.GetHardwareChannelUnitsPulse(channel, out uint unitsPulse);
 
                             // When no rate can be worked out yet from the pulse history, the box
@@ -179,7 +178,7 @@ namespace SymeVia.RealtimeValues
                             if (RealtimeValuesUtility.GetInstantaneousFlowRate(channel, out double flowRateLitersPerSec, this.mPulseHistory, this.mLoggerHeader))
                             {
                                 byte sensor = 0;
-                                this.mLoggerHeader.GetHardwareChannelSensor(channel, ref sensor);
+                                this.mLoggerHeader.GetHardwareChannelSensor(channel, out sensor);
 
                                 double litersPerSecond = UnitConverter.ConvertFromLitresPerSecond(this.UnitsConfiguration.FlowUnit, flowRateLitersPerSec);
 
@@ -210,7 +209,7 @@ namespace SymeVia.RealtimeValues
                             {
                                 float realtimeValue = RealtimeValuesUtility.InstantaneuosValuesCreateUnitData(channel, hardwareChannelType, lastReading, this.mLoggerHeader);
                                 byte sensor = 0;
-                                this.mLoggerHeader.GetHardwareChannelSensor(channel, ref sensor);
+                                this.mLoggerHeader.GetHardwareChannelSensor(channel, out sensor);
                                 double pressureInMetersHead = UnitConverter.ConvertFromMetersHead(this.UnitsConfiguration.PressureUnit, realtimeValue);
 
                                 this.mChannelValues[channel].Text = pressureInMetersHead.ToString("0.000") + " " + UnitConverter.GetShortName(this.UnitsConfiguration.PressureUnit);
@@ -218,11 +217,11 @@ namespace SymeVia.RealtimeValues
                                 this.mChannelRegisters[channel].Visible = false;
                             }
                             break;
-                        case HardwareChannelType.mA420:
+                        case HardwareChannelType.MA420:
                             {
                                 float realtimeValue = RealtimeValuesUtility.InstantaneuosValuesCreateUnitData(channel, hardwareChannelType, lastReading, this.mLoggerHeader);
                                 byte sensor = 0;
-                                this.mLoggerHeader.GetHardwareChannelSensor(channel, ref sensor);
+                                this.mLoggerHeader.GetHardwareChannelSensor(channel, out sensor);
                                 double mA420 = realtimeValue;
 
                                 this.mChannelValues[channel].Text = mA420.ToString("0.000");

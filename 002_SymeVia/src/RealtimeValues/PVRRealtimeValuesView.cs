@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using SymeVia.SerialPorts;
-using SymeViaCommon;
+using static SymeVia.SymeViaCommon;
 using CalvaRo.LoggerHeaders;
 using CalvaRo.Units;
 using CalvaRo.Extensions;
@@ -141,14 +141,14 @@ namespace SymeVia.RealtimeValues
 
                 numberOfChannels = mLoggerHeader.LoggerCoreHeader.HardwareChannels;
 
-                if (mPulseHistory != null)
+                if (mPulseHistory != null && mPulseHistory.Length != numberOfChannels)
                 {
                     mPulseHistory = null;
                 }
 
-                // The pulse history is rebuilt for the channel count of every new header, so rates
-                // are computed only from history gathered after this call.
-                mPulseHistory = RealtimeValuesUtility.CreatePulseHistory(numberOfChannels);
+                // The pulse history is rebuilt when the channel count changes and kept between
+                // polls otherwise, since a flow rate needs the pulse counts of two of them.
+                mPulseHistory ??= RealtimeValuesUtility.CreatePulseHistory(numberOfChannels);
         
                 mLocationTextBox.Text = e.LoggerCoreHeader.GetLoggerId();
 
@@ -178,7 +178,7 @@ namespace SymeVia.RealtimeValues
                 // Set Controller mode and Target
                 mCurrentControlModeTextBox.Text = mControllerHeader.GetProfileControlMode(currentProfile).GetName();
 
-                if (mControllerHeader.GetControllerType() != ControllerTypes.FLOW_MANAGEMENT)
+                if (mControllerHeader.GetControllerType() != ControllerTypes.TypeFullModulation)
                 {
                     mTargetPressureRichTextBox.Text = mControllerHeader.GetTarget2PState().Get2PStateName();
                 }
@@ -205,20 +205,20 @@ namespace SymeVia.RealtimeValues
                 //  update channels
                 for (channel = 0; channel < numberOfChannels; channel++)
                 {
-                    mLoggerHeader.GetHardwareChannelType(channel, ref hardwareChannelType);
+                    mLoggerHeader.GetHardwareChannelType(channel, out hardwareChannelType);
                     instantaneousValue = mLoggerHeader.LoggerChannelHeaders[channel].LastReading;
-                    mLoggerHeader.GetHardwareChannelMeterPulses(channel, ref meterPulse);
-                    mLoggerHeader.GetHardwareChannelTotalFlowPulsesFromStart(channel, ref flowPulses);
+                    mLoggerHeader.GetHardwareChannelMeterPulses(channel, out meterPulse);
+                    mLoggerHeader.GetHardwareChannelTotalFlowPulsesFromStart(channel, out flowPulses);
 
                     switch (hardwareChannelType)
                     {
-                        case HardwareChannelType.PULSE:
+                        case HardwareChannelType.Digital:
                             uint unitsPrPulse;
                             double instantaneousFlowRate;
                             mLoggerHeader.GetHardwareChannelUnitsPulse(channel, out unitsPrPulse);
                             if (RealtimeValuesUtility.GetInstantaneousFlowRate(channel, out instantaneousFlowRate, mPulseHistory, mLoggerHeader))
                             {
-                                mLoggerHeader.GetHardwareChannelSensor(channel, ref sensorConfiguration);
+                                mLoggerHeader.GetHardwareChannelSensor(channel, out sensorConfiguration);
                                 double flowRate = UnitConverter.ConvertFromLitresPerSecond(UnitsConfiguration.FlowUnit, instantaneousFlowRate);
                                 // Only channel 2 drives the flow box and the Flow series; other
                                 // pulse channels still run the rate calculation but show nothing.
@@ -238,12 +238,12 @@ namespace SymeVia.RealtimeValues
                             }
                             break;
 
-                        case HardwareChannelType.FEEDBACK_PRESSURE:
+                        case HardwareChannelType.Pressure:
                             float instantaneousValueInMh;
 
                             // Get the instantaneous value (in meters of head).
                             instantaneousValueInMh = RealtimeValuesUtility.InstantaneuosValuesCreateUnitData(channel, hardwareChannelType, instantaneousValue, mLoggerHeader);
-                            mLoggerHeader.GetHardwareChannelSensor(channel, ref sensorConfiguration);
+                            mLoggerHeader.GetHardwareChannelSensor(channel, out sensorConfiguration);
 
                             // convert to display format
                             double displayPressure = UnitConverter.ConvertFromMetersHead(UnitsConfiguration.PressureUnit, instantaneousValueInMh);
@@ -267,11 +267,11 @@ namespace SymeVia.RealtimeValues
                             }
                             break;
 
-                        case HardwareChannelType.AUXILIARY_FEEDBACK_PRESSURE:
+                        case HardwareChannelType.MA420:
                             float instanteneousValueInMH;
 
                             instanteneousValueInMH = RealtimeValuesUtility.InstantaneuosValuesCreateUnitData(channel, hardwareChannelType, instantaneousValue, mLoggerHeader);
-                            mLoggerHeader.GetHardwareChannelSensor(channel, ref sensorConfiguration);
+                            mLoggerHeader.GetHardwareChannelSensor(channel, out sensorConfiguration);
                             break;
                     }
 
@@ -387,7 +387,7 @@ namespace SymeVia.RealtimeValues
             {
                 // Reading starts only when no other owner holds the serial port; otherwise the
                 // current owner's description is shown and the button keeps "Start".
-                if (SerialPortOwnerMonitor.Owner != SerialPortOwner.NONE)
+                if (SerialPortOwnerMonitor.Owner != SerialPortOwner.None)
                 {
                     mStatusToolStripLabel.Text = SerialPortOwnerMonitor.Description;
                     mStatusToolStripLabel.Text += " Please stop it or wait until it is done.";

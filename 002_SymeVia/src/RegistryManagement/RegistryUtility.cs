@@ -1,5 +1,3 @@
-using SymeVia.Forms;
-using SymeVia.Process;
 using CalvaRo.Units;
 using Microsoft.Win32;
 using System.Windows.Forms;
@@ -21,6 +19,7 @@ namespace SymeVia.RegistryManagement
         private const string FrequencyRegistryKey = "Frequency";
         private const string TimeRegistryKey = "Time";
         private const string CountRegistryKey = "Count";
+        private const string AccessCodeRegistryKey = "AccessCode";
 
 
         /// <summary>
@@ -148,6 +147,23 @@ namespace SymeVia.RegistryManagement
             // If an exception occurs part way through, units read before it keep their stored
             // values and the rest keep their defaults.
             return unitsConfiguration;
+        }
+
+        /// <summary>
+        /// The technician access code kept beside the units; null when none is stored or the key
+        /// cannot be read.
+        /// </summary>
+        public static string GetAccessCode()
+        {
+            try
+            {
+                using RegistryKey applicationKey = Registry.CurrentUser.OpenSubKey(SoftwareRegistryKey + @"\Pritemex Data Ltd\SymeVia");
+                return applicationKey?.GetValue(AccessCodeRegistryKey) as string;
+            }
+            catch
+            {
+                return null;
+            }
         }
     }
 }

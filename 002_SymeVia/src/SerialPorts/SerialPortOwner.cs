@@ -6,22 +6,7 @@ using CalvaRo.ThreadSafeTypes;
 
 namespace SymeVia.SerialPorts;
 
-/// <summary>
-/// Each value's number indexes SerialPortOwnerLookup, so new members must be added with a matching
-/// table entry.
-/// </summary>
-public enum SerialPortOwner
-{
-    None,
-    ConfigureDownloader,
-    ConfigureUploader,
-    RemoteValuesBoardSelector,
-    ConfigurePRV_RealtimeValuesDownloader,
-    ConfigureLogger_RealtimeValuesDownloader,
-    StopRecordingUploader,
-    ReZeroDownloader,
-    ReZeroUploader
-}
+// The SerialPortOwner enum is in SerialPortOwner.2.cs.
 
 public static class SerialPortOwnerLookup
 {
@@ -41,7 +26,9 @@ public static class SerialPortOwnerLookup
         "Logger Realtime Values Downloader",
         "Stop Recording Uploader",
         "Re-Zero Downloader",
-        "Re-Zero Uploader"
+        "Re-Zero Uploader",
+        "Calibration Downloader",
+        "Calibration Uploader"
     };
 
     #endregion

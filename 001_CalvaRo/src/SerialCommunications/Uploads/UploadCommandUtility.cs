@@ -21,7 +21,7 @@ namespace CalvaRo.SerialCommunications.Uploads
         {
             // Array.Clear on a new array is redundant but harmless.
             byte[] uploadBytes = new byte[maxLength];
-            Array.Clear(uploadBytes);
+            Array.Clear(uploadBytes, 0, uploadBytes.Length);
 
             BinarySyncCommandHeader header = new BinarySyncCommandHeader();
             // Room is left for the 12-byte header doubled to 24 bytes, which is the worst case if
