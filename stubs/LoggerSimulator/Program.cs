@@ -45,8 +45,9 @@ static class Program
         try
         {
             string devEnd = MakePtyPair(byIdDir);
-            Console.CancelKeyPress += (_, e) => { e.Cancel = true; Cleanup(); Environment.Exit(0); };
+            Console.CancelKeyPress += (_, e) => { e.Cancel = true; Exit(); };
             AppDomain.CurrentDomain.ProcessExit += (_, _) => Cleanup();
+            WatchSignals();
 
             using var port = new FileStream(devEnd, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
             var device = new Device(port, new SimulatedLogger(controller));
@@ -58,6 +59,8 @@ static class Program
         }
         catch (Exception e)
         {
+            if (exiting)
+                Thread.Sleep(Timeout.Infinite);   // the pty went away under Exit, which ends the process
             Console.Error.WriteLine("simulator: " + e.Message);
             return 1;
         }
@@ -92,22 +95,58 @@ static class Program
         for (int n = 1; link == null && n < 1000; n++)
         {
             string candidate = Path.Combine(byIdDir, $"usb-FTDI_FT232R_USB_UART_SIM{n:D3}-if00-port0");
-            if (Run("ln", $"-s {appPty} {candidate}") != null && Run("readlink", candidate).Trim() == appPty)
+            if (Run("readlink", candidate) != null && Run("readlink", "-e " + candidate) == null)
+                File.Delete(candidate);   // a dangling link left by a killed simulator
+            if (Run("ln", $"-s {appPty} {candidate}") != null)
                 link = candidate;
+            else if (Run("readlink", candidate) == null)
+                throw new Exception("cannot make the link " + candidate);
         }
         if (link == null)
             throw new Exception("no free link name in " + byIdDir);
 
-        // Removes the link and stops socat however this process ends (SIGTERM and SIGKILL too).
+        // Removes the link and stops socat if this process ends without cleaning up itself (as
+        // on SIGKILL); Cleanup removes workDir, which tells the reaper there is nothing left to do.
         // setsid keeps a terminal's Ctrl-C from reaching it before it has cleaned up.
         string reaper = Path.Combine(workDir, "reaper.sh");
         File.WriteAllText(reaper,
-            $"while kill -0 {Process.GetCurrentProcess().Id} 2>/dev/null; do sleep 1; done\n" +
+            $"pid={Process.GetCurrentProcess().Id}\n" +
+            "while kill -0 $pid 2>/dev/null && [ \"$(cut -d' ' -f3 /proc/$pid/stat 2>/dev/null)\" != Z ]; do sleep 1; done\n" +
+            $"[ -d '{workDir}' ] || exit 0\n" +
             $"[ \"$(readlink '{link}')\" = '{appPty}' ] && rm -f '{link}'\n" +
             $"kill {socat.Id} 2>/dev/null\n" +
             $"rm -rf '{workDir}'\n");
         Process.Start(new ProcessStartInfo("setsid", "sh " + reaper) { UseShellExecute = false });
         return dev;
+    }
+
+    /// <summary>
+    /// Mono raises neither ProcessExit on SIGTERM nor CancelKeyPress on a SIGINT from outside a
+    /// terminal, so SIGTERM, SIGINT and SIGHUP are caught with Mono.Posix's UnixSignal (looked up
+    /// at run time, as only Mono has it) to clean up straight away. Without it the reaper still
+    /// cleans up once the process is gone.
+    /// </summary>
+    static void WatchSignals()
+    {
+        try
+        {
+            var posix = System.Reflection.Assembly.Load("Mono.Posix, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756");
+            Type signum = posix.GetType("Mono.Unix.Native.Signum", true), unixSignal = posix.GetType("Mono.Unix.UnixSignal", true);
+            string[] names = { "SIGTERM", "SIGINT", "SIGHUP" };
+            var signals = Array.CreateInstance(unixSignal, names.Length);
+            for (int i = 0; i < names.Length; i++)
+                signals.SetValue(Activator.CreateInstance(unixSignal, Enum.Parse(signum, names[i])), i);
+            var waitAny = unixSignal.GetMethod("WaitAny", new[] { signals.GetType() });
+            new Thread(() =>
+            {
+                waitAny.Invoke(null, new object[] { signals });
+                Exit();
+            }) { IsBackground = true }.Start();
+        }
+        catch (Exception e)
+        {
+            Console.Error.WriteLine("simulator: no SIGTERM handler (" + e.Message + ")");
+        }
     }
 
     /// <summary>Runs a command and returns its stdout, or null when it fails.</summary>
@@ -121,6 +160,23 @@ static class Program
     }
 
     static readonly object CleanupLock = new();
+    static volatile bool exiting;
+
+    [System.Runtime.InteropServices.DllImport("libc", EntryPoint = "_exit")]
+    static extern void ExitNow(int status);
+
+    /// <summary>
+    /// Cleans up and ends the process at once, without waiting for Mono's shutdown while the main
+    /// thread sits in a pty read.
+    /// </summary>
+    static void Exit()
+    {
+        exiting = true;
+        Cleanup();
+        Console.Out.Flush();
+        Console.Error.Flush();
+        ExitNow(0);
+    }
 
     static void Cleanup()
     {
@@ -196,7 +252,14 @@ sealed class Device
             {
                 inFrame = false;
                 previous = 0;
-                OnFrame(frame.ToArray());
+                try
+                {
+                    OnFrame(frame.ToArray());
+                }
+                catch (Exception e) when (e is not IOException)
+                {
+                    Note("frame not handled: " + e);
+                }
             }
             return;
         }

@@ -16,12 +16,12 @@ sealed class SimulatedLogger
     // pressure, channel 1 as the inlet pressure and channel 2 as the flow.
     const int Outlet = 0, Inlet = 1, Flow = 2, Current = 3, Channels = 4, Files = 3;
     const uint LitresPerPulseThousandths = 10000;   // 10 l per pulse
-    const long MeterRegisterBasePulses = 123456;
     const int TotalPulsesBase = 50000;
 
     readonly bool controller;
     readonly DateTime started = DateTime.Now;
     TimeSpan clockOffset;   // set by a RealTime upload
+    long meterBasePulses = 123456;   // the flow channel's meter register at start; a MeterReadPulses upload moves it
 
     readonly GenericHeader generic = new();
     readonly LoggerHeader logger = new();
@@ -133,12 +133,12 @@ sealed class SimulatedLogger
         core.SetDisplayChannelRight(2, Inlet); core.SetDisplayModeRight(2, 3);
         logger.SetLoggerCoreHeader(core, 0);
 
-        // Pressure: 5 calibration points, stored as steps from the previous point. Raw reading
-        // 200 is 0.0 m and every 1000 counts add 25.0 m (1 decimal place): raw = 200 + 40 * m.
-        ushort[] pressureX = { 200, 1000, 1000, 1000, 1000 };
-        // 4-20 mA: raw reading in microamps, 4000 = 0.0 m and 20000 = 100.0 m.
-        ushort[] currentX = { 4000, 4000, 4000, 4000, 4000 };
-        ushort[] stepY = { 0, 250, 250, 250, 250 };
+        // Calibration points map raw readings (Ys) to metres (Xs), both stored as steps from the
+        // previous point. Pressure: raw 200 is 0 m and every 1000 counts add 25 m, so
+        // raw = 200 + 40 * m. 4-20 mA: raw in microamps, 4000 = 0 m and 20000 = 100 m.
+        ushort[] stepX = { 0, 25, 25, 25, 25 };
+        ushort[] pressureY = { 200, 1000, 1000, 1000, 1000 };
+        ushort[] currentY = { 4000, 4000, 4000, 4000, 4000 };
         for (int ch = 0; ch < Channels; ch++)
         {
             var h = logger.LoggerChannelHeaders[ch];
@@ -151,7 +151,7 @@ sealed class SimulatedLogger
                     h.ChannelType = (ushort)HardwareChannelType.Pressure;
                     h.SensorType = (byte)CalvaRo.Units.UnitType.Pressure;
                     h.Units = 0x1000;                  // m
-                    Calibrate(h.PressureCalibration, pressureX, stepY);
+                    Calibrate(h.PressureCalibration, stepX, pressureY);
                     break;
                 case Flow:
                     h.ChannelType = (ushort)HardwareChannelType.Digital;
@@ -168,7 +168,7 @@ sealed class SimulatedLogger
                     h.MAMVEngUnitsValueHigh = 1000;
                     h.MAMVLow = 4000;
                     h.MAMVHigh = 20000;
-                    Calibrate(h.PressureCalibration, currentX, stepY);
+                    Calibrate(h.PressureCalibration, stepX, currentY);
                     break;
             }
         }
@@ -347,20 +347,14 @@ sealed class SimulatedLogger
             : 38 + 4 * Math.Sin(2 * Math.PI * t / 120);
         double inlet = 72 + 3 * Math.Sin(2 * Math.PI * t / 300 + 1);
         double microamps = 12000 + 4000 * Math.Sin(2 * Math.PI * t / 240);
-        // Flow 12 +- 4 l/s; its integral gives the volume since start.
-        const double period = 180;
-        double w = 2 * Math.PI / period;
-        double litres = 12 * t + 4 / w * (1 - Math.Cos(w * t));
-
         var ch = logger.LoggerChannelHeaders;
         ch[Outlet].LastReading = (short)Math.Round(200 + 40 * outlet);
         ch[Inlet].LastReading = (short)Math.Round(200 + 40 * inlet);
         ch[Current].LastReading = (short)Math.Round(microamps);
-        uint upp = Math.Max(1u, ch[Flow].UnitsPerPulse);
-        long pulses = (long)(litres * 1000 / upp);
-        ch[Flow].LastReading = (short)Math.Round((12 + 4 * Math.Sin(w * t)) * 10);   // dl/s; the views use the pulse counts
+        long pulses = PulsesSinceStart(t);
+        ch[Flow].LastReading = (short)Math.Round((12 + 4 * Math.Sin(2 * Math.PI * t / FlowPeriod)) * 10);   // dl/s; the views use the pulse counts
         ch[Flow].TotalFlowPulsesFromStart = (int)(TotalPulsesBase + pulses);
-        ch[Flow].MeterReadingPulses = MeterRegisterBasePulses + pulses;
+        ch[Flow].MeterReadingPulses = meterBasePulses + pulses;
         SMHDMY(now).Select(v => (byte)v).ToArray().CopyTo(ch[Flow].MeterReadingTimes, 0);
 
         for (int f = 0; f < Files; f++)
@@ -368,7 +362,7 @@ sealed class SimulatedLogger
             var h = logger.LoggerFileDataHeaders[f];
             var last = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute / 5 * 5, 0);
             logger.SetLastDataTime(f, last.Second, last.Minute, last.Hour, last.Day, last.Month, last.Year);
-            h.LastSampledData = (uint)logger.LoggerChannelHeaders[h.HardwareChannelNumber].LastReading;
+            h.LastSampledData = h.HardwareChannelNumber < Channels ? (uint)ch[h.HardwareChannelNumber].LastReading : 0;
             h.LastLoggedData = h.LastSampledData;
             h.DataPointerAddress = h.MemoryFirstAddress + (uint)(t / 60) * 4 + 0x2000;
         }
@@ -376,6 +370,16 @@ sealed class SimulatedLogger
         var core = prv.ControllerCoreHeader;
         core.TargetPressureState = targetDm;
         core.PresentPressureState = (ushort)Math.Round(outlet * 10);
+    }
+
+    const double FlowPeriod = 180;
+
+    /// <summary>Flow is 12 +- 4 l/s (a sine of period FlowPeriod); its integral gives the pulses.</summary>
+    long PulsesSinceStart(double t)
+    {
+        double w = 2 * Math.PI / FlowPeriod;
+        double litres = 12 * t + 4 / w * (1 - Math.Cos(w * t));
+        return (long)(litres * 1000 / Math.Max(1u, logger.LoggerChannelHeaders[Flow].UnitsPerPulse));
     }
 
     static int[] SMHDMY(DateTime d) => new[] { d.Second, d.Minute, d.Hour, d.Day, d.Month, d.Year % 100 };
@@ -388,8 +392,31 @@ sealed class SimulatedLogger
         byte[] d = m.Data;
         var core = logger.LoggerCoreHeader;
         LoggerHardwareChannelHeader Channel() => d.Length > 0 && d[0] < Channels ? logger.LoggerChannelHeaders[d[0]] : null;
+        LoggerFileDataHeader File() => d.Length > 0 && d[0] < Files ? logger.LoggerFileDataHeaders[d[0]] : null;
         switch (m.CommandCode)
         {
+            case UploadCommandCodes.StartRecordTime when d.Length >= 7 && File() != null:
+                Array.Copy(d, 1, File().StartTimes, 0, 6);
+                break;
+            case UploadCommandCodes.StopRecordTime when d.Length >= 7 && File() != null:
+                Array.Copy(d, 1, File().StopTimes, 0, 6);
+                break;
+            case UploadCommandCodes.SampleRate when d.Length >= 5 && File() != null:
+                File().SampleRate = d[1];
+                File().SampleRateMode = d[2];
+                File().LoggingRate = d[3];
+                File().LoggingRateMode = d[4];
+                break;
+            case UploadCommandCodes.HardwareChannel when d.Length >= 2 && File() != null:
+                File().HardwareChannelNumber = d[1];
+                break;
+            case UploadCommandCodes.BlockCyclic when d.Length >= 2 && File() != null:
+                File().Cyclic = d[1];
+                break;
+            case UploadCommandCodes.LoggingMode when d.Length >= 3 && File() != null:
+                File().SampleMode = d[1];
+                File().LoggingMode = d[2];
+                break;
             case UploadCommandCodes.Identity:
                 Array.Clear(core.LoggerIDs, 0, core.LoggerIDs.Length);
                 Array.Copy(d, core.LoggerIDs, Math.Min(d.Length, core.LoggerIDs.Length));
@@ -429,6 +456,8 @@ sealed class SimulatedLogger
                 break;
             case UploadCommandCodes.MeterReadPulses when d.Length >= 9 && Channel() != null:
                 Channel().MeterReadingPulses = BitConverter.ToInt64(d, 1);
+                if (d[0] == Flow)
+                    meterBasePulses = Channel().MeterReadingPulses - PulsesSinceStart((DateTime.Now - started).TotalSeconds);
                 break;
             case UploadCommandCodes.Sensor when d.Length >= 2 && Channel() != null:
                 Channel().SensorType = d[1];

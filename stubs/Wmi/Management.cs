@@ -18,7 +18,8 @@ public class ObjectQuery
 
 public class ManagementObjectSearcher
 {
-    const string SerialById = "/dev/serial/by-id";
+    // SERIAL_BY_ID points a test at its own folder of links instead of the machine's.
+    static string SerialById => Environment.GetEnvironmentVariable("SERIAL_BY_ID") ?? "/dev/serial/by-id";
     const RegexOptions Wql = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
     readonly ObjectQuery query;
 
