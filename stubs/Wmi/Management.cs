@@ -55,12 +55,12 @@ public class ManagementObjectSearcher
 
     // WQL compares case-insensitively; LIKE takes % and _ as wildcards. Windows lists a serial
     // port as "(COMn)" in its caption; here the port name is a device path, so a pattern's "(COM"
-    // matches "(/dev/", the start of the port name in this machine's captions.
+    // matches "(/", the start of the port name in this machine's captions.
     static Regex Pattern(string value, bool exact)
     {
         string rx = Regex.Escape(value);
         if (!exact)
-            rx = Regex.Replace(rx.Replace("%", ".*").Replace("_", "."), @"\\\(COM", @"\(/dev/", Wql);
+            rx = Regex.Replace(rx.Replace("%", ".*").Replace("_", "."), @"\\\(COM", @"\(/", Wql);
         return new Regex("^" + rx + "$", Wql | RegexOptions.Singleline);
     }
 
