@@ -108,7 +108,7 @@ public class TechnicianModeView : Form
         mTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));
         mTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
         mTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-        mTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+        mTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 110F));
         mTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));
 
         mTableLayoutPanel.Controls.Add(mTitleLabel, 0, 0);
