@@ -161,7 +161,7 @@ namespace SymeVia.RealtimeValues
                 ticks = TimeUtility.TimeDateToTicks(realTimeValues[0], realTimeValues[1], realTimeValues[2], realTimeValues[3], realTimeValues[4], realTimeValues[5], true);
                 TimeUtility.TicksToLongDateString(ticks, true, out dateText);
                 TimeUtility.TicksToTimeString(ticks, true, out timeText, true, false, true);
-                dateTime = new DateTime(ticks);
+                dateTime = DateTime.FromFileTimeUtc(ticks);
 
                 mLoggerTimeTextBox.Text = timeText + " " + dateText;
 
