@@ -15,9 +15,10 @@ namespace SymeVia.RealtimeValues
     public static class RealtimeValuesUtility
     {
         /// <summary>
-        /// Readings kept per channel; the rate is taken between the oldest and the newest.
+        /// Readings kept per channel; the rate is taken between the oldest and the newest. Ten polls
+        /// (about half a minute) keep one pulse more or less from swinging the rate much.
         /// </summary>
-        private const int PulseHistoryLength = 2;
+        private const int PulseHistoryLength = 10;
 
         public static FlowChannelInstantValues[] CreatePulseHistory(int channels)
         {
