@@ -759,7 +759,7 @@ namespace SymeVia.LoggerConfigurations
             this.mTableLayoutPanel.Controls.Add(this.mLBBatteryAmpHourTextEdit, 1, 10);
             this.mTableLayoutPanel.Controls.Add(this.mLBBatteryAmpHourLabel, 0, 10);
             this.mTableLayoutPanel.Controls.Add(this.mLBVoltageReadingLabel, 3, 9);
-            this.mTableLayoutPanel.Controls.Add(this.mLBVoltageReadingTextEdit, 5, 9);
+            this.mTableLayoutPanel.Controls.Add(this.mLBVoltageReadingTextEdit, 4, 9);
             this.mTableLayoutPanel.Controls.Add(this.mLBVoltageThresholdTextEdit, 1, 9);
             this.mTableLayoutPanel.Controls.Add(this.mLBVoltageThresholdLabel, 0, 9);
             this.mTableLayoutPanel.Controls.Add(this.mLoggerBatteryLabel, 0, 8);
