@@ -773,12 +773,12 @@ namespace SymeVia
 
         private void OnAboutBarButtonItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The first click shows About modally. Later clicks only set Visible on the same
-            // instance, and it is closed when the main form closes.
+            // The first click shows About. Later clicks only set Visible on the same instance,
+            // and it is closed when the main form closes.
             if (this.mAboutView == null)
             {
                 this.mAboutView = new AboutView();
-                this.mAboutView.ShowDialog();
+                this.mAboutView.Show();
             }
             else
             {
