@@ -56,7 +56,9 @@ namespace SymeVia
             this.mLoggerStatusViewFirstShow = true;
 
             // Both configuration controls share column 0, row 2, so only one may be visible at a
-            // time. Every code path that shows one hides the other.
+            // time. Every code path that shows one hides the other. Mono's table layout also
+            // places hidden controls and gives a shared cell to the first in Controls, so the
+            // radio button handlers move the shown control to the front.
             this.mTableLayoutPanel.Controls.Add(
                 this.mStandardLoggerConfigurationCtrl,
                 0,
@@ -799,6 +801,7 @@ namespace SymeVia
         {
             this.mStandardLoggerConfigurationRadioButton.Checked = true;
             this.mAdvancedLoggerConfigurationRadioButton.Checked = false;
+            this.mTableLayoutPanel.Controls.SetChildIndex(this.mStandardLoggerConfigurationCtrl, 0);
             this.mStandardLoggerConfigurationCtrl.Visible = true;
             this.mAdvancedLoggerConfigurationCtrl.Visible = false;
         }
@@ -807,6 +810,7 @@ namespace SymeVia
         {
             this.mStandardLoggerConfigurationRadioButton.Checked = false;
             this.mAdvancedLoggerConfigurationRadioButton.Checked = true;
+            this.mTableLayoutPanel.Controls.SetChildIndex(this.mAdvancedLoggerConfigurationCtrl, 0);
             this.mStandardLoggerConfigurationCtrl.Visible = false;
             this.mAdvancedLoggerConfigurationCtrl.Visible = true;
         }
