@@ -148,7 +148,13 @@ namespace SymeVia.LoggerConfigurations
             }
 
             foreach (var fileButton in mFileButtons)
+            {
                 fileButton.Click += new EventHandler(OnFileButtonClick);
+                // Mono draws no text on a button lower than 22 pixels, and its table layout
+                // shrinks these rows to the 21 pixel combo boxes once the designer's font
+                // scaling is applied, so the designer's height is kept as the least height.
+                fileButton.MinimumSize = new Size(0, 23);
+            }
 
             mROCTextBox.TextChanged += new EventHandler(OnValueChanged);
             mDurationTextBox.TextChanged += new EventHandler(OnValueChanged);
