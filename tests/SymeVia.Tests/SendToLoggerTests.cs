@@ -1,0 +1,112 @@
+using System.Threading;
+using SymeVia.LoggerConfigurations;
+
+namespace SymeVia.Tests;
+
+/// <summary>
+/// Send to Logger, Standard / Advanced and Stop recording, each driven through MainView as a user
+/// drives it, against the logger simulator.
+/// </summary>
+public class SendToLoggerTests
+{
+    [Fact]
+    public void EditedLoggerIdAndLoggingRateAreSentAndDownloadedAgain()
+    {
+        using var simulator = new Simulator();
+        using var view = ShowDownloaded();
+
+        var unsaved = ((ToolStrip)Find(view, "mToolStrip")).Items["mUnSavedChangesToolStripLabel"];
+
+        Find(view, "mLocationTextEdit").Text = "SITE 42";
+        Assert.True(unsaved.Available);
+        Find(Find(view, "mLoggingRateHourMinuteSecondCtrl"), "mMinuteTextBox").Text = "10";
+        Ribbon(view, "Send To Logger").PerformClick();
+
+        Assert.EndsWith("\"SITE 42\"", simulator.WaitForLine("Identity "));
+        // File 1: sample rate 1 s (mode 0), logging rate 10 in the minute mode (1).
+        Assert.Equal("SampleRate 5 00 01 00 0A 01", simulator.WaitForLine("SampleRate "));
+        // The upload's success starts a new download, which clears the unsaved mark and shows
+        // what the logger now holds.
+        WaitUntil(() => Ribbon(view, "Send To Logger").Enabled);
+        Assert.False(unsaved.Available);
+        Assert.Equal("SITE 42", Find(view, "mLocationTextEdit").Text);
+    }
+
+    [Fact]
+    public void AdvancedModeTakesTheSharedCellAndIsTheOneSaved()
+    {
+        using var simulator = new Simulator();
+        using var view = ShowDownloaded();
+        var table = (TableLayoutPanel)Find(view, "mTableLayoutPanel");
+        var advanced = Find(view, "mAdvancedLoggerConfigurationCtrl");
+
+        ((RadioButton)Find(view, "mAdvancedLoggerConfigurationRadioButton")).PerformClick();
+        Application.DoEvents();
+
+        Assert.True(advanced.Visible);
+        Assert.False(Find(view, "mStandardLoggerConfigurationCtrl").Visible);
+        Assert.Equal(new TableLayoutPanelCellPosition(0, 2), table.GetPositionFromControl(advanced));
+        Find(Find(advanced, "mFile2RecordingCtrl"), "mFileCommentTextBox").Text = "Flow meter";
+        Ribbon(view, "Send To Logger").PerformClick();
+        Assert.StartsWith("FileScratchPad 129 01 46 6C 6F 77 20 6D 65 74 65 72 00", simulator.WaitForLine("FileScratchPad "));
+    }
+
+    [Fact]
+    public void FileButtonStopsTheChosenFilesRecording()
+    {
+        using var simulator = new Simulator();
+        using var view = ShowDownloaded();
+        var recordings = Find(view, "mRecordingsCtrl");
+
+        // The file button shows StopRecodingView modally; File 3 is chosen and stopped in it.
+        EventHandler stopFile3 = null;
+        stopFile3 = (sender, e) =>
+        {
+            var stopView = Application.OpenForms.OfType<StopRecodingView>().FirstOrDefault(form => form.Visible);
+            if (stopView == null)
+                return;
+            Application.Idle -= stopFile3;
+            ((ComboBox)Find(stopView, "mFileComboBox")).SelectedIndex = 2;
+            ((Button)Find(stopView, "mStopButton")).PerformClick();
+        };
+        Application.Idle += stopFile3;
+        ((Button)Find(recordings, "mFile3Button")).PerformClick();
+
+        Assert.Equal("Stop 1 02", simulator.WaitForLine("Stop "));
+        // StopRecodingView asked MainView for a new download, which shows the stopped file.
+        WaitUntil(() => Ribbon(view, "Send To Logger").Enabled && recordings.Visible);
+        Assert.Equal("Stopped", Find(recordings, "mFile3Button").Text);
+    }
+
+    /// <summary>
+    /// Shows MainView and runs Configure Logger until the download has filled the panels.
+    /// </summary>
+    private static MainView ShowDownloaded()
+    {
+        var view = new MainView();
+        view.Show();
+        Application.DoEvents();
+        Ribbon(view, "Configure Logger").PerformClick();
+        WaitUntil(() => Ribbon(view, "Send To Logger").Enabled);
+        return view;
+    }
+
+    private static void WaitUntil(Func<bool> condition)
+    {
+        var deadline = DateTime.UtcNow.AddSeconds(90);
+        while (!condition())
+        {
+            Assert.True(DateTime.UtcNow < deadline, "Timed out waiting.");
+            Application.DoEvents();
+            Thread.Sleep(20);
+        }
+    }
+
+    private static Control Find(Control parent, string name) => parent.Controls.Find(name, true).First();
+
+    private static Button Ribbon(MainView view, string caption) =>
+        Descendants(view.Ribbon).OfType<Button>().First(button => button.Text == caption);
+
+    private static IEnumerable<Control> Descendants(Control control) =>
+        control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
+}
