@@ -447,7 +447,7 @@ namespace SymeVia.LoggerConfigurations
         /// </summary>
         public bool SaveFromUi(BinaryUploadCommand command, ref bool error)
         {
-            const byte FileSampleRate = 1;
+            const byte FileSampleRate = 1, FileSampleRateMode = 0, FileLoggingMode = 1;
             bool updating = false;
 
             error = false;
@@ -473,11 +473,19 @@ namespace SymeVia.LoggerConfigurations
                         // Non-transient files always get a fixed sample rate of FileSampleRate.
                         // The sampling-rate control shown on the panel is not read here.
                         LoggerHeader.SetDataSampleRate(FileSampleRate, 0, 0, 0, out sampleRate, out sampleRateMode);
-                        // The panel's hours, minutes and seconds become a rate and its unit
-                        // mode as LoggerHeader.SetDataLoggingRate stores them, as in the Advanced
-                        // file panel. For example 0:10:00 becomes rate 10 in the minute mode.
-                        LoggerHeader.SetDataLoggingRate(mLoggingRateHourMinuteSecondCtrl.Second, mLoggingRateHourMinuteSecondCtrl.Minute,
-                            mLoggingRateHourMinuteSecondCtrl.Hour, 0, out byte loggingRate, out byte loggingRateMode, out _, out _);
+                        byte loggingRate = GetLoggingRateFromUi();
+                        byte loggingRateMode;
+                        // A value of 60 means exactly one minute, which is sent as rate 1 in the
+                        // minute mode. Every other value is sent as seconds in the seconds mode.
+                        // For example 1:00 becomes rate 1 with FileLoggingMode, and 0:45 becomes
+                        // rate 45 with FileSampleRateMode.
+                        if (loggingRate == 60)
+                        {
+                            loggingRateMode = FileLoggingMode;
+                            loggingRate = 1;
+                        }
+                        else
+                            loggingRateMode = FileSampleRateMode;
 
                         LoggerHeader.AddSampleRateToUploadCommand(command, fileNum, sampleRate, sampleRateMode, loggingRate, loggingRateMode);
                     }
@@ -523,7 +531,7 @@ namespace SymeVia.LoggerConfigurations
         /// </summary>
         public RecordingsConfigurationParameters GetUpdateParameters()
         {
-            const byte FileSampleRate = 1;
+            const byte FileSampleRate = 1, FileSampleRateMode = 0, FileLoggingMode = 1;
 
             RecordingsConfigurationParameters parameters = new RecordingsConfigurationParameters
             {
@@ -546,10 +554,17 @@ namespace SymeVia.LoggerConfigurations
                     {
                         byte sampleRate = 0, sampleRateMode = 0;
                         LoggerHeader.SetDataSampleRate(FileSampleRate, 0, 0, 0, out sampleRate, out sampleRateMode);
-                        // Same logging rate as in SaveFromUi, so the command path and the
+                        byte loggingRate = GetLoggingRateFromUi();
+                        byte loggingRateMode;
+                        // Same one-minute mapping as in SaveFromUi, so the command path and the
                         // parameter path send the same rate.
-                        LoggerHeader.SetDataLoggingRate(mLoggingRateHourMinuteSecondCtrl.Second, mLoggingRateHourMinuteSecondCtrl.Minute,
-                            mLoggingRateHourMinuteSecondCtrl.Hour, 0, out byte loggingRate, out byte loggingRateMode, out _, out _);
+                        if (loggingRate == 60)
+                        {
+                            loggingRateMode = FileLoggingMode;
+                            loggingRate = 1;
+                        }
+                        else
+                            loggingRateMode = FileSampleRateMode;
 
                         parameters.FileParameters[fileNum] = new RecordingsParameters
                         {
