@@ -8,6 +8,8 @@ using SymeVia.ReZero;
 using SymeVia.SerialPorts;
 using SymeVia.TechnicianModes;
 
+using static SymeVia.Tests.Ui;
+
 namespace SymeVia.Tests;
 
 /// <summary>
@@ -125,18 +127,5 @@ public class CalibrationTests
         return (monitor, new List<bool>());
     }
 
-    private static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
-
     private static string Status(Control view) => ((ToolStrip)Find(view, "mToolStrip")).Items["mStatusToolStripLabel"].Text;
-
-    private static void WaitUntil(Func<bool> condition, string what)
-    {
-        var deadline = DateTime.UtcNow.AddSeconds(60);
-        while (!condition())
-        {
-            Assert.True(DateTime.UtcNow < deadline, "Timed out waiting for " + what + ".");
-            Application.DoEvents();
-            Thread.Sleep(20);
-        }
-    }
 }

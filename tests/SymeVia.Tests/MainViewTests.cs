@@ -1,3 +1,5 @@
+using static SymeVia.Tests.Ui;
+
 namespace SymeVia.Tests;
 
 public class MainViewTests
@@ -18,7 +20,4 @@ public class MainViewTests
         Assert.True(items["Configure Logger"].Enabled);
         Assert.StartsWith("FP Config (Logger is", view.Text);
     }
-
-    private static IEnumerable<Control> Descendants(Control control) =>
-        control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
 }

@@ -4,6 +4,8 @@ using CalvaRo.LoggerHeaders;
 using DevExpress.XtraCharts;
 using SymeVia.RealtimeValues;
 
+using static SymeVia.Tests.Ui;
+
 namespace SymeVia.Tests;
 
 public class RealtimeValuesTests
@@ -21,7 +23,7 @@ public class RealtimeValuesTests
         {
             var outlet = Find<RichTextBox>(view, "mChannel1ValueRichTextBox");
             var flow = Find<RichTextBox>(view, "mChannel3ValueRichTextBox");
-            WaitFor(() => outlet.Text.EndsWith(" m") && flow.Text.EndsWith(" l/s"));
+            WaitUntil(() => outlet.Text.EndsWith(" m") && flow.Text.EndsWith(" l/s"));
 
             // The simulator's outlet is 38 m +- 4 m; raw = 200 + 40 * m through the calibration points.
             double metres = double.Parse(outlet.Text.Split(' ')[0], CultureInfo.CurrentCulture);
@@ -48,7 +50,7 @@ public class RealtimeValuesTests
         {
             var chart = Find<ChartControl>(view, "mChartControl");
             string[] series = { "Outlet Pressure", "Inlet Pressure", "Target Pressure", "Flow" };
-            WaitFor(() => series.All(name => chart.Series[name].Points.Count >= 2));
+            WaitUntil(() => series.All(name => chart.Series[name].Points.Count >= 2));
 
             Assert.Equal("Full Modulation", Find<Control>(view, "mControllerTypeTextBox").Text);
             // The outlet follows the target within 1.5 m.
@@ -103,27 +105,8 @@ public class RealtimeValuesTests
     private static Button ClickRealtimeValues(MainView main)
     {
         Application.DoEvents();
-        var button = Descendants(main.Ribbon).OfType<Button>().Single(b => b.Text == "Realtime Values");
+        var button = Ribbon(main, "Realtime Values");
         button.PerformClick();
         return button;
     }
-
-    private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
-
-    private static T WaitFor<T>(Func<T> value)
-    {
-        var deadline = DateTime.UtcNow.AddSeconds(60);
-        while (true)
-        {
-            Application.DoEvents();
-            T result = value();
-            if (!EqualityComparer<T>.Default.Equals(result, default))
-                return result;
-            Assert.True(DateTime.UtcNow < deadline, "Timed out waiting.");
-            Thread.Sleep(20);
-        }
-    }
-
-    private static IEnumerable<Control> Descendants(Control control) =>
-        control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
 }

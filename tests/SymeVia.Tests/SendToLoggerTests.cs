@@ -1,6 +1,8 @@
 using System.Threading;
 using SymeVia.LoggerConfigurations;
 
+using static SymeVia.Tests.Ui;
+
 namespace SymeVia.Tests;
 
 /// <summary>
@@ -19,12 +21,13 @@ public class SendToLoggerTests
 
         Find(view, "mLocationTextEdit").Text = "SITE 42";
         Assert.True(unsaved.Available);
-        Find(Find(view, "mLoggingRateHourMinuteSecondCtrl"), "mMinuteTextBox").Text = "10";
+        Find(Find(view, "mLoggingRateHourMinuteSecondCtrl"), "mMinuteTextBox").Text = "0";
+        Find(Find(view, "mLoggingRateHourMinuteSecondCtrl"), "mSecondTextBox").Text = "30";
         Ribbon(view, "Send To Logger").PerformClick();
 
         Assert.EndsWith("\"SITE 42\"", simulator.WaitForLine("Identity "));
-        // File 1: sample rate 1 s (mode 0), logging rate 10 in the minute mode (1).
-        Assert.Equal("SampleRate 5 00 01 00 0A 01", simulator.WaitForLine("SampleRate "));
+        // File 1: sample rate 1 s (mode 0), logging rate 30 in the seconds mode (0).
+        Assert.Equal("SampleRate 5 00 01 00 1E 00", simulator.WaitForLine("SampleRate "));
         // The upload's success starts a new download, which clears the unsaved mark and shows
         // what the logger now holds.
         WaitUntil(() => Ribbon(view, "Send To Logger").Enabled);
@@ -90,23 +93,4 @@ public class SendToLoggerTests
         WaitUntil(() => Ribbon(view, "Send To Logger").Enabled);
         return view;
     }
-
-    private static void WaitUntil(Func<bool> condition)
-    {
-        var deadline = DateTime.UtcNow.AddSeconds(90);
-        while (!condition())
-        {
-            Assert.True(DateTime.UtcNow < deadline, "Timed out waiting.");
-            Application.DoEvents();
-            Thread.Sleep(20);
-        }
-    }
-
-    private static Control Find(Control parent, string name) => parent.Controls.Find(name, true).First();
-
-    private static Button Ribbon(MainView view, string caption) =>
-        Descendants(view.Ribbon).OfType<Button>().First(button => button.Text == caption);
-
-    private static IEnumerable<Control> Descendants(Control control) =>
-        control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
 }

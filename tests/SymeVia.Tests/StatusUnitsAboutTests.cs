@@ -5,6 +5,8 @@ using Microsoft.Win32;
 using SymeVia.LoggerConfigurations;
 using SymeVia.RegistryManagement;
 
+using static SymeVia.Tests.Ui;
+
 namespace SymeVia.Tests;
 
 /// <summary>Logger Status, Units Config and About, opened as MainView opens them.</summary>
@@ -71,7 +73,7 @@ public class StatusUnitsAboutTests
                 ((Button)Find(dialog, "mOkButton")).PerformClick();
             });
 
-            RibbonButton(view, "Units Config").PerformClick();
+            Ribbon(view, "Units Config").PerformClick();
             Pump(() => chosen.Count == names.Length);
 
             UnitsConfiguration units = RegistryUtility.GetUnitsConfiguration();
@@ -109,7 +111,7 @@ public class StatusUnitsAboutTests
                 Assert.StartsWith("Version: 1.", Find(about, "mVersionLabel").Text);
                 ((Button)Find(about, "mOkButton")).PerformClick();
             });
-            RibbonButton(view, "About").PerformClick();
+            Ribbon(view, "About").PerformClick();
             Pump(() => shown.Count == click);
             Assert.False(shown[click - 1].Visible);
         }
@@ -156,12 +158,4 @@ public class StatusUnitsAboutTests
             throw new Exception("Failed in the shown form.", mFailure);
         Assert.True(done(), "The form was not shown.");
     }
-
-    private static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
-
-    private static Button RibbonButton(MainView view, string caption) =>
-        Descendants(view.Ribbon).OfType<Button>().Single(button => button.Text == caption);
-
-    private static IEnumerable<Control> Descendants(Control control) =>
-        control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
 }
