@@ -232,10 +232,16 @@ namespace CalvaRo.DownloadLoggerConfig
                 }
             }
 
+            if (!error && IsCancellationRequested)
+            {
+                error = true;
+                errorMsg = "Download cancelled!";
+            }
+
             if (!error)
             {
-                // Cancellation leaves error false. If blocks had already arrived, whatever was
-                // received is parsed as if complete.
+                // Cancellation sets error above, so only blocks received without cancellation
+                // are parsed.
                 if (replyLegacyBinaryBlocks.Count > 0)
                 {
                     UpdateProgress?.Invoke(this, new UpdateProgressEventArgs(progress, 1, 120));
