@@ -210,6 +210,12 @@ public class DownloadRealtimeValuesWorker : SingleTask
             }
         }
 
+        if (!error && IsCancellationRequested && (binaryBlocks.Count == 0 || binaryBlocks[binaryBlocks.Count - 1].Header.Type != 1))
+        {
+            error = true;
+            errorMsg = "Download cancelled!";
+        }
+
         if (error)
         {
             return;
