@@ -46,6 +46,7 @@ public class EscapeProtocolProcessor
     public byte[] UnEscape(byte[] inputs, int offset, int size)
     {
         var success = false;
+        var completed = Array.Empty<byte>();
         try
         {
             for (var i = 0; i < size; i++)
@@ -105,7 +106,12 @@ public class EscapeProtocolProcessor
                     case EscapeStates.LookForSecondEnd:
                     {
                         mState = EscapeStates.LookForFirstStart;
-                        success = true;
+                        if (!success && mData.Count > 0)
+                        {
+                            completed = mData.ToArray();
+                            success = true;
+                        }
+
                         break;
                     }
                 }
@@ -116,7 +122,7 @@ public class EscapeProtocolProcessor
             success = false;
         }
 
-        return success && mData.Count > 0 ? mData.ToArray() : Array.Empty<byte>();
+        return success ? completed : Array.Empty<byte>();
     }
 
     /// <summary>
