@@ -15,9 +15,8 @@ namespace CalvaRo.LoggerHeaders
         public AlarmsHeader()
         {
             AlarmsCoreHeader = new AlarmsCoreHeader();
-            // Runs for alarms 0 to 6 only, so alarm 7 keeps its constructed value of 0, which
-            // reads as enabled.
-            for (int i = 0; i < 7; i++)
+            // Runs for alarms 0 to 7, so every alarm starts with SMS sending disabled.
+            for (int i = 0; i < 8; i++)
             {
                 SetAlarmSendSMSEnabled(i, 0, false);
                 SetAlarmSendSMSEnabled(i, 1, false);
