@@ -204,6 +204,11 @@ public class ReZeroDownloadWorker : SingleTask
                 break;
             }
         }
+        if (!error && IsCancellationRequested && (blocks.Count == 0 || blocks[blocks.Count - 1].Header.Type != 1))
+        {
+            error = true;
+            errorMsg = "Download cancelled!";
+        }
         if (error)
         {
             return;
