@@ -13,12 +13,11 @@ public class BinaryByteExtendedCommandMessage : IBinaryCommandMessage, ISerializ
         Reserved = 0;
     }
     /// <summary>
-    /// Takes the one-byte message type, but CopyFrom only accepts this class, so nothing is copied
-    /// and both fields stay zero.
+    /// Takes the command code from the one-byte message; the reserved byte stays zero.
     /// </summary>
     public BinaryByteExtendedCommandMessage(BinaryByteCommandMessage binaryByteCommandMessage) : this()
     {
-        CopyFrom(binaryByteCommandMessage);
+        CommandCode = binaryByteCommandMessage.CommandCode;
     }
 
     public int GetSize()
