@@ -98,7 +98,8 @@ namespace CalvaRo.SerialCommunications.LegacyData
             if (serializable is LegacyBinaryBlock legacyBinaryBlock)
             {
                 Header.CopyFrom(legacyBinaryBlock.Header);
-                // Copies only as many bytes as the current Data array holds.
+                // Copies all data bytes into a new array of the source length.
+                Data = new byte[legacyBinaryBlock.Data.Length];
                 Array.Copy(legacyBinaryBlock.Data, Data, Data.Length);
             }
         }
