@@ -97,6 +97,7 @@ namespace CalvaRo.Tasks
             Cleanup();
 
             mCancellation = new CancellationTokenSource();
+            mIsTaskRunning.Value = true;
 
             try
             {
@@ -106,20 +107,21 @@ namespace CalvaRo.Tasks
             }
             catch
             {
-                // A failed start leaves mTask null, which makes the running flag below false and
-                // Start return false.
+                // A failed start leaves mTask null and clears the running flag, so Start returns
+                // false.
                 mTask = null;
+                mIsTaskRunning.Value = false;
             }
 
-            mIsTaskRunning.Value = mCancellation != null && mTask != null;
+            bool started = mCancellation != null && mTask != null;
             mIsTaskBusy.Value = false;
 
-            return mIsTaskRunning.Value;
+            return started;
         }
 
         /// <summary>
         /// Stop the task, after requesting a cancel on the controlling task and awaits <see cref="mWaitForTaskEndTimeoutMs"/> to finish.
-        /// If task has not be stopped at the end of grace time, cleanup will happen and task may still be in running state, 
+        /// If task has not be stopped at the end of grace time, cleanup is left to the next Start and task may still be in running state, 
         /// depending on how the implementation takes care of the cancellation request.
         /// </summary>
         /// <returns>true for success</returns>
@@ -161,9 +163,12 @@ namespace CalvaRo.Tasks
                 Thread.Sleep(TaskWaitPollDelayMs);
             }
 
-            // Cleanup runs even after a timeout, so a Run that ignores cancellation keeps going
-            // without a token source, and IsCancellationRequested then reads false.
-            Cleanup();
+            // Cleanup is skipped after a timeout, so a Run that is still going keeps its cancelled
+            // token source; the next Start cleans it up.
+            if (success)
+            {
+                Cleanup();
+            }
 
             mIsTaskBusy.Value = false;
 
