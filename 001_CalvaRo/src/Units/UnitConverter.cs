@@ -54,8 +54,8 @@ namespace CalvaRo.Units
                 {"Mega Litres","Ml",1.0,1000000.0,0},
                 {"Cubic Meters","m3",1.0,1000.0,0},
                 {"Imp Gallons","g",0.2199692483,1.0,0},
-                {"Mega Imp Gallons","g",0.2199692483,1000000.0,0},
-                {"US Gallons","ltrs",0.2641720523,1.0,0},
+                {"Mega Imp Gallons","Mg",0.2199692483,1000000.0,0},
+                {"US Gallons","g",0.2641720523,1.0,0},
                 {"Mega US Gallons","Mg",0.2641720523,1000000.0,0},
             },
              new object[,]{ // Frequency Hertz
