@@ -566,7 +566,9 @@ namespace SymeVia.Calibrations
 			cal.AnalogueCalibrationYs[3] -= cal.AnalogueCalibrationYs[2];
 			cal.AnalogueCalibrationYs[2] -= cal.AnalogueCalibrationYs[1];
 			cal.AnalogueCalibrationYs[1] -= cal.AnalogueCalibrationYs[0];
-			cal.DecimalPoints = (byte)mEntries[mCurrentChannel].DecimalPoints;
+			cal.DecimalPoints = mDisplayDecimalPointsComboBox.SelectedIndex >= 0
+				? (byte)(mDisplayDecimalPointsComboBox.SelectedIndex + 1)
+				: (byte)mEntries[mCurrentChannel].DecimalPoints;
 			cal.AnalogueCalibrationShiftValue = 0;
 			mLoggerHeader.SetHardwareChannelPressureCal(mCurrentChannel, cal);
 			var upcommand = new BinaryUploadCommand();
