@@ -22,6 +22,8 @@ namespace SymeVia.Controls
 
             mHour = 0;
             mMinute = 0;
+            mHourTextBox.Text = mHour.ToString("00");
+            mMinuteTextBox.Text = mMinute.ToString("00");
             mDomainUpDownIgnoreEvent = false;
             mHourMinuteSecondIgnoreEvent = false;
 
