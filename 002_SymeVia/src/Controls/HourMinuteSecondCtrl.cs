@@ -24,6 +24,9 @@ namespace SymeVia.Controls
             mHour = 0;
             mMinute = 0;
             mSecond = 0;
+            mHourTextBox.Text = mHour.ToString("00");
+            mMinuteTextBox.Text = mMinute.ToString("00");
+            mSecondTextBox.Text = mSecond.ToString("00");
             mDomainUpDownIgnoreEvent = false;
             mHourMinuteSecondIgnoreEvent = false;
 
