@@ -47,6 +47,7 @@ public partial class AlarmConditionCtrl : UserControl
         this.mLowLevelTextBox.TextChanged += new EventHandler(OnValueChanged);
         this.mMaxDailyTextBox.TextChanged += new EventHandler(OnValueChanged);
         this.mHysteresisTextBox.TextChanged += new EventHandler(OnValueChanged);
+        this.mSendAlarmClearedCheckBox.CheckedChanged += new EventHandler(OnValueChanged);
         this.mSMSTel1CheckBox.CheckedChanged += new EventHandler(OnValueChanged);
         this.mSMSTel1TextBox.TextChanged += new EventHandler(OnValueChanged);
         this.mSMSTel2CheckBox.CheckedChanged += new EventHandler(OnValueChanged);
@@ -62,6 +63,7 @@ public partial class AlarmConditionCtrl : UserControl
         this.mLowLevelTextBox.TextChanged -= OnValueChanged;
         this.mMaxDailyTextBox.TextChanged -= OnValueChanged;
         this.mHysteresisTextBox.TextChanged -= OnValueChanged;
+        this.mSendAlarmClearedCheckBox.CheckedChanged -= OnValueChanged;
         this.mSMSTel1CheckBox.CheckedChanged -= OnValueChanged;
         this.mSMSTel1TextBox.TextChanged -= OnValueChanged;
         this.mSMSTel2CheckBox.CheckedChanged -= OnValueChanged;
