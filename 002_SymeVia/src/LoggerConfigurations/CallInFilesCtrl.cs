@@ -118,13 +118,8 @@ namespace SymeVia.LoggerConfigurations
 				// Set check box enabled setting.
 				mFileCheckBoxes[i].Checked = mTelemetryHeader.GetFileCalloutEnabled1(i);
 
-				// Show call in file enable if supported by the number the recording channels.
-				if (i < mLoggerHeader.LoggerCoreHeader.RecordingChannels)
-				{
-					// Boxes are only ever shown here, never hidden, so a later header with fewer
-					// recording channels leaves earlier boxes visible.
-					mFileCheckBoxes[i].Visible = true;
-				}
+				// Show call in file enable only if supported by the number the recording channels.
+				mFileCheckBoxes[i].Visible = (i < mLoggerHeader.LoggerCoreHeader.RecordingChannels);
 			}
 
 			mTitleLabel.Text = OriginalTitle;
