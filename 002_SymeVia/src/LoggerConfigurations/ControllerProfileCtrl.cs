@@ -83,6 +83,7 @@ namespace SymeVia.LoggerConfigurations
             }
             catch (Exception ex)
             {
+                mIgnoreEvent = false;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -145,7 +146,7 @@ namespace SymeVia.LoggerConfigurations
             int[] fromTimeModel = mControllerHeader.GetProfileStartDate(mProfileNumber);
             int[] toTimeModel = mControllerHeader.GetProfileEndDate(mProfileNumber);
             // Both dates come from day-month-year arrays; an out-of-range result would throw from
-            // the picker and end up in the message box in Set, leaving mIgnoreEvent set.
+            // the picker and end up in the message box in Set, which clears mIgnoreEvent.
             mFromDateTimePicker.Value = TimeUtility.TimeArrayDMYToDateTime(fromTimeModel, true);
             mToDateTimerPicker.Value = TimeUtility.TimeArrayDMYToDateTime(toTimeModel, true);
 
