@@ -62,6 +62,7 @@ namespace SymeVia.LoggerConfigurations
                 {
                     // A failure while loading is shown to the user instead of escaping the
                     // property setter.
+                    mIgnoreEvent = false;
                     _ = MessageBox.Show(ex.Message);
                 }
             }
