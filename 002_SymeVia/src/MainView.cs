@@ -789,12 +789,13 @@ namespace SymeVia
         }
 
         /// <summary>
-        /// Cancel stops only the download worker, although the button is also shown during an
-        /// upload.
+        /// Cancel stops both the download and the upload worker, because the button is shown
+        /// during either operation.
         /// </summary>
         private void OnCancelToolStripButtonClick(object sender, System.EventArgs e)
         {
             this.mDownloadLoggerConfigWorker.Stop();
+            this.mUploadLoggerConfigWorker.Stop();
         }
 
         private void OnStandardLoggerConfigurationRadioButtonClick(object sender, System.EventArgs e)
