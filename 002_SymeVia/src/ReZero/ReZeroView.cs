@@ -303,7 +303,7 @@ public partial class ReZeroView : Form
             }
             mChannelComboBox.Enabled = true;
             mUploadButton.Enabled = true;
-            mSetButton.Enabled = true;
+            mSetButton.Enabled = mReZeroCurrentChannel >= 0;
         }
         catch (Exception ex)
         {
