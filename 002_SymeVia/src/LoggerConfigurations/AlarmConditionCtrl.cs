@@ -90,6 +90,7 @@ public partial class AlarmConditionCtrl : UserControl
         {
             // Errors raised while reading the headers are shown to the user and not rethrown, so
             // the panel can be left partly filled.
+            this.mIgnoreEvent = false;
             MessageBox.Show(exception.Message);
         }
     }

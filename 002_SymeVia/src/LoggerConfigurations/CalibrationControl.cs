@@ -204,8 +204,9 @@ namespace SymeVia.LoggerConfigurations
             catch (Exception ex)
             {
                 // Any failure while populating is shown to the user instead of propagating.
-                // mIgnoreEvent may then remain set, since the reset at the end of PopulateUi is
+                // mIgnoreEvent is cleared here, since the reset at the end of PopulateUi is
                 // skipped.
+                mIgnoreEvent = false;
                 MessageBox.Show(ex.Message);
             }
         }

@@ -139,6 +139,7 @@ public class ControllerPRVCommonCtrl : UserControl
     }
     catch ( Exception ex )
     {
+      mIgnoreEvent = false;
       MessageBox.Show( ex.Message );
     }
   }

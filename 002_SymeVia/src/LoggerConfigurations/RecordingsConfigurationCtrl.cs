@@ -86,13 +86,14 @@ namespace SymeVia.LoggerConfigurations
             try
             {
                 // A null header leaves the controls unchanged. Any exception while filling them is
-                // only shown in a message box. In that case mIgnoreEvent can stay true, and later
-                // edits will not be flagged.
+                // only shown in a message box, and mIgnoreEvent is cleared so later edits are
+                // still flagged.
                 if (mLoggerHeader != null)
                     PopulateUi(productType);
             }
             catch (Exception e)
             {
+                mIgnoreEvent = false;
                 MessageBox.Show(e.Message);
             }
 

@@ -51,6 +51,7 @@ namespace SymeVia.LoggerConfigurations
                 }
                 catch (Exception e)
                 {
+                    mIgnoreEvent = false;
                     MessageBox.Show(e.Message);
                 }
             }

@@ -144,6 +144,7 @@ namespace SymeVia.LoggerConfigurations
                 }
                 catch (Exception ex)
                 {
+                    mIgnoreEvent = false;
                     MessageBox.Show(ex.Message);
                 }
             }

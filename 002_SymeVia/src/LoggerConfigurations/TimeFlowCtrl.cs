@@ -390,6 +390,7 @@ public partial class TimeFlowCtrl : UserControl
         }
         catch (Exception ex)
         {
+            mIgnoreEvent = false;
             MessageBox.Show(ex.Message);
         }
 
