@@ -73,6 +73,7 @@ public class CalibrationTests
         WaitUntil(() => int.Parse(current.Text) >= 8000, "a reading of channel 4");
         ushort reading = ushort.Parse(current.Text);
         ((Button)Find(view, "mSetCalValue3Button")).PerformClick();
+        ((ComboBox)Find(view, "mDisplayDecimalPointsComboBox")).SelectedIndex = 2;
         ((Button)Find(view, "mUploadButton")).PerformClick();
         WaitUntil(() => Status(view) == "Successfully uploaded command to logger.", "the upload");
 
@@ -82,6 +83,7 @@ public class CalibrationTests
         calibration.DeserializeFromBytes(bytes, 1);
         Assert.Equal(3, bytes[0]);
         Assert.Equal(3, calibration.AnalogueCalibrationPointCount);
+        Assert.Equal(3, calibration.DecimalPoints);
         Assert.Equal(new ushort[] { 0, 50, 50 }, calibration.AnalogueCalibrationXs.Take(3));
         Assert.Equal(new ushort[] { 4000, 4000, (ushort)(reading - 8000) }, calibration.AnalogueCalibrationYs.Take(3));
 

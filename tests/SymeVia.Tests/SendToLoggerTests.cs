@@ -36,6 +36,34 @@ public class SendToLoggerTests
     }
 
     [Fact]
+    public void TurningOffOnlyTheAlarmClearedMessageIsSent()
+    {
+        using var simulator = new Simulator();
+        using var view = ShowDownloaded();
+
+        ((CheckBox)Find(Find(view, "mAlarm1ConditionCtrl"), "mSendAlarmClearedCheckBox")).Checked = false;
+        Ribbon(view, "Send To Logger").PerformClick();
+
+        // Alarm 0: low level (1) on file 0, with bit 15 of the enable word, alarm cleared, now off.
+        Assert.StartsWith("Alarms 33 00 01 00 ", simulator.WaitForLine("Alarms "));
+    }
+
+    [Fact]
+    public void CancelStopsARunningUpload()
+    {
+        using var simulator = new Simulator();
+        using var view = ShowDownloaded();
+        var toolStrip = (ToolStrip)Find(view, "mToolStrip");
+
+        Find(view, "mLocationTextEdit").Text = "SITE 43";
+        Ribbon(view, "Send To Logger").PerformClick();
+        toolStrip.Items["mCancelToolStripButton"].PerformClick();
+
+        WaitUntil(() => Ribbon(view, "Send To Logger").Enabled);
+        Assert.Equal("Upload cancelled!", toolStrip.Items["mStatusToolStripLabel"].Text);
+    }
+
+    [Fact]
     public void AdvancedModeTakesTheSharedCellAndIsTheOneSaved()
     {
         using var simulator = new Simulator();
