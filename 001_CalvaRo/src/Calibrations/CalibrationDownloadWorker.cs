@@ -232,6 +232,12 @@ namespace CalvaRo.Calibrations
                 }
             }
 
+            if (!error && IsCancellationRequested)
+            {
+                error = true;
+                errorMsg = "Download cancelled!";
+            }
+
             if (!error)
             {
                 if (replyLegacyBinaryBlocks.Count > 0)

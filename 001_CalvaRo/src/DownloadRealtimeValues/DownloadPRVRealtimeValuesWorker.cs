@@ -263,6 +263,12 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
             }
         }
 
+        if (!error && IsCancellationRequested)
+        {
+            error = true;
+            errorMsg = "Download cancelled!";
+        }
+
         if (error)
         {
             return;

@@ -164,6 +164,12 @@ public class RealtimeValuesSelectorWorker : SingleTask
             }
         }
 
+        if (!error && IsCancellationRequested)
+        {
+            error = true;
+            errorMsg = "Download cancelled!";
+        }
+
         if (error)
         {
             return;
