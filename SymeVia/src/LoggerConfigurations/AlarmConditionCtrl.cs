@@ -7,8 +7,6 @@ using System.Windows.Forms;
 
 namespace SymeVia.LoggerConfigurations;
 
-public delegate void RaiseUpdatableEventDelegate();
-
 public partial class AlarmConditionCtrl : UserControl
 {
     private const string OriginalTitle = " Alarm Condition";
