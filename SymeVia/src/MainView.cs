@@ -85,7 +85,7 @@ namespace SymeVia
             {
                 Interval = 1000,
             };
-            this.mProgressTimer.Tick += this.OnBlinkingTimerTick;
+            this.mProgressTimer.Tick += this.OnProgressTimerTick;
 
             this.mDownloadLoggerConfigWorker = new DownloadLoggerConfigWorker();
             this.mDownloadLoggerConfigWorker.UpdateText += this.OnUpdateText;
@@ -147,7 +147,7 @@ namespace SymeVia
         /// </summary>
         ~MainView()
         {
-            this.mProgressTimer.Tick -= this.OnBlinkingTimerTick;
+            this.mProgressTimer.Tick -= this.OnProgressTimerTick;
             this.mDownloadLoggerConfigWorker.UpdateText -= this.OnUpdateText;
             this.mDownloadLoggerConfigWorker.UpdateProgress -= this.OnUpdateProgress;
             this.mDownloadLoggerConfigWorker.DownloadLoggerConfigError -= this.OnDownloadLoggerConfigWorkerDownloadError;
@@ -481,7 +481,7 @@ namespace SymeVia
         /// The timer is paused while a dot is appended so a slow UI update cannot make ticks stack
         /// up. The label grows by one dot each second until a handler replaces its text.
         /// </summary>
-        private void OnBlinkingTimerTick(object sender, EventArgs e)
+        private void OnProgressTimerTick(object sender, EventArgs e)
         {
             this.mProgressTimer.Enabled = false;
             this.mStatusToolStripLabel.Text += ".";

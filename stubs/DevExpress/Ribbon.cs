@@ -284,10 +284,10 @@ namespace DevExpress.XtraBars.Ribbon
 
             public Size PreferredButtonSize()
             {
-                Size text = TextRenderer.MeasureText(Text, Font);
+                Size textSize = TextRenderer.MeasureText(Text, Font);
                 return Large
-                    ? new Size(Math.Max(64, text.Width + 14), GroupView.Large)
-                    : new Size(text.Width + 16 + 14, GroupView.Small);
+                    ? new Size(Math.Max(64, textSize.Width + 14), GroupView.Large)
+                    : new Size(textSize.Width + 16 + 14, GroupView.Small);
             }
 
             void Sync()

@@ -290,20 +290,20 @@ namespace SymeVia.Calibrations
 						mLoggerHeader.GetHardwareChannelType(i, out type);
 						if ((type == HardwareChannelType.Pressure) || (type == HardwareChannelType.MA420))
 						{
-							string downloadStatus = "Channel " + (i + 1).ToString() + " - ";
+							string channelText = "Channel " + (i + 1).ToString() + " - ";
 							switch (type)
 							{
 							case HardwareChannelType.Pressure:
-								downloadStatus += "Pressure";
+								channelText += "Pressure";
 								break;
 							case HardwareChannelType.MA420:
-								downloadStatus += "mA420";
+								channelText += "mA420";
 								break;
 							default:
-								downloadStatus = string.Empty;
+								channelText = string.Empty;
 								break;
 							}
-							int index = mChannelComboBox.Items.Add(downloadStatus);
+							int index = mChannelComboBox.Items.Add(channelText);
 							// mChannels maps a combo box row to a hardware channel index, since
 							// only Pressure and mA420 channels are listed and the rows can skip
 							// channels. Its length is the full channel count, which is always

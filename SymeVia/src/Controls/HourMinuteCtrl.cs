@@ -8,7 +8,7 @@ namespace SymeVia.Controls
         private int mHour;
         private int mMinute;
         private bool mDomainUpDownIgnoreEvent;
-        private bool mHourMinuteSecondIgnoreEvent;
+        private bool mHourMinuteIgnoreEvent;
 
         public event EventHandler HourMinuteChanged;
 
@@ -25,7 +25,7 @@ namespace SymeVia.Controls
             mHourTextBox.Text = mHour.ToString("00");
             mMinuteTextBox.Text = mMinute.ToString("00");
             mDomainUpDownIgnoreEvent = false;
-            mHourMinuteSecondIgnoreEvent = false;
+            mHourMinuteIgnoreEvent = false;
 
             // Adds 24 * 60 = 1440 items, 0 to 1439, each equal to its own index.
             int value = 0;
@@ -60,7 +60,7 @@ namespace SymeVia.Controls
             // Both flags stay set while text and spinner are written here, so neither change
             // handler runs again and starts a loop.
             mDomainUpDownIgnoreEvent = true;
-            mHourMinuteSecondIgnoreEvent = true;
+            mHourMinuteIgnoreEvent = true;
 
             try
             {
@@ -96,7 +96,7 @@ namespace SymeVia.Controls
             mDomainUpDown.SelectedIndex = (mHour * 60 + mMinute);
 
             mDomainUpDownIgnoreEvent = false;
-            mHourMinuteSecondIgnoreEvent = false;
+            mHourMinuteIgnoreEvent = false;
 
             HourMinuteChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -107,7 +107,7 @@ namespace SymeVia.Controls
         /// </summary>
         private void OnHourMinuteTextChanged(object sender, EventArgs e)
         {
-            if (mHourMinuteSecondIgnoreEvent)
+            if (mHourMinuteIgnoreEvent)
             {
                 return;
             }
@@ -127,7 +127,7 @@ namespace SymeVia.Controls
             }
 
             // Stops the text writes below from running UpdateDomainUpDown again.
-            mHourMinuteSecondIgnoreEvent = true;
+            mHourMinuteIgnoreEvent = true;
 
             int value = mDomainUpDown.SelectedIndex;
             mHour = (value / 60);
@@ -136,7 +136,7 @@ namespace SymeVia.Controls
             mHourTextBox.Text = mHour.ToString("00");
             mMinuteTextBox.Text = mMinute.ToString("00");
 
-            mHourMinuteSecondIgnoreEvent = false;
+            mHourMinuteIgnoreEvent = false;
 
             HourMinuteChanged?.Invoke(this, EventArgs.Empty);
         }

@@ -46,17 +46,17 @@ namespace SymeVia.Controls
 
             mDomainUpDown.SelectedIndex = 0;
 
-            mHourTextBox.TextChanged += OnHourMinuteSecondTextEditEditValueChanged;
-            mMinuteTextBox.TextChanged += OnHourMinuteSecondTextEditEditValueChanged;
-            mSecondTextBox.TextChanged += OnHourMinuteSecondTextEditEditValueChanged;
+            mHourTextBox.TextChanged += OnHourMinuteSecondTextChanged;
+            mMinuteTextBox.TextChanged += OnHourMinuteSecondTextChanged;
+            mSecondTextBox.TextChanged += OnHourMinuteSecondTextChanged;
             mDomainUpDown.SelectedItemChanged += OnDomainUpDownSelectedItemChanged;
         }
 
         ~HourMinuteSecondCtrl()
         {
-            mHourTextBox.TextChanged -= OnHourMinuteSecondTextEditEditValueChanged;
-            mMinuteTextBox.TextChanged -= OnHourMinuteSecondTextEditEditValueChanged;
-            mSecondTextBox.TextChanged -= OnHourMinuteSecondTextEditEditValueChanged;
+            mHourTextBox.TextChanged -= OnHourMinuteSecondTextChanged;
+            mMinuteTextBox.TextChanged -= OnHourMinuteSecondTextChanged;
+            mSecondTextBox.TextChanged -= OnHourMinuteSecondTextChanged;
             mDomainUpDown.SelectedItemChanged -= OnDomainUpDownSelectedItemChanged;
         }
 
@@ -129,7 +129,7 @@ namespace SymeVia.Controls
         /// Text edits made inside this control are ignored, so only outside edits resync the
         /// spinner.
         /// </summary>
-        private void OnHourMinuteSecondTextEditEditValueChanged(object sender, EventArgs e)
+        private void OnHourMinuteSecondTextChanged(object sender, EventArgs e)
         {
             if (mHourMinuteSecondIgnoreEvent)
             {

@@ -199,7 +199,7 @@ public partial class ReZeroView : Form
         ReZeroDownloadSuccessEventArgs e)
     {
         string strChannel;
-        int hhc, n, i;
+        int hardwareChannels, n, i;
         PressureCalibration pressureCal;
         HardwareChannelType hcType = new HardwareChannelType();
 
@@ -211,19 +211,19 @@ public partial class ReZeroView : Form
                 mLoggerHeader.LoggerChannelHeaders[n].CopyFrom(
                     e.LoggerHardwareChannelHeaders[n]);
             }
-            hhc = mLoggerHeader.LoggerCoreHeader.HardwareChannels;
+            hardwareChannels = mLoggerHeader.LoggerCoreHeader.HardwareChannels;
             if (mReZeroEntries != null)
             {
                 mReZeroEntries = null;
             }
-            mReZeroEntries = new ReZeroEntry[hhc];
+            mReZeroEntries = new ReZeroEntry[hardwareChannels];
             if (mReZeroChannels != null)
             {
                 mReZeroChannels = null;
             }
-            mReZeroChannels = new int[hhc];
+            mReZeroChannels = new int[hardwareChannels];
             mChannelComboBox.Items.Clear();
-            for (n = 0; n < hhc; n++)
+            for (n = 0; n < hardwareChannels; n++)
             {
                 mReZeroEntries[n] = new ReZeroEntry {
                     Value = 0, ExcitationValue = 0 };

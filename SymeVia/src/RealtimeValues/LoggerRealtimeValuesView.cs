@@ -180,9 +180,9 @@ namespace SymeVia.RealtimeValues
                                 byte sensor = 0;
                                 this.mLoggerHeader.GetHardwareChannelSensor(channel, out sensor);
 
-                                double litersPerSecond = UnitConverter.ConvertFromLitresPerSecond(this.UnitsConfiguration.FlowUnit, flowRateLitersPerSec);
+                                double flowRate = UnitConverter.ConvertFromLitresPerSecond(this.UnitsConfiguration.FlowUnit, flowRateLitersPerSec);
 
-                                this.mChannelValues[channel].Text = litersPerSecond.ToString("0.00") + " " + UnitConverter.GetShortName(this.UnitsConfiguration.FlowUnit);
+                                this.mChannelValues[channel].Text = flowRate.ToString("0.00") + " " + UnitConverter.GetShortName(this.UnitsConfiguration.FlowUnit);
                             }
                             else
                                 this.mChannelValues[channel].Text = "Waiting For Pulses";
@@ -210,9 +210,9 @@ namespace SymeVia.RealtimeValues
                                 float realtimeValue = RealtimeValuesUtility.InstantaneuosValuesCreateUnitData(channel, hardwareChannelType, lastReading, this.mLoggerHeader);
                                 byte sensor = 0;
                                 this.mLoggerHeader.GetHardwareChannelSensor(channel, out sensor);
-                                double pressureInMetersHead = UnitConverter.ConvertFromMetersHead(this.UnitsConfiguration.PressureUnit, realtimeValue);
+                                double displayPressure = UnitConverter.ConvertFromMetersHead(this.UnitsConfiguration.PressureUnit, realtimeValue);
 
-                                this.mChannelValues[channel].Text = pressureInMetersHead.ToString("0.000") + " " + UnitConverter.GetShortName(this.UnitsConfiguration.PressureUnit);
+                                this.mChannelValues[channel].Text = displayPressure.ToString("0.000") + " " + UnitConverter.GetShortName(this.UnitsConfiguration.PressureUnit);
                                 this.mChannelValues[channel].Visible = true;
                                 this.mChannelRegisters[channel].Visible = false;
                             }

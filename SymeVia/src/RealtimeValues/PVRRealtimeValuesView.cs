@@ -268,9 +268,9 @@ namespace SymeVia.RealtimeValues
                             break;
 
                         case HardwareChannelType.MA420:
-                            float instanteneousValueInMH;
+                            float instantaneousMa420Value;
 
-                            instanteneousValueInMH = RealtimeValuesUtility.InstantaneuosValuesCreateUnitData(channel, hardwareChannelType, instantaneousValue, mLoggerHeader);
+                            instantaneousMa420Value = RealtimeValuesUtility.InstantaneuosValuesCreateUnitData(channel, hardwareChannelType, instantaneousValue, mLoggerHeader);
                             mLoggerHeader.GetHardwareChannelSensor(channel, out sensorConfiguration);
                             break;
                     }
