@@ -106,8 +106,7 @@ namespace SymeVia.Calibrations
 				// combo box handler relies on.
 				for (int i = 1; i < 5; i++)
 				{
-					string calibrationamount = (i + 1).ToString() + " Point Calibration";
-					int calibrationindex = mCalibrationComboBox.Items.Add(calibrationamount);
+					int calibrationindex = mCalibrationComboBox.Items.Add((i + 1).ToString() + " Point Calibration");
 					if (mEntries[mCurrentChannel].CalibrationPoints == (i + 1))
 						mCalibrationComboBox.SelectedIndex = calibrationindex;
 				}
@@ -124,8 +123,7 @@ namespace SymeVia.Calibrations
 			// selected.
 			for (int i = 1; i <= 3; i++)
 			{
-				string displayDecimalPointsOption = i.ToString();
-				int displayDecimalPointsIndex = mDisplayDecimalPointsComboBox.Items.Add(displayDecimalPointsOption);
+				int displayDecimalPointsIndex = mDisplayDecimalPointsComboBox.Items.Add(i.ToString());
 				if (mEntries[mCurrentChannel].DecimalPoints == i)
 					mDisplayDecimalPointsComboBox.SelectedIndex = displayDecimalPointsIndex;
 			}

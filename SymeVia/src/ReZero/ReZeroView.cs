@@ -74,7 +74,7 @@ public partial class ReZeroView : Form
         // worker straight away.
         mActionToolStripButton.Text = Stop;
         mActionToolStripButton.Image =
-            (System.Drawing.Image)SymeVia.Properties.Resources.Stop16;
+            SymeVia.Properties.Resources.Stop16;
 
         mDownloadWorker.UpdateText +=
             new EventHandler<UpdateTextEventArgs>(
@@ -151,7 +151,7 @@ public partial class ReZeroView : Form
             mReZeroEntries.Length > mReZeroCurrentChannel)
         {
             mUploadButton.Text = "Upload Channel " +
-                ((int)(mReZeroCurrentChannel + 1)).ToString() +
+                (mReZeroCurrentChannel + 1).ToString() +
                 " Re-Zero Value";
         }
     }
@@ -242,7 +242,7 @@ public partial class ReZeroView : Form
                 if (hcType == HardwareChannelType.Pressure ||
                     hcType == HardwareChannelType.MA420)
                 {
-                    strChannel = "Channel " + ((int)(n + 1)).ToString() + " - ";
+                    strChannel = "Channel " + (n + 1).ToString() + " - ";
                     switch (hcType)
                     {
                         case HardwareChannelType.Pressure:
@@ -324,7 +324,7 @@ public partial class ReZeroView : Form
         mStatusToolStripLabel.ForeColor = System.Drawing.Color.Blue;
         mActionToolStripButton.Text = Start;
         mActionToolStripButton.Image =
-            (System.Drawing.Image)SymeVia.Properties.Resources.Play16;
+            SymeVia.Properties.Resources.Play16;
         SerialPortOwnerMonitor.FreePort();
     }
 
@@ -337,7 +337,7 @@ public partial class ReZeroView : Form
         mStatusToolStripLabel.ForeColor = System.Drawing.Color.Red;
         mActionToolStripButton.Text = Start;
         mActionToolStripButton.Image =
-            (System.Drawing.Image)SymeVia.Properties.Resources.Play16;
+            SymeVia.Properties.Resources.Play16;
         SerialPortOwnerMonitor.FreePort();
     }
 
@@ -553,7 +553,7 @@ public partial class ReZeroView : Form
             {
                 mActionToolStripButton.Text = Stop;
                 mActionToolStripButton.Image =
-                    (System.Drawing.Image)SymeVia.Properties.Resources.Stop16;
+                    SymeVia.Properties.Resources.Stop16;
                 // A fresh start reselects the first listed channel and reloads the re-zero value
                 // from the logger.
                 mReZeroCurrentChannel = -1;
@@ -567,7 +567,7 @@ public partial class ReZeroView : Form
         {
             mActionToolStripButton.Text = Start;
             mActionToolStripButton.Image =
-                (System.Drawing.Image)SymeVia.Properties.Resources.Play16;
+                SymeVia.Properties.Resources.Play16;
             // Stopping releases the port from whichever of this form's workers owns it. If another
             // owner holds it, nothing is stopped.
             if (SerialPortOwnerMonitor.Owner ==

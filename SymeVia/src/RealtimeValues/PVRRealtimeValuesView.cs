@@ -185,12 +185,11 @@ namespace SymeVia.RealtimeValues
                 else
                 {
                     // Flow management
-                    ushort tempPressure = mControllerHeader.GetTargetFMPressure();
                     
                     
                     // The raw target is in tenths of a metre of head, so a raw 455 becomes 45.5 m
                     // before conversion to the configured pressure unit.
-                    double targetPressure = tempPressure / 10d;
+                    double targetPressure = mControllerHeader.GetTargetFMPressure() / 10d;
                     targetPressure = UnitConverter.ConvertFromMetersHead(UnitsConfiguration.PressureUnit, targetPressure);
                     mTargetPressureRichTextBox.Text = targetPressure.ToString();
                     // The chart gets a target point only for flow management controllers; for
