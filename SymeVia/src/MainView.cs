@@ -354,8 +354,8 @@ namespace SymeVia
             // most 8 channels of each kind; if a header reports more, the value goes negative and
             // the height grows past the full height.
             int unusedChannelHeight =
-                ((8 - loggerHeader.LoggerCoreHeader.HardwareChannels) * ControlRowHeight) +
-                ((8 - loggerHeader.LoggerCoreHeader.RecordingChannels) * ControlRowHeight);
+                ((CalvaRo.Common.MaxHardwareChannelCount - loggerHeader.LoggerCoreHeader.HardwareChannels) * ControlRowHeight) +
+                ((CalvaRo.Common.MaxRecordingChannelCount - loggerHeader.LoggerCoreHeader.RecordingChannels) * ControlRowHeight);
             int ControlHeight;
             if (loggerHeader.LoggerCoreHeader.LoggerHasDisplay())
             {

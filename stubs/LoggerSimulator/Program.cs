@@ -345,7 +345,7 @@ sealed class Device
                 Send(Frame(CalvaRo.Common.BinaryReadyToReceiveBlock, 0, new[] { (byte)'w' }));
                 break;
             case 'f':
-                byte fileNumber = message.Length > 1 ? message[1] : (byte)0xFF;
+                byte fileNumber = message.Length > 1 ? message[1] : (byte)CalvaRo.Common.DownloadFileDataFileNumber;
                 Note($"command f {fileNumber}");
                 // One data block per file header, then an empty end block; each after an ack.
                 uint address = 0;

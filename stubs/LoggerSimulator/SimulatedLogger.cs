@@ -70,7 +70,7 @@ sealed class SimulatedLogger
     {
         Tick();
         return logger.LoggerFileDataHeaders
-            .Where((_, i) => fileNumber == 0xFF || fileNumber == i)
+            .Where((_, i) => fileNumber == Common.DownloadFileDataFileNumber || fileNumber == i)
             .Select(f => f.SerializeToBytes())
             .ToList();
     }
@@ -306,7 +306,7 @@ sealed class SimulatedLogger
         Alarm(1, AlarmType.HighLevelAlarm, 0, 0f, 60f, 1f, "+447700900789");
         Alarm(2, AlarmType.MaximumDailyDemand, 1, 0f, 0f, 0f, "+447700900790");
         core.SetAlarmDailyDemand(2, 1500f);
-        for (int a = 3; a < 8; a++)
+        for (int a = 3; a < Common.AlarmCount; a++)
         {
             core.SetAlarmtype(a, (byte)AlarmType.Disabled);
             alarms.SetAlarmSendSMSEnabled(a, 0, false);

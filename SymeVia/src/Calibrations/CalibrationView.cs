@@ -43,15 +43,15 @@ namespace SymeVia.Calibrations
 			mChannels = null;
 			mCurrentChannel = -1;
 			mCurrentValue = 0;
-			mCalValueLabels = new Label[5] { mCalValue1Label, mCalValue2Label, mCalValue3Label, mCalValue4Label, mCalValue5Label };
-			mCalValueRichTextBoxes = new RichTextBox[5] { mCalValue1RichTextBox, mCalValue2RichTextBox, mCalValue3RichTextBox, mCalValue4RichTextBox, mCalValue5RichTextBox };
-			mSetButtons = new Button[5] { mSetCalValue1Button, mSetCalValue2Button, mSetCalValue3Button, mSetCalValue4Button, mSetCalValue5Button };
+			mCalValueLabels = new Label[CalibrationEntry.MaxCalibrationPoints] { mCalValue1Label, mCalValue2Label, mCalValue3Label, mCalValue4Label, mCalValue5Label };
+			mCalValueRichTextBoxes = new RichTextBox[CalibrationEntry.MaxCalibrationPoints] { mCalValue1RichTextBox, mCalValue2RichTextBox, mCalValue3RichTextBox, mCalValue4RichTextBox, mCalValue5RichTextBox };
+			mSetButtons = new Button[CalibrationEntry.MaxCalibrationPoints] { mSetCalValue1Button, mSetCalValue2Button, mSetCalValue3Button, mSetCalValue4Button, mSetCalValue5Button };
 			mChannelComboBox.Enabled = false;
 			mCalibrationComboBox.Enabled = false;
 			mMaxValueTextBox.Enabled = false;
 			mUploadButton.Enabled = false;
 			mDisplayDecimalPointsComboBox.Enabled = false;
-			for (int i = 0; i < 5; i++)
+			for (int i = 0; i < CalibrationEntry.MaxCalibrationPoints; i++)
 			{
 				mCalValueLabels[i].Visible = false;
 				mCalValueRichTextBoxes[i].Visible = false;
@@ -79,7 +79,7 @@ namespace SymeVia.Calibrations
 
 		~CalibrationView()
 		{
-			for (int i = 0; i < 5; i++)
+			for (int i = 0; i < CalibrationEntry.MaxCalibrationPoints; i++)
 				mSetButtons[i].Click -= OnSetButtonClick;
 			mDownloadWorker.UpdateText -= OnDownloadWorkerUpdateText;
 			mDownloadWorker.UpdateProgress -= OnDownloadWorkerUpdateProgress;
@@ -104,7 +104,7 @@ namespace SymeVia.Calibrations
 				mCalibrationComboBox.Items.Clear();
 				// Offers 2 to 5 points, so row index + 2 is the point count, which the calibration
 				// combo box handler relies on.
-				for (int i = 1; i < 5; i++)
+				for (int i = 1; i < CalibrationEntry.MaxCalibrationPoints; i++)
 				{
 					int calibrationindex = mCalibrationComboBox.Items.Add((i + 1).ToString() + " Point Calibration");
 					if (mEntries[mCurrentChannel].CalibrationPoints == (i + 1))
@@ -133,7 +133,7 @@ namespace SymeVia.Calibrations
 		{
 			if (mCurrentChannel >= 0)
 			{
-				for (int i = 0; i < 5; i++)
+				for (int i = 0; i < CalibrationEntry.MaxCalibrationPoints; i++)
 				{
 					// A row is shown only for used points, and only while the point index stays
 					// within the excitation array.
@@ -238,7 +238,7 @@ namespace SymeVia.Calibrations
 					HardwareChannelType type = default;
 					for (int i = 0; i < channels; i++)
 					{
-						for (int j = 0; j < 5; j++)
+						for (int j = 0; j < CalibrationEntry.MaxCalibrationPoints; j++)
 						{
 							mEntries[i].Values[j] = 0.0f;
 							mEntries[i].ExcitationValues[j] = 0.0f;
@@ -504,7 +504,7 @@ namespace SymeVia.Calibrations
 			mMaxValueTextBox.Enabled = false;
 			mUploadButton.Enabled = false;
 			mDisplayDecimalPointsComboBox.Enabled = false;
-			for (int i = 0; i < 5; i++)
+			for (int i = 0; i < CalibrationEntry.MaxCalibrationPoints; i++)
 			{
 				mCalValueLabels[i].Visible = false;
 				mCalValueRichTextBoxes[i].Visible = false;
@@ -608,7 +608,7 @@ namespace SymeVia.Calibrations
 			mMaxValueTextBox.Enabled = false;
 			mUploadButton.Enabled = false;
 			mDisplayDecimalPointsComboBox.Enabled = false;
-			for (int i = 0; i < 5; i++)
+			for (int i = 0; i < CalibrationEntry.MaxCalibrationPoints; i++)
 			{
 				mCalValueLabels[i].Visible = false;
 				mCalValueRichTextBoxes[i].Visible = false;

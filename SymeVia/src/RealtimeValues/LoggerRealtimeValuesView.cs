@@ -42,7 +42,7 @@ namespace SymeVia.RealtimeValues
             this.mChannelRegisters = new System.Windows.Forms.RichTextBox[] { mChannel1RegisterRichTextBox, mChannel2RegisterRichTextBox, mChannel3RegisterRichTextBox, mChannel4RegisterRichTextBox, mChannel5RegisterRichTextBox, mChannel6RegisterRichTextBox, mChannel7RegisterRichTextBox, mChannel8RegisterRichTextBox };
 
             // All eight rows start hidden; a row appears only once a header reports that channel.
-            for (int x = 0; x < 8; x++)
+            for (int x = 0; x < CalvaRo.Common.MaxHardwareChannelCount; x++)
             {
                 this.mChannelLabels[x].Visible = false;
                 this.mChannelValues[x].Visible = false;
@@ -234,7 +234,7 @@ namespace SymeVia.RealtimeValues
 
                 // Rows above the reported channel count are hidden so that values left from a
                 // logger with more channels do not stay on screen.
-                for (int channel = hardwareChannels; channel < 8; channel++)
+                for (int channel = hardwareChannels; channel < CalvaRo.Common.MaxHardwareChannelCount; channel++)
                 {
                     this.mChannelLabels[channel].Visible = false;
                     this.mChannelValues[channel].Visible = false;
