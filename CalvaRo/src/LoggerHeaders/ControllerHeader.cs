@@ -258,12 +258,12 @@ namespace CalvaRo.LoggerHeaders
                 // For old firmware, clear the two top bits
                 profileTimeMode = (ProfileTimeMode)(ControllerProfileHeaders[profileNumber].ProfileTimeMode & 0x3f);
 
-                byte b;
-                b = ControllerProfileHeaders[profileNumber].ProfileTimeMode;
+                byte rawTimeMode;
+                rawTimeMode = ControllerProfileHeaders[profileNumber].ProfileTimeMode;
                 // The top two bits pick the period: 00 is Permanent, 10 is Yearly, and both 01 and
                 // 11 read as Dates. For example, a raw byte of 0x83 gives time mode 3 with a
                 // Yearly period.
-                switch (b & 0xc0)
+                switch (rawTimeMode & 0xc0)
                 {
                     case 0x00:
                         profileTimeModePeriodType = ProfileTimeModePeriodType.Permanent;

@@ -615,7 +615,7 @@ namespace CalvaRo.LoggerHeaders
         public int[] GetBatteryDate(int battery)
         {
             byte day, month, year;
-            int[] dbin = new int[3];
+            int[] batteryDate = new int[3];
             // Any battery index other than 0 or 1 is treated as battery 0, which is Battery1. The
             // other battery accessors below follow the same rule.
             if (battery == 0)
@@ -636,25 +636,25 @@ namespace CalvaRo.LoggerHeaders
                 month = Battery1.DateOfNewBattery1x;
                 year = Battery1.DateOfNewBattery2x;
             }
-            dbin[0] = day;
-            dbin[1] = month;
-            dbin[2] = year;
+            batteryDate[0] = day;
+            batteryDate[1] = month;
+            batteryDate[2] = year;
 
             try
             {
                 // An invalid battery date is reset to 1/1/2001 and written back to the same
                 // battery the caller selected.
-                DateTime dateTime = new DateTime(dbin[2] + 2000, dbin[1], dbin[0], 0, 0, 0);
+                DateTime dateTime = new DateTime(batteryDate[2] + 2000, batteryDate[1], batteryDate[0], 0, 0, 0);
             }
             catch
             {
-                dbin[0] = 1;
-                dbin[1] = 1;
-                dbin[2] = 1;
-                SetBatteryDate(battery, dbin);
+                batteryDate[0] = 1;
+                batteryDate[1] = 1;
+                batteryDate[2] = 1;
+                SetBatteryDate(battery, batteryDate);
             }
 
-            return dbin;
+            return batteryDate;
         }
         public void SetBatteryDate(int battery, int[] batteryDate)
         {
@@ -802,21 +802,21 @@ namespace CalvaRo.LoggerHeaders
 
         public byte GetDisplayChannelLeft(int position)
         {
-            byte displayMode = 0;
+            byte displayChannel = 0;
             switch (position)
             {
-                case 0: displayMode = DisplayEnables[0]; break;
-                case 1: displayMode = DisplayEnables[2]; break;
-                case 2: displayMode = DisplayEnables[4]; break;
-                case 3: displayMode = DisplayEnables[6]; break;
-                case 4: displayMode = DisplayEnables[8]; break;
-                case 5: displayMode = DisplayEnables[10]; break;
-                case 6: displayMode = DisplayEnables[12]; break;
-                case 7: displayMode = DisplayEnables[14]; break;
+                case 0: displayChannel = DisplayEnables[0]; break;
+                case 1: displayChannel = DisplayEnables[2]; break;
+                case 2: displayChannel = DisplayEnables[4]; break;
+                case 3: displayChannel = DisplayEnables[6]; break;
+                case 4: displayChannel = DisplayEnables[8]; break;
+                case 5: displayChannel = DisplayEnables[10]; break;
+                case 6: displayChannel = DisplayEnables[12]; break;
+                case 7: displayChannel = DisplayEnables[14]; break;
             }
-            displayMode &= 0b1110_0000;
-            displayMode >>= 5;
-            return displayMode;
+            displayChannel &= 0b1110_0000;
+            displayChannel >>= 5;
+            return displayChannel;
         }
 
         public byte GetDisplayChannelRight(int position)

@@ -94,7 +94,7 @@ namespace CalvaRo.LoggerHeaders
 		public ulong TotalCount { get; set; } // 8 Total in 4 MSW, Last in 4 LSW
 
 		public byte SampleRate { get; set; } // 1 (For MAMV channels: time interval between 2 consecutive MAMV samples -15<=UR Sample Rate<=15; SampleRate=15 : logger chooses)
-		public byte SampleRateMode { get; set; } // 1 (For MAMV channels: 0 = ankamatic UR configuration (fromm 1 to 15s); 1 = always keep 15s sampling rate) (For Digital input: 0 = Digital Input registered every second; 1 = Digital Input registered every bin) (For AI channels: 0 = smoothed to bins; else momentary UEU until 01-Dec-2005, then smoothed to bins!)
+		public byte SampleRateMode { get; set; } // 1 (For MAMV channels: 0 = automatic UR configuration (fromm 1 to 15s); 1 = always keep 15s sampling rate) (For Digital input: 0 = Digital Input registered every second; 1 = Digital Input registered every bin) (For AI channels: 0 = smoothed to bins; else momentary UEU until 01-Dec-2005, then smoothed to bins!)
 		public byte LoggingRate { get; set; } // 1 Maximum value is half of bin length
 		public byte LoggingRateMode { get; set; } // 1
 

@@ -178,17 +178,17 @@ namespace CalvaRo.LoggerHeaders
             // The real-time command is built only for its timestamp. Bytes 4 to 9 follow the
             // 4-byte command header and hold second, minute, hour, day, month and a two-digit
             // year, which is the order TimeArraySMHDMYToTicks reads.
-            byte[] dummy;
+            byte[] realTimeCommandArray;
             // Mode 0 means local PC time with no hour shift. At this point
             // UploadModifyLoggerHeader is still null, so nothing is mirrored.
-            CreateUploadRealTimeByteArray(out dummy, 0);
+            CreateUploadRealTimeByteArray(out realTimeCommandArray, 0);
             int[] times = new int[6];
-            times[0] = dummy[4];
-            times[1] = dummy[5];
-            times[2] = dummy[6];
-            times[3] = dummy[7];
-            times[4] = dummy[8];
-            times[5] = dummy[9];
+            times[0] = realTimeCommandArray[4];
+            times[1] = realTimeCommandArray[5];
+            times[2] = realTimeCommandArray[6];
+            times[3] = realTimeCommandArray[7];
+            times[4] = realTimeCommandArray[8];
+            times[5] = realTimeCommandArray[9];
             this.DownloadTimeTicks = CalvaRo.Times.TimeUtility.TimeArraySMHDMYToTicks(times, true);
             mDownloadedDataTimeCorrectionOffsetSeconds = 0;
         }
@@ -361,15 +361,15 @@ namespace CalvaRo.LoggerHeaders
             // Gives DownloadTimeTicks a new timestamp using realTimeMode, where values from -23 to
             // 23 are hour offsets from local time. If UploadModifyLoggerHeader is already set, its
             // RealTimes are overwritten too.
-            byte[] dummy;
-            CreateUploadRealTimeByteArray(out dummy, realTimeMode);
+            byte[] realTimeCommandArray;
+            CreateUploadRealTimeByteArray(out realTimeCommandArray, realTimeMode);
             int[] times = new int[6];
-            times[0] = dummy[4];
-            times[1] = dummy[5];
-            times[2] = dummy[6];
-            times[3] = dummy[7];
-            times[4] = dummy[8];
-            times[5] = dummy[9];
+            times[0] = realTimeCommandArray[4];
+            times[1] = realTimeCommandArray[5];
+            times[2] = realTimeCommandArray[6];
+            times[3] = realTimeCommandArray[7];
+            times[4] = realTimeCommandArray[8];
+            times[5] = realTimeCommandArray[9];
             this.DownloadTimeTicks = CalvaRo.Times.TimeUtility.TimeArraySMHDMYToTicks(times, true);
             // Changing the core header clears any earlier data time correction.
             mDownloadedDataTimeCorrectionOffsetSeconds = 0;
@@ -1221,8 +1221,8 @@ namespace CalvaRo.LoggerHeaders
 
                 int fwMajor;
                 int fwMinor;
-                bool fwIsEngineering;
-                this.LoggerCoreHeader.GetFirmwareVersion(out fwMajor, out fwMinor, out fwIsEngineering);
+                bool fwIsRelease;
+                this.LoggerCoreHeader.GetFirmwareVersion(out fwMajor, out fwMinor, out fwIsRelease);
 
                 if ((fwMajor > 1) || ((fwMajor == 1) && (fwMinor > 2)))
                 {
@@ -2494,23 +2494,23 @@ namespace CalvaRo.LoggerHeaders
 
         public static void AddLoggerScratchPadToUploadCommand(BinaryUploadCommand command, string loggerScratchPad)
         {
-            BinaryUploadCommandMessage identityCommand = new BinaryUploadCommandMessage();
-            identityCommand.CommandCode = UploadCommandCodes.LoggerScratchPad;
-            identityCommand.DataLength = 256;
-            identityCommand.Data = new byte[256];
-            for (int i = 0; i < identityCommand.Data.Length; i++)
+            BinaryUploadCommandMessage scratchPadCommand = new BinaryUploadCommandMessage();
+            scratchPadCommand.CommandCode = UploadCommandCodes.LoggerScratchPad;
+            scratchPadCommand.DataLength = 256;
+            scratchPadCommand.Data = new byte[256];
+            for (int i = 0; i < scratchPadCommand.Data.Length; i++)
             {
                 if (i < loggerScratchPad.Length)
                 {
-                    identityCommand.Data[i] = (byte)loggerScratchPad[i];
+                    scratchPadCommand.Data[i] = (byte)loggerScratchPad[i];
                 }
                 else
                 {
-                    identityCommand.Data[i] = 0;
+                    scratchPadCommand.Data[i] = 0;
                 }
             }
 
-            command.CommandMessages.Add(identityCommand);
+            command.CommandMessages.Add(scratchPadCommand);
         }
 
         /// <summary>
@@ -2543,35 +2543,35 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadBatteryVoltageThresholdByteArray(out byte[] commandArray)
         {
-            // The mV readings from GetBattery are not sent. Each battery sends number, mA and the
-            // first three date fields, giving 5 bytes × 2 = 10.
+            // The mV readings from GetBattery are not sent. Each battery sends voltage threshold, mA
+            // and the first three date fields, giving 5 bytes × 2 = 10.
             int offset = LoggerHeader.InitUploadCommandArray(18, 10, out commandArray);
             byte battLoMv;
             byte battLoMa;
-            byte batteryNumber;
+            byte battLoVoltageThreshold;
             byte battHiMv;
             byte battHiMa;
-            byte hiBatteryNumber;
-            this.LoggerCoreHeader.GetBattery(0, out battLoMv, out battLoMa, out batteryNumber);
-            this.LoggerCoreHeader.GetBattery(1, out battHiMv, out battHiMa, out hiBatteryNumber);
+            byte battHiVoltageThreshold;
+            this.LoggerCoreHeader.GetBattery(0, out battLoMv, out battLoMa, out battLoVoltageThreshold);
+            this.LoggerCoreHeader.GetBattery(1, out battHiMv, out battHiMa, out battHiVoltageThreshold);
 
             int[] loDateTime = this.LoggerCoreHeader.GetBatteryDate(0);
             int[] hiDateTime = this.LoggerCoreHeader.GetBatteryDate(1);
 
-            commandArray[offset++] = batteryNumber;
+            commandArray[offset++] = battLoVoltageThreshold;
             commandArray[offset++] = battLoMa;
             commandArray[offset++] = (byte)loDateTime[0];
             commandArray[offset++] = (byte)loDateTime[1];
             commandArray[offset++] = (byte)loDateTime[2];
-            commandArray[offset++] = hiBatteryNumber;
+            commandArray[offset++] = battHiVoltageThreshold;
             commandArray[offset++] = battHiMa;
             commandArray[offset++] = (byte)hiDateTime[0];
             commandArray[offset++] = (byte)hiDateTime[1];
             commandArray[offset++] = (byte)hiDateTime[2];
             if (this.UploadModifyLoggerHeader != null)
             {
-                this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBattery(0, battLoMa, batteryNumber);
-                this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBattery(1, battHiMa, hiBatteryNumber);
+                this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBattery(0, battLoMa, battLoVoltageThreshold);
+                this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBattery(1, battHiMa, battHiVoltageThreshold);
                 this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBatteryDate(0, loDateTime);
                 this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBatteryDate(1, hiDateTime);
             }
@@ -2663,14 +2663,14 @@ namespace CalvaRo.LoggerHeaders
 
         public static void AddSensorToUploadCommand(BinaryUploadCommand command, byte hardwareChannel, byte sensorType)
         {
-            BinaryUploadCommandMessage channelCommand = new BinaryUploadCommandMessage();
-            channelCommand.CommandCode = UploadCommandCodes.Sensor;
-            channelCommand.DataLength = 2;
-            channelCommand.Data = new byte[2];
-            channelCommand.Data[0] = hardwareChannel;
-            channelCommand.Data[1] = sensorType;
+            BinaryUploadCommandMessage sensorCommand = new BinaryUploadCommandMessage();
+            sensorCommand.CommandCode = UploadCommandCodes.Sensor;
+            sensorCommand.DataLength = 2;
+            sensorCommand.Data = new byte[2];
+            sensorCommand.Data[0] = hardwareChannel;
+            sensorCommand.Data[1] = sensorType;
 
-            command.CommandMessages.Add(channelCommand);
+            command.CommandMessages.Add(sensorCommand);
         }
 
         public static void AddDisplayToUploadCommand(BinaryUploadCommand command, byte[] displayEnables)
@@ -2698,33 +2698,33 @@ namespace CalvaRo.LoggerHeaders
 
         public static void AddCalibrationToUploadCommand(BinaryUploadCommand command, int hardwareChannel, PressureCalibration presCal)
         {
-            BinaryUploadCommandMessage displayCommand = new BinaryUploadCommandMessage();
-            displayCommand.CommandCode = UploadCommandCodes.Calibration;
+            BinaryUploadCommandMessage calibrationCommand = new BinaryUploadCommandMessage();
+            calibrationCommand.CommandCode = UploadCommandCodes.Calibration;
             // 29 bytes: channel 1, point count, FSD and shift, decimal and spare bytes, then five
             // X and five Y values. The length assumes the field widths of those
             // PressureCalibration members.
-            displayCommand.DataLength = 29;
-            displayCommand.Data = new byte[29];
+            calibrationCommand.DataLength = 29;
+            calibrationCommand.Data = new byte[29];
 
             int offset = 0;
-            displayCommand.Data[offset++] = (byte)hardwareChannel;
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationPointCount, displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationFSD, displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationShiftValue, displayCommand.Data, offset);
-            displayCommand.Data[offset++] = presCal.DecimalPoints;
-            displayCommand.Data[offset++] = presCal.NotUsed;
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[0], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[1], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[2], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[3], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[4], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[0], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[1], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[2], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[3], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[4], displayCommand.Data, offset);
+            calibrationCommand.Data[offset++] = (byte)hardwareChannel;
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationPointCount, calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationFSD, calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationShiftValue, calibrationCommand.Data, offset);
+            calibrationCommand.Data[offset++] = presCal.DecimalPoints;
+            calibrationCommand.Data[offset++] = presCal.NotUsed;
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[0], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[1], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[2], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[3], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[4], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[0], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[1], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[2], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[3], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[4], calibrationCommand.Data, offset);
 
-            command.CommandMessages.Add(displayCommand);
+            command.CommandMessages.Add(calibrationCommand);
         }
 
         public static void AddTransientROCThresholdToUploadCommand(BinaryUploadCommand command, int fileNumber, short roc, short threshold1, short threshold2)

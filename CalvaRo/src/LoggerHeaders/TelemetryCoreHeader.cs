@@ -540,7 +540,7 @@ namespace CalvaRo.LoggerHeaders
         private static void DecodeFTPHttp(string fTPHttpString, out string addressString, out string usernameString, out string passwordString, out int portNumber, out bool isPassive)
         {
             string locationString = "";
-            string neverUsedString = "";
+            string passiveString = "";
             usernameString = "";
             passwordString = "";
 
@@ -568,7 +568,7 @@ namespace CalvaRo.LoggerHeaders
                             passwordString += fTPHttpString[i];
                             break;
                         case 3:
-                            neverUsedString += fTPHttpString[i];
+                            passiveString += fTPHttpString[i];
                             break;
                     }
                 }
@@ -622,13 +622,13 @@ namespace CalvaRo.LoggerHeaders
             }
 
             isPassive = false;
-            if (neverUsedString.Length > 0)
+            if (passiveString.Length > 0)
             {
                 int passiveInt;
 
                 // Only a value that parses to 1 sets passive mode. A missing, non-numeric or other
                 // number leaves it false.
-                if (int.TryParse(neverUsedString, out passiveInt))
+                if (int.TryParse(passiveString, out passiveInt))
                 {
                     isPassive = passiveInt == 1;
                 }
