@@ -245,7 +245,7 @@ namespace CalvaRo.LoggerHeaders
         
         public byte GetAlarmPriority(int alarmNumber)
         {
-            return (byte)(UInt16)((GetAlarmPersistancePriority(alarmNumber) & 0xFF00) >> 8);
+            return (byte)((GetAlarmPersistancePriority(alarmNumber) & 0xFF00) >> 8);
         }
 
         public void SetAlarmPriority(int alarmNumber, byte priority)

@@ -68,10 +68,8 @@ namespace CalvaRo.LoggerHeaders
 
         public string GetSMSNumberString(int alarmNumber, int smsNumber)
         {
-            string simNumber = GetSMSNumberStringForUpload(alarmNumber, smsNumber);
             // Stored numbers end in a carriage return (13). The terminator is removed for display.
-            char trimChar = (char)13;
-            return simNumber.TrimEnd(trimChar);
+            return GetSMSNumberStringForUpload(alarmNumber, smsNumber).TrimEnd(Common.CRChar);
         }
 
         /// <summary>
@@ -84,7 +82,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void SetSMSNumberString(int alarmNumber, int smsNumber, string smsNumberString)
         {
-            char trimChar = (char)13;
+            char trimChar = Common.CRChar;
             // Trims any existing CR before appending one, so a value that already ends in CR still
             // ends up with exactly one.
             smsNumberString = smsNumberString.TrimEnd(trimChar);

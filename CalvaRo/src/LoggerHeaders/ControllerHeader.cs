@@ -628,7 +628,7 @@ namespace CalvaRo.LoggerHeaders
             {
                 // This reads the same field as the 2P state getter; the controller type decides
                 // how the value is meant.
-                pressuredm = (ushort)ControllerProfileHeaders[profileNumber].TimeTables[tablePosition].State;
+                pressuredm = ControllerProfileHeaders[profileNumber].TimeTables[tablePosition].State;
                 ok = true;
             }
             return ok;
@@ -993,7 +993,7 @@ namespace CalvaRo.LoggerHeaders
             BinaryUploadCommandMessage message = new BinaryUploadCommandMessage();
 
             message.CommandCode = UploadCommandCodes.ProfileEnable;
-            message.DataLength = (byte)2;
+            message.DataLength = 2;
             message.Data = new byte[message.DataLength];
 
             message.Data[0] = profileNumber;
@@ -1284,8 +1284,7 @@ namespace CalvaRo.LoggerHeaders
         {
             // The table starts at the current local year and covers five years, matching the
             // five-entry date table in the core header.
-            System.DateTime now = System.DateTime.Now;
-            int year = now.Year;
+            int year = System.DateTime.Now.Year;
 
             System.DateTime daylightStart;
             System.DateTime daylightEnd;
@@ -1314,8 +1313,7 @@ namespace CalvaRo.LoggerHeaders
         /// <param name="daylightSavingAdjustMinutes"></param>
         public static void CreateDefaultDaylightSavingTable(out DateBytesHeader[] dateBytesHeaders, out short daylightSavingAdjustMinutes)
         {
-            System.DateTime now = System.DateTime.Now;
-            int year = now.Year;
+            int year = System.DateTime.Now.Year;
             int offsetMinutes = 0;
             int offsetHours = 1;
             // Five entries match the 31-byte layout that AddBSTDatesToUploadCommand expects.

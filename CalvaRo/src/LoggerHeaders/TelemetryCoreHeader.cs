@@ -323,8 +323,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void GetFTPHttp1(out string addressString, out string usernameString, out string passwordString, out int portNumber, out bool isPassive)
         {
-            string inputString = GetFTPHttp1String();
-            DecodeFTPHttp(inputString, out addressString, out usernameString, out passwordString, out portNumber, out isPassive);
+            DecodeFTPHttp(GetFTPHttp1String(), out addressString, out usernameString, out passwordString, out portNumber, out isPassive);
         }
 
         /// <summary>
@@ -443,8 +442,7 @@ namespace CalvaRo.LoggerHeaders
         /// </summary>
         public void GetFTPHttp2(out string addressString, out string usernameString, out string passwordString, out int portNumber, out bool isPassive)
         {
-            string inputString = GetFTPHttp2String();
-            DecodeFTPHttp(inputString, out addressString, out usernameString, out passwordString, out portNumber, out isPassive);
+            DecodeFTPHttp(GetFTPHttp2String(), out addressString, out usernameString, out passwordString, out portNumber, out isPassive);
         }
 
         public void SetFTPHttp2(string addressString, string usernameString, string passwordString, int portNumber, bool isPassive)
