@@ -36,7 +36,7 @@ public class ControllerCoreHeader : ISerializable
     public ControllerCoreHeader()
     {
         Header = new HeaderHeader();
-        ControllerType = 4;
+        ControllerType = (byte)ControllerTypes.TypeFullModulation;
         Reserved = 0;
         ActuatorPolarity = 1;
         // One entry per year of the daylight-saving table. The array must exist before

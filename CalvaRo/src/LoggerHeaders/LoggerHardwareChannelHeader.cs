@@ -71,7 +71,7 @@ namespace CalvaRo.LoggerHeaders
 
 		public LoggerHardwareChannelHeader()
 		{
-			ChannelType = 0x01;
+			ChannelType = (ushort)HardwareChannelType.Digital;
 			// The default is 10 * 1000, which is 10000 units per pulse.
 			UnitsPerPulse = 10 * 1000;
 			X = 0;

@@ -159,7 +159,7 @@ namespace CalvaRo.LoggerHeaders
                 this.LoggerChannelHeaders[i] = new LoggerHardwareChannelHeader();
             }
             //Set up initial settings to be Analogue i.e. 2 if not already set.
-            this.LoggerChannelHeaders[1].ChannelType = 2;
+            this.LoggerChannelHeaders[1].ChannelType = (ushort)HardwareChannelType.Pressure;
 
             this.LoggerFileDataHeaders = new LoggerFileDataHeader[this.LoggerCoreHeader.RecordingChannels];
             for (int i = 0; i < this.LoggerFileDataHeaders.Length; i++)
@@ -1818,7 +1818,7 @@ namespace CalvaRo.LoggerHeaders
             int fileNumber = 3;  //   Converted to zero base from one base (documentation)
             if (this.LoggerFileDataHeaders != null && this.LoggerFileDataHeaders.Length > fileNumber)
             {
-                this.LoggerFileDataHeaders[fileNumber].FileType = 1;  //   Transient File
+                this.LoggerFileDataHeaders[fileNumber].FileType = (byte)FileLoggingTypes.TransientLoggingFile;  //   Transient File
             }
         }
 
@@ -2023,9 +2023,8 @@ namespace CalvaRo.LoggerHeaders
             int retVal = 0;
             for (int i = 0; i < this.LoggerChannelHeaders.Length; i++)
             {
-                // Channel type 1 is counted as digital and type 3 as 4-20 mA. These must stay in
-                // step with the HardwareChannelType values.
-                if (this.LoggerChannelHeaders[i].ChannelType == 1)
+                // Channel type 1 (Digital) is counted as digital and type 3 (MA420) as 4-20 mA.
+                if (this.LoggerChannelHeaders[i].ChannelType == (ushort)HardwareChannelType.Digital)
                 {
                     retVal++;
                 }
@@ -2038,7 +2037,7 @@ namespace CalvaRo.LoggerHeaders
             int retVal = 0;
             for (int i = 0; i < this.LoggerChannelHeaders.Length; i++)
             {
-                if (this.LoggerChannelHeaders[i].ChannelType == 3)
+                if (this.LoggerChannelHeaders[i].ChannelType == (ushort)HardwareChannelType.MA420)
                 {
                     retVal++;
                 }
@@ -2131,7 +2130,7 @@ namespace CalvaRo.LoggerHeaders
         public void CreateUploadRealTimeByteArray(out byte[] commandArray, int realTimeMode)
         {
             DateTime dateTimeNow;
-            int offset = LoggerHeader.InitUploadCommandArray(1, 6, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.RealTime, 6, out commandArray);
 
             if ((realTimeMode > -24) && (realTimeMode < 24))
             {
@@ -2361,14 +2360,14 @@ namespace CalvaRo.LoggerHeaders
         /// </summary>
         public static void CreateUploadPrePowerTimeByteArray(out byte[] commandArray, byte channel)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(8, 2, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.PrePowerTime, 2, out commandArray);
             commandArray[offset++] = channel;
             commandArray[offset++] = 0;   //   Time for this file set to 0 hours
         }
 
         public void CreateUploadPhaseModeByteArray(out byte[] commandArray, byte fileNumber)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(9, 2, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.PhaseMode, 2, out commandArray);
             byte phaseMode;
             this.GetPhaseMode(fileNumber, out phaseMode);
             commandArray[offset++] = fileNumber;
@@ -2381,7 +2380,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadWindowStartEndByteArray(out byte[] commandArray, byte fileNumber)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(10, 5, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.WindowStartEnd, 5, out commandArray);
             byte phaseWindowStartMinutes;
             byte phaseWindowStartHours;
             byte phaseWindowEndMinutes;
@@ -2402,7 +2401,7 @@ namespace CalvaRo.LoggerHeaders
         {
             // 11 data bytes: file number, ushort units, uint level, uint hysteresis. The length
             // must stay in step with these field sizes.
-            int offset = LoggerHeader.InitUploadCommandArray(11, 11, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.PhaseThreshold, 11, out commandArray);
             ushort phaseUnits;
             uint phaseLevel;
             uint phaseHysteresis;
@@ -2434,7 +2433,7 @@ namespace CalvaRo.LoggerHeaders
         {
             // 9 data bytes: channel, then X and Y as uints. X comes from GetHardwareChannelCal, so
             // a stored 0 is sent, and mirrored, as 1.
-            int offset = LoggerHeader.InitUploadCommandArray(13, 9, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.AnalogueXXYYPulse, 9, out commandArray);
             uint xPulse;
             uint yPulse;
             this.GetHardwareChannelCal(hardwareChannel, out xPulse, out yPulse);
@@ -2449,7 +2448,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadmAMvEngUnitsByteArray(out byte[] commandArray, byte hardwareChannel)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(14, 11, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.MAMvEngUnits, 11, out commandArray);
             int low;
             int high;
             this.GetHardwareChannelmAmVEngUnitsRange(hardwareChannel, out low, out high);
@@ -2545,7 +2544,7 @@ namespace CalvaRo.LoggerHeaders
         {
             // The mV readings from GetBattery are not sent. Each battery sends voltage threshold, mA
             // and the first three date fields, giving 5 bytes × 2 = 10.
-            int offset = LoggerHeader.InitUploadCommandArray(18, 10, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.BatteryVoltageThreshold, 10, out commandArray);
             byte battLoMv;
             byte battLoMa;
             byte battLoVoltageThreshold;
@@ -2579,7 +2578,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadSerialNumberByteArray(out byte[] commandArray)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(19, 2, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.SerialNumber, 2, out commandArray);
             offset += StandardTypeByteArrayConversions.CopyIntoByteArray(this.LoggerCoreHeader.LoggerSerial, commandArray, offset);
             if (this.UploadModifyLoggerHeader != null)
             {
@@ -2688,7 +2687,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadDisplayByteArray(out byte[] commandArray)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(32, 16, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.Display, 16, out commandArray);
             Array.Copy(this.LoggerCoreHeader.DisplayEnables, 0, commandArray, offset, this.LoggerCoreHeader.DisplayEnables.Length);
             if (this.UploadModifyLoggerHeader != null)
             {
@@ -2744,7 +2743,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadTransientROCThresholByteArray(out byte[] commandArray, byte fileNumber)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(34, 7, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.TransientROCThreshold, 7, out commandArray);
 
             short roc;
             short threshold1;
@@ -2791,7 +2790,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadTransientROCDurationByteArray(out byte[] commandArray, byte fileNumber)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(35, 3, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.TransientROCDuration, 3, out commandArray);
             ushort duration;
             this.GetTransientDuration(fileNumber, out duration);
             commandArray[offset++] = fileNumber;
@@ -2805,7 +2804,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadDateOfManufactureByteArray(out byte[] commandArray)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(36, 3, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.DateOfManufacture, 3, out commandArray);
             int[] dom = this.LoggerCoreHeader.GetDOM();
             commandArray[offset++] = (byte)dom[0];
             commandArray[offset++] = (byte)dom[1];
@@ -2819,7 +2818,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadmAMvRawByteArray(out byte[] commandArray, byte hardwareChannel)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(37, 9, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.MAMvRaw, 9, out commandArray);
 
             int low;
             int high;
@@ -2836,7 +2835,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadPITPulseDividerByteArray(out byte[] commandArray)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(39, 1, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.PITPulseDivider, 1, out commandArray);
             commandArray[offset++] = this.LoggerCoreHeader.PitPulseDivider;
 
             if (this.UploadModifyLoggerHeader != null)
@@ -2848,7 +2847,7 @@ namespace CalvaRo.LoggerHeaders
         public static void CreateUploadSMSDataRequestByteArray(out byte[] commandArray)
         {
             // Command code 525 goes into the two code bytes as 0x020D.
-            int offset = LoggerHeader.InitUploadCommandArray(525, 1, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.SMSDataRequest, 1, out commandArray);
             commandArray[offset++] = 0;
         }
 
