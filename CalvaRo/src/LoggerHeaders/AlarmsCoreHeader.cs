@@ -19,8 +19,8 @@ namespace CalvaRo.LoggerHeaders
         public AlarmsCoreHeader()
         {
             Header = new HeaderHeader();
-            // Exactly eight alarms. Every accessor bounds-checks against 8, so changing this count
-            // means changing those checks too.
+            // Exactly eight alarms. Every accessor bounds-checks against Common.AlarmCount, so
+            // changing this count means changing that constant too.
             Alarms = new AlarmHeader[]
             {
                 new AlarmHeader(),
@@ -214,13 +214,13 @@ namespace CalvaRo.LoggerHeaders
         /// </summary>
         public UInt16 GetAlarmEnableFile(int alarmNumber)
         {
-            if (alarmNumber < 0 || alarmNumber >= 8) { return 0; }
+            if (alarmNumber < 0 || alarmNumber >= Common.AlarmCount) { return 0; }
             return Alarms[alarmNumber].EnableFile;
         }
 
         public void SetAlarmEnableFile(int alarmNumber, UInt16 alarmEnableFile)
         {
-            if (alarmNumber >= 0 && alarmNumber < 8)
+            if (alarmNumber >= 0 && alarmNumber < Common.AlarmCount)
             {
                 Alarms[alarmNumber].EnableFile = alarmEnableFile;
             }
@@ -260,13 +260,13 @@ namespace CalvaRo.LoggerHeaders
 
         public UInt16 GetAlarmPersistancePriority(int alarmNumber)
         {
-            if (alarmNumber < 0 || alarmNumber >= 8) { return 0; }
+            if (alarmNumber < 0 || alarmNumber >= Common.AlarmCount) { return 0; }
             return Alarms[alarmNumber].PersistancePriority;
         }
 
         public void SetAlarmPersistancePriority(int alarmNumber, UInt16 alarmPersistancePriority)
         {
-            if (alarmNumber >= 0 && alarmNumber < 8)
+            if (alarmNumber >= 0 && alarmNumber < Common.AlarmCount)
             {
                 Alarms[alarmNumber].PersistancePriority = alarmPersistancePriority;
             }
@@ -274,13 +274,13 @@ namespace CalvaRo.LoggerHeaders
 
         public float GetAlarmLowLevel(int alarmNumber)
         {
-            if (alarmNumber < 0 || alarmNumber >= 8) { return 0; }
+            if (alarmNumber < 0 || alarmNumber >= Common.AlarmCount) { return 0; }
             return Alarms[alarmNumber].LowLevel;
         }
 
         public void SetAlarmLowLevel(int alarmNumber, float alarmLowLevel)
         {
-            if (alarmNumber >= 0 && alarmNumber < 8)
+            if (alarmNumber >= 0 && alarmNumber < Common.AlarmCount)
             {
                 Alarms[alarmNumber].LowLevel = alarmLowLevel;
             }
@@ -304,13 +304,13 @@ namespace CalvaRo.LoggerHeaders
 
         public float GetAlarmHighLevel(int alarmNumber)
         {
-            if (alarmNumber < 0 || alarmNumber >= 8) { return 0; }
+            if (alarmNumber < 0 || alarmNumber >= Common.AlarmCount) { return 0; }
             return Alarms[alarmNumber].HighLevel;
         }
 
         public void SetAlarmHighLevel(int alarmNumber, float alarmHighLevel)
         {
-            if (alarmNumber >= 0 && alarmNumber < 8)
+            if (alarmNumber >= 0 && alarmNumber < Common.AlarmCount)
             {
                 Alarms[alarmNumber].HighLevel = alarmHighLevel;
             }
@@ -318,13 +318,13 @@ namespace CalvaRo.LoggerHeaders
 
         public float GetAlarmHysteresisLevel(int alarmNumber)
         {
-            if (alarmNumber < 0 || alarmNumber >= 8) { return 0; }
+            if (alarmNumber < 0 || alarmNumber >= Common.AlarmCount) { return 0; }
             return Alarms[alarmNumber].HysteresisLevel;
         }
 
         public void SetAlarmHysteresisLevel(int alarmNumber, float alarmHysteresisLevel)
         {
-            if (alarmNumber >= 0 && alarmNumber < 8)
+            if (alarmNumber >= 0 && alarmNumber < Common.AlarmCount)
             {
                 Alarms[alarmNumber].HysteresisLevel = alarmHysteresisLevel;
             }
@@ -337,7 +337,7 @@ namespace CalvaRo.LoggerHeaders
         public string GetSMSNumberString(int alarmNumber, int smsNumber)
         {
             string simNumber = "";
-            if ((alarmNumber >= 0) && (alarmNumber < 8) && (smsNumber >= 0) && (smsNumber < 2))
+            if ((alarmNumber >= 0) && (alarmNumber < Common.AlarmCount) && (smsNumber >= 0) && (smsNumber < Common.SMSCountPerAlarm))
             {
                 byte[] simNumberArray = SMSArrays[alarmNumber][smsNumber].SMSNumberBytes;
                 for (int i = 0; i < simNumberArray.Length; i++)
@@ -352,7 +352,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void SetSMSNumberString(int alarmNumber, int smsNumber, string simNumber)
         {
-            if ((alarmNumber >= 0) && (alarmNumber < 8) && (smsNumber >= 0) && (smsNumber < 2))
+            if ((alarmNumber >= 0) && (alarmNumber < Common.AlarmCount) && (smsNumber >= 0) && (smsNumber < Common.SMSCountPerAlarm))
             {
                 StringToSMSByteArray(simNumber, SMSArrays[alarmNumber][smsNumber].SMSNumberBytes);
             }
@@ -364,7 +364,7 @@ namespace CalvaRo.LoggerHeaders
         public UInt16 GetAlarmTimeEnabled(int alarmNumber, int smsNumber)
         {
             UInt16 returnValue = 0;
-            if ((alarmNumber >= 0) && (alarmNumber < 8) && (smsNumber >= 0) && (smsNumber < 2))
+            if ((alarmNumber >= 0) && (alarmNumber < Common.AlarmCount) && (smsNumber >= 0) && (smsNumber < Common.SMSCountPerAlarm))
             {
                 returnValue = SMSArrays[alarmNumber][smsNumber].SMSEnableTime;
             }
@@ -373,7 +373,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void SetAlarmTimeEnabled(int alarmNumber, int smsNumber, UInt16 timeEnabled)
         {
-            if ((alarmNumber >= 0) && (alarmNumber < 8) && (smsNumber >= 0) && (smsNumber < 2))
+            if ((alarmNumber >= 0) && (alarmNumber < Common.AlarmCount) && (smsNumber >= 0) && (smsNumber < Common.SMSCountPerAlarm))
             {
                 SMSArrays[alarmNumber][smsNumber].SMSEnableTime = timeEnabled;
             }

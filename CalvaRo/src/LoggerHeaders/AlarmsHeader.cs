@@ -16,7 +16,7 @@ namespace CalvaRo.LoggerHeaders
         {
             AlarmsCoreHeader = new AlarmsCoreHeader();
             // Runs for alarms 0 to 7, so every alarm starts with SMS sending disabled.
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < Common.AlarmCount; i++)
             {
                 SetAlarmSendSMSEnabled(i, 0, false);
                 SetAlarmSendSMSEnabled(i, 1, false);
