@@ -16,7 +16,7 @@ namespace CalvaRo.LoggerHeaders
         {
             AlarmsCoreHeader = new AlarmsCoreHeader();
             // Runs for alarms 0 to 7, so every alarm starts with SMS sending disabled.
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < Common.AlarmCount; i++)
             {
                 SetAlarmSendSMSEnabled(i, 0, false);
                 SetAlarmSendSMSEnabled(i, 1, false);
@@ -68,10 +68,8 @@ namespace CalvaRo.LoggerHeaders
 
         public string GetSMSNumberString(int alarmNumber, int smsNumber)
         {
-            string simNumber = GetSMSNumberStringForUpload(alarmNumber, smsNumber);
             // Stored numbers end in a carriage return (13). The terminator is removed for display.
-            char trimChar = (char)13;
-            return simNumber.TrimEnd(trimChar);
+            return GetSMSNumberStringForUpload(alarmNumber, smsNumber).TrimEnd(Common.CRChar);
         }
 
         /// <summary>
@@ -84,7 +82,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void SetSMSNumberString(int alarmNumber, int smsNumber, string smsNumberString)
         {
-            char trimChar = (char)13;
+            char trimChar = Common.CRChar;
             // Trims any existing CR before appending one, so a value that already ends in CR still
             // ends up with exactly one.
             smsNumberString = smsNumberString.TrimEnd(trimChar);

@@ -258,12 +258,12 @@ namespace CalvaRo.LoggerHeaders
                 // For old firmware, clear the two top bits
                 profileTimeMode = (ProfileTimeMode)(ControllerProfileHeaders[profileNumber].ProfileTimeMode & 0x3f);
 
-                byte b;
-                b = ControllerProfileHeaders[profileNumber].ProfileTimeMode;
+                byte rawTimeMode;
+                rawTimeMode = ControllerProfileHeaders[profileNumber].ProfileTimeMode;
                 // The top two bits pick the period: 00 is Permanent, 10 is Yearly, and both 01 and
                 // 11 read as Dates. For example, a raw byte of 0x83 gives time mode 3 with a
                 // Yearly period.
-                switch (b & 0xc0)
+                switch (rawTimeMode & 0xc0)
                 {
                     case 0x00:
                         profileTimeModePeriodType = ProfileTimeModePeriodType.Permanent;
@@ -628,7 +628,7 @@ namespace CalvaRo.LoggerHeaders
             {
                 // This reads the same field as the 2P state getter; the controller type decides
                 // how the value is meant.
-                pressuredm = (ushort)ControllerProfileHeaders[profileNumber].TimeTables[tablePosition].State;
+                pressuredm = ControllerProfileHeaders[profileNumber].TimeTables[tablePosition].State;
                 ok = true;
             }
             return ok;
@@ -993,7 +993,7 @@ namespace CalvaRo.LoggerHeaders
             BinaryUploadCommandMessage message = new BinaryUploadCommandMessage();
 
             message.CommandCode = UploadCommandCodes.ProfileEnable;
-            message.DataLength = (byte)2;
+            message.DataLength = 2;
             message.Data = new byte[message.DataLength];
 
             message.Data[0] = profileNumber;
@@ -1284,8 +1284,7 @@ namespace CalvaRo.LoggerHeaders
         {
             // The table starts at the current local year and covers five years, matching the
             // five-entry date table in the core header.
-            System.DateTime now = System.DateTime.Now;
-            int year = now.Year;
+            int year = System.DateTime.Now.Year;
 
             System.DateTime daylightStart;
             System.DateTime daylightEnd;
@@ -1314,8 +1313,7 @@ namespace CalvaRo.LoggerHeaders
         /// <param name="daylightSavingAdjustMinutes"></param>
         public static void CreateDefaultDaylightSavingTable(out DateBytesHeader[] dateBytesHeaders, out short daylightSavingAdjustMinutes)
         {
-            System.DateTime now = System.DateTime.Now;
-            int year = now.Year;
+            int year = System.DateTime.Now.Year;
             int offsetMinutes = 0;
             int offsetHours = 1;
             // Five entries match the 31-byte layout that AddBSTDatesToUploadCommand expects.

@@ -159,7 +159,7 @@ namespace CalvaRo.LoggerHeaders
                 this.LoggerChannelHeaders[i] = new LoggerHardwareChannelHeader();
             }
             //Set up initial settings to be Analogue i.e. 2 if not already set.
-            this.LoggerChannelHeaders[1].ChannelType = 2;
+            this.LoggerChannelHeaders[1].ChannelType = (ushort)HardwareChannelType.Pressure;
 
             this.LoggerFileDataHeaders = new LoggerFileDataHeader[this.LoggerCoreHeader.RecordingChannels];
             for (int i = 0; i < this.LoggerFileDataHeaders.Length; i++)
@@ -178,17 +178,17 @@ namespace CalvaRo.LoggerHeaders
             // The real-time command is built only for its timestamp. Bytes 4 to 9 follow the
             // 4-byte command header and hold second, minute, hour, day, month and a two-digit
             // year, which is the order TimeArraySMHDMYToTicks reads.
-            byte[] dummy;
+            byte[] realTimeCommandArray;
             // Mode 0 means local PC time with no hour shift. At this point
             // UploadModifyLoggerHeader is still null, so nothing is mirrored.
-            CreateUploadRealTimeByteArray(out dummy, 0);
+            CreateUploadRealTimeByteArray(out realTimeCommandArray, 0);
             int[] times = new int[6];
-            times[0] = dummy[4];
-            times[1] = dummy[5];
-            times[2] = dummy[6];
-            times[3] = dummy[7];
-            times[4] = dummy[8];
-            times[5] = dummy[9];
+            times[0] = realTimeCommandArray[4];
+            times[1] = realTimeCommandArray[5];
+            times[2] = realTimeCommandArray[6];
+            times[3] = realTimeCommandArray[7];
+            times[4] = realTimeCommandArray[8];
+            times[5] = realTimeCommandArray[9];
             this.DownloadTimeTicks = CalvaRo.Times.TimeUtility.TimeArraySMHDMYToTicks(times, true);
             mDownloadedDataTimeCorrectionOffsetSeconds = 0;
         }
@@ -361,15 +361,15 @@ namespace CalvaRo.LoggerHeaders
             // Gives DownloadTimeTicks a new timestamp using realTimeMode, where values from -23 to
             // 23 are hour offsets from local time. If UploadModifyLoggerHeader is already set, its
             // RealTimes are overwritten too.
-            byte[] dummy;
-            CreateUploadRealTimeByteArray(out dummy, realTimeMode);
+            byte[] realTimeCommandArray;
+            CreateUploadRealTimeByteArray(out realTimeCommandArray, realTimeMode);
             int[] times = new int[6];
-            times[0] = dummy[4];
-            times[1] = dummy[5];
-            times[2] = dummy[6];
-            times[3] = dummy[7];
-            times[4] = dummy[8];
-            times[5] = dummy[9];
+            times[0] = realTimeCommandArray[4];
+            times[1] = realTimeCommandArray[5];
+            times[2] = realTimeCommandArray[6];
+            times[3] = realTimeCommandArray[7];
+            times[4] = realTimeCommandArray[8];
+            times[5] = realTimeCommandArray[9];
             this.DownloadTimeTicks = CalvaRo.Times.TimeUtility.TimeArraySMHDMYToTicks(times, true);
             // Changing the core header clears any earlier data time correction.
             mDownloadedDataTimeCorrectionOffsetSeconds = 0;
@@ -1221,8 +1221,8 @@ namespace CalvaRo.LoggerHeaders
 
                 int fwMajor;
                 int fwMinor;
-                bool fwIsEngineering;
-                this.LoggerCoreHeader.GetFirmwareVersion(out fwMajor, out fwMinor, out fwIsEngineering);
+                bool fwIsRelease;
+                this.LoggerCoreHeader.GetFirmwareVersion(out fwMajor, out fwMinor, out fwIsRelease);
 
                 if ((fwMajor > 1) || ((fwMajor == 1) && (fwMinor > 2)))
                 {
@@ -1818,7 +1818,7 @@ namespace CalvaRo.LoggerHeaders
             int fileNumber = 3;  //   Converted to zero base from one base (documentation)
             if (this.LoggerFileDataHeaders != null && this.LoggerFileDataHeaders.Length > fileNumber)
             {
-                this.LoggerFileDataHeaders[fileNumber].FileType = 1;  //   Transient File
+                this.LoggerFileDataHeaders[fileNumber].FileType = (byte)FileLoggingTypes.TransientLoggingFile;  //   Transient File
             }
         }
 
@@ -2023,9 +2023,8 @@ namespace CalvaRo.LoggerHeaders
             int retVal = 0;
             for (int i = 0; i < this.LoggerChannelHeaders.Length; i++)
             {
-                // Channel type 1 is counted as digital and type 3 as 4-20 mA. These must stay in
-                // step with the HardwareChannelType values.
-                if (this.LoggerChannelHeaders[i].ChannelType == 1)
+                // Channel type 1 (Digital) is counted as digital and type 3 (MA420) as 4-20 mA.
+                if (this.LoggerChannelHeaders[i].ChannelType == (ushort)HardwareChannelType.Digital)
                 {
                     retVal++;
                 }
@@ -2038,7 +2037,7 @@ namespace CalvaRo.LoggerHeaders
             int retVal = 0;
             for (int i = 0; i < this.LoggerChannelHeaders.Length; i++)
             {
-                if (this.LoggerChannelHeaders[i].ChannelType == 3)
+                if (this.LoggerChannelHeaders[i].ChannelType == (ushort)HardwareChannelType.MA420)
                 {
                     retVal++;
                 }
@@ -2131,7 +2130,7 @@ namespace CalvaRo.LoggerHeaders
         public void CreateUploadRealTimeByteArray(out byte[] commandArray, int realTimeMode)
         {
             DateTime dateTimeNow;
-            int offset = LoggerHeader.InitUploadCommandArray(1, 6, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.RealTime, 6, out commandArray);
 
             if ((realTimeMode > -24) && (realTimeMode < 24))
             {
@@ -2361,14 +2360,14 @@ namespace CalvaRo.LoggerHeaders
         /// </summary>
         public static void CreateUploadPrePowerTimeByteArray(out byte[] commandArray, byte channel)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(8, 2, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.PrePowerTime, 2, out commandArray);
             commandArray[offset++] = channel;
             commandArray[offset++] = 0;   //   Time for this file set to 0 hours
         }
 
         public void CreateUploadPhaseModeByteArray(out byte[] commandArray, byte fileNumber)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(9, 2, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.PhaseMode, 2, out commandArray);
             byte phaseMode;
             this.GetPhaseMode(fileNumber, out phaseMode);
             commandArray[offset++] = fileNumber;
@@ -2381,7 +2380,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadWindowStartEndByteArray(out byte[] commandArray, byte fileNumber)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(10, 5, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.WindowStartEnd, 5, out commandArray);
             byte phaseWindowStartMinutes;
             byte phaseWindowStartHours;
             byte phaseWindowEndMinutes;
@@ -2402,7 +2401,7 @@ namespace CalvaRo.LoggerHeaders
         {
             // 11 data bytes: file number, ushort units, uint level, uint hysteresis. The length
             // must stay in step with these field sizes.
-            int offset = LoggerHeader.InitUploadCommandArray(11, 11, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.PhaseThreshold, 11, out commandArray);
             ushort phaseUnits;
             uint phaseLevel;
             uint phaseHysteresis;
@@ -2434,7 +2433,7 @@ namespace CalvaRo.LoggerHeaders
         {
             // 9 data bytes: channel, then X and Y as uints. X comes from GetHardwareChannelCal, so
             // a stored 0 is sent, and mirrored, as 1.
-            int offset = LoggerHeader.InitUploadCommandArray(13, 9, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.AnalogueXXYYPulse, 9, out commandArray);
             uint xPulse;
             uint yPulse;
             this.GetHardwareChannelCal(hardwareChannel, out xPulse, out yPulse);
@@ -2449,7 +2448,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadmAMvEngUnitsByteArray(out byte[] commandArray, byte hardwareChannel)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(14, 11, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.MAMvEngUnits, 11, out commandArray);
             int low;
             int high;
             this.GetHardwareChannelmAmVEngUnitsRange(hardwareChannel, out low, out high);
@@ -2494,23 +2493,23 @@ namespace CalvaRo.LoggerHeaders
 
         public static void AddLoggerScratchPadToUploadCommand(BinaryUploadCommand command, string loggerScratchPad)
         {
-            BinaryUploadCommandMessage identityCommand = new BinaryUploadCommandMessage();
-            identityCommand.CommandCode = UploadCommandCodes.LoggerScratchPad;
-            identityCommand.DataLength = 256;
-            identityCommand.Data = new byte[256];
-            for (int i = 0; i < identityCommand.Data.Length; i++)
+            BinaryUploadCommandMessage scratchPadCommand = new BinaryUploadCommandMessage();
+            scratchPadCommand.CommandCode = UploadCommandCodes.LoggerScratchPad;
+            scratchPadCommand.DataLength = 256;
+            scratchPadCommand.Data = new byte[256];
+            for (int i = 0; i < scratchPadCommand.Data.Length; i++)
             {
                 if (i < loggerScratchPad.Length)
                 {
-                    identityCommand.Data[i] = (byte)loggerScratchPad[i];
+                    scratchPadCommand.Data[i] = (byte)loggerScratchPad[i];
                 }
                 else
                 {
-                    identityCommand.Data[i] = 0;
+                    scratchPadCommand.Data[i] = 0;
                 }
             }
 
-            command.CommandMessages.Add(identityCommand);
+            command.CommandMessages.Add(scratchPadCommand);
         }
 
         /// <summary>
@@ -2543,35 +2542,35 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadBatteryVoltageThresholdByteArray(out byte[] commandArray)
         {
-            // The mV readings from GetBattery are not sent. Each battery sends number, mA and the
-            // first three date fields, giving 5 bytes × 2 = 10.
-            int offset = LoggerHeader.InitUploadCommandArray(18, 10, out commandArray);
+            // The mV readings from GetBattery are not sent. Each battery sends voltage threshold, mA
+            // and the first three date fields, giving 5 bytes × 2 = 10.
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.BatteryVoltageThreshold, 10, out commandArray);
             byte battLoMv;
             byte battLoMa;
-            byte batteryNumber;
+            byte battLoVoltageThreshold;
             byte battHiMv;
             byte battHiMa;
-            byte hiBatteryNumber;
-            this.LoggerCoreHeader.GetBattery(0, out battLoMv, out battLoMa, out batteryNumber);
-            this.LoggerCoreHeader.GetBattery(1, out battHiMv, out battHiMa, out hiBatteryNumber);
+            byte battHiVoltageThreshold;
+            this.LoggerCoreHeader.GetBattery(0, out battLoMv, out battLoMa, out battLoVoltageThreshold);
+            this.LoggerCoreHeader.GetBattery(1, out battHiMv, out battHiMa, out battHiVoltageThreshold);
 
             int[] loDateTime = this.LoggerCoreHeader.GetBatteryDate(0);
             int[] hiDateTime = this.LoggerCoreHeader.GetBatteryDate(1);
 
-            commandArray[offset++] = batteryNumber;
+            commandArray[offset++] = battLoVoltageThreshold;
             commandArray[offset++] = battLoMa;
             commandArray[offset++] = (byte)loDateTime[0];
             commandArray[offset++] = (byte)loDateTime[1];
             commandArray[offset++] = (byte)loDateTime[2];
-            commandArray[offset++] = hiBatteryNumber;
+            commandArray[offset++] = battHiVoltageThreshold;
             commandArray[offset++] = battHiMa;
             commandArray[offset++] = (byte)hiDateTime[0];
             commandArray[offset++] = (byte)hiDateTime[1];
             commandArray[offset++] = (byte)hiDateTime[2];
             if (this.UploadModifyLoggerHeader != null)
             {
-                this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBattery(0, battLoMa, batteryNumber);
-                this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBattery(1, battHiMa, hiBatteryNumber);
+                this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBattery(0, battLoMa, battLoVoltageThreshold);
+                this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBattery(1, battHiMa, battHiVoltageThreshold);
                 this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBatteryDate(0, loDateTime);
                 this.UploadModifyLoggerHeader.LoggerCoreHeader.SetBatteryDate(1, hiDateTime);
             }
@@ -2579,7 +2578,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadSerialNumberByteArray(out byte[] commandArray)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(19, 2, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.SerialNumber, 2, out commandArray);
             offset += StandardTypeByteArrayConversions.CopyIntoByteArray(this.LoggerCoreHeader.LoggerSerial, commandArray, offset);
             if (this.UploadModifyLoggerHeader != null)
             {
@@ -2663,14 +2662,14 @@ namespace CalvaRo.LoggerHeaders
 
         public static void AddSensorToUploadCommand(BinaryUploadCommand command, byte hardwareChannel, byte sensorType)
         {
-            BinaryUploadCommandMessage channelCommand = new BinaryUploadCommandMessage();
-            channelCommand.CommandCode = UploadCommandCodes.Sensor;
-            channelCommand.DataLength = 2;
-            channelCommand.Data = new byte[2];
-            channelCommand.Data[0] = hardwareChannel;
-            channelCommand.Data[1] = sensorType;
+            BinaryUploadCommandMessage sensorCommand = new BinaryUploadCommandMessage();
+            sensorCommand.CommandCode = UploadCommandCodes.Sensor;
+            sensorCommand.DataLength = 2;
+            sensorCommand.Data = new byte[2];
+            sensorCommand.Data[0] = hardwareChannel;
+            sensorCommand.Data[1] = sensorType;
 
-            command.CommandMessages.Add(channelCommand);
+            command.CommandMessages.Add(sensorCommand);
         }
 
         public static void AddDisplayToUploadCommand(BinaryUploadCommand command, byte[] displayEnables)
@@ -2688,7 +2687,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadDisplayByteArray(out byte[] commandArray)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(32, 16, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.Display, 16, out commandArray);
             Array.Copy(this.LoggerCoreHeader.DisplayEnables, 0, commandArray, offset, this.LoggerCoreHeader.DisplayEnables.Length);
             if (this.UploadModifyLoggerHeader != null)
             {
@@ -2698,33 +2697,33 @@ namespace CalvaRo.LoggerHeaders
 
         public static void AddCalibrationToUploadCommand(BinaryUploadCommand command, int hardwareChannel, PressureCalibration presCal)
         {
-            BinaryUploadCommandMessage displayCommand = new BinaryUploadCommandMessage();
-            displayCommand.CommandCode = UploadCommandCodes.Calibration;
+            BinaryUploadCommandMessage calibrationCommand = new BinaryUploadCommandMessage();
+            calibrationCommand.CommandCode = UploadCommandCodes.Calibration;
             // 29 bytes: channel 1, point count, FSD and shift, decimal and spare bytes, then five
             // X and five Y values. The length assumes the field widths of those
             // PressureCalibration members.
-            displayCommand.DataLength = 29;
-            displayCommand.Data = new byte[29];
+            calibrationCommand.DataLength = 29;
+            calibrationCommand.Data = new byte[29];
 
             int offset = 0;
-            displayCommand.Data[offset++] = (byte)hardwareChannel;
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationPointCount, displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationFSD, displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationShiftValue, displayCommand.Data, offset);
-            displayCommand.Data[offset++] = presCal.DecimalPoints;
-            displayCommand.Data[offset++] = presCal.NotUsed;
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[0], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[1], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[2], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[3], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[4], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[0], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[1], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[2], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[3], displayCommand.Data, offset);
-            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[4], displayCommand.Data, offset);
+            calibrationCommand.Data[offset++] = (byte)hardwareChannel;
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationPointCount, calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationFSD, calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationShiftValue, calibrationCommand.Data, offset);
+            calibrationCommand.Data[offset++] = presCal.DecimalPoints;
+            calibrationCommand.Data[offset++] = presCal.NotUsed;
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[0], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[1], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[2], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[3], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationXs[4], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[0], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[1], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[2], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[3], calibrationCommand.Data, offset);
+            offset += StandardTypeByteArrayConversions.CopyIntoByteArray(presCal.AnalogueCalibrationYs[4], calibrationCommand.Data, offset);
 
-            command.CommandMessages.Add(displayCommand);
+            command.CommandMessages.Add(calibrationCommand);
         }
 
         public static void AddTransientROCThresholdToUploadCommand(BinaryUploadCommand command, int fileNumber, short roc, short threshold1, short threshold2)
@@ -2744,7 +2743,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadTransientROCThresholByteArray(out byte[] commandArray, byte fileNumber)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(34, 7, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.TransientROCThreshold, 7, out commandArray);
 
             short roc;
             short threshold1;
@@ -2791,7 +2790,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadTransientROCDurationByteArray(out byte[] commandArray, byte fileNumber)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(35, 3, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.TransientROCDuration, 3, out commandArray);
             ushort duration;
             this.GetTransientDuration(fileNumber, out duration);
             commandArray[offset++] = fileNumber;
@@ -2805,7 +2804,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadDateOfManufactureByteArray(out byte[] commandArray)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(36, 3, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.DateOfManufacture, 3, out commandArray);
             int[] dom = this.LoggerCoreHeader.GetDOM();
             commandArray[offset++] = (byte)dom[0];
             commandArray[offset++] = (byte)dom[1];
@@ -2819,7 +2818,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadmAMvRawByteArray(out byte[] commandArray, byte hardwareChannel)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(37, 9, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.MAMvRaw, 9, out commandArray);
 
             int low;
             int high;
@@ -2836,7 +2835,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void CreateUploadPITPulseDividerByteArray(out byte[] commandArray)
         {
-            int offset = LoggerHeader.InitUploadCommandArray(39, 1, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.PITPulseDivider, 1, out commandArray);
             commandArray[offset++] = this.LoggerCoreHeader.PitPulseDivider;
 
             if (this.UploadModifyLoggerHeader != null)
@@ -2848,7 +2847,7 @@ namespace CalvaRo.LoggerHeaders
         public static void CreateUploadSMSDataRequestByteArray(out byte[] commandArray)
         {
             // Command code 525 goes into the two code bytes as 0x020D.
-            int offset = LoggerHeader.InitUploadCommandArray(525, 1, out commandArray);
+            int offset = LoggerHeader.InitUploadCommandArray((ushort)UploadCommandCodes.SMSDataRequest, 1, out commandArray);
             commandArray[offset++] = 0;
         }
 

@@ -323,8 +323,7 @@ namespace CalvaRo.LoggerHeaders
 
         public void GetFTPHttp1(out string addressString, out string usernameString, out string passwordString, out int portNumber, out bool isPassive)
         {
-            string inputString = GetFTPHttp1String();
-            DecodeFTPHttp(inputString, out addressString, out usernameString, out passwordString, out portNumber, out isPassive);
+            DecodeFTPHttp(GetFTPHttp1String(), out addressString, out usernameString, out passwordString, out portNumber, out isPassive);
         }
 
         /// <summary>
@@ -443,8 +442,7 @@ namespace CalvaRo.LoggerHeaders
         /// </summary>
         public void GetFTPHttp2(out string addressString, out string usernameString, out string passwordString, out int portNumber, out bool isPassive)
         {
-            string inputString = GetFTPHttp2String();
-            DecodeFTPHttp(inputString, out addressString, out usernameString, out passwordString, out portNumber, out isPassive);
+            DecodeFTPHttp(GetFTPHttp2String(), out addressString, out usernameString, out passwordString, out portNumber, out isPassive);
         }
 
         public void SetFTPHttp2(string addressString, string usernameString, string passwordString, int portNumber, bool isPassive)
@@ -540,7 +538,7 @@ namespace CalvaRo.LoggerHeaders
         private static void DecodeFTPHttp(string fTPHttpString, out string addressString, out string usernameString, out string passwordString, out int portNumber, out bool isPassive)
         {
             string locationString = "";
-            string neverUsedString = "";
+            string passiveString = "";
             usernameString = "";
             passwordString = "";
 
@@ -568,7 +566,7 @@ namespace CalvaRo.LoggerHeaders
                             passwordString += fTPHttpString[i];
                             break;
                         case 3:
-                            neverUsedString += fTPHttpString[i];
+                            passiveString += fTPHttpString[i];
                             break;
                     }
                 }
@@ -622,13 +620,13 @@ namespace CalvaRo.LoggerHeaders
             }
 
             isPassive = false;
-            if (neverUsedString.Length > 0)
+            if (passiveString.Length > 0)
             {
                 int passiveInt;
 
                 // Only a value that parses to 1 sets passive mode. A missing, non-numeric or other
                 // number leaves it false.
-                if (int.TryParse(neverUsedString, out passiveInt))
+                if (int.TryParse(passiveString, out passiveInt))
                 {
                     isPassive = passiveInt == 1;
                 }
