@@ -196,14 +196,14 @@ namespace CalvaRo.Calibrations
                 if (frameBytes.Length > 0)
                 {
                     // The last two bytes are the checksum, with checksum1 as the final byte.
-                    byte[] checkSumBytes = new byte[frameBytes.Length - 2];
-                    Array.Copy(frameBytes, 0, checkSumBytes, 0, checkSumBytes.Length);
-                    EscapeProtocolProcessor.CalculateChecksum(checkSumBytes, out byte checksum1, out byte checksum2);
+                    byte[] bytesWithoutChecksum = new byte[frameBytes.Length - 2];
+                    Array.Copy(frameBytes, 0, bytesWithoutChecksum, 0, bytesWithoutChecksum.Length);
+                    EscapeProtocolProcessor.CalculateChecksum(bytesWithoutChecksum, out byte checksum1, out byte checksum2);
 
                     if ((checksum1 == frameBytes[frameBytes.Length - 1]) && (checksum2 == frameBytes[frameBytes.Length - 2]))
                     {
                         var replyLegacyBinaryBlock = new CalvaRo.SerialCommunications.LegacyData.LegacyBinaryBlock();
-                        replyLegacyBinaryBlock.DeserializeFromBytes(checkSumBytes);
+                        replyLegacyBinaryBlock.DeserializeFromBytes(bytesWithoutChecksum);
 
                         replyLegacyBinaryBlocks.Add(replyLegacyBinaryBlock);
 

@@ -190,16 +190,16 @@ namespace CalvaRo.DownloadLoggerConfig
                     // The last two bytes of a frame are the checksum. The block body is everything
                     // before them. A frame of fewer than two bytes would give a negative array
                     // size here.
-                    byte[] checkSumBytes = new byte[frameBytes.Length - 2];
-                    Array.Copy(frameBytes, 0, checkSumBytes, 0, checkSumBytes.Length);
-                    EscapeProtocolProcessor.CalculateChecksum(checkSumBytes, out byte checksum1, out byte checksum2);
+                    byte[] bytesWithoutChecksum = new byte[frameBytes.Length - 2];
+                    Array.Copy(frameBytes, 0, bytesWithoutChecksum, 0, bytesWithoutChecksum.Length);
+                    EscapeProtocolProcessor.CalculateChecksum(bytesWithoutChecksum, out byte checksum1, out byte checksum2);
 
                     // The checksum bytes are stored in reverse order: checksum1 is the final byte
                     // and checksum2 the one before it.
                     if ((checksum1 == frameBytes[frameBytes.Length - 1]) && (checksum2 == frameBytes[frameBytes.Length - 2]))
                     {
                         var replyLegacyBinaryBlock = new CalvaRo.SerialCommunications.LegacyData.LegacyBinaryBlock();
-                        replyLegacyBinaryBlock.DeserializeFromBytes(checkSumBytes);
+                        replyLegacyBinaryBlock.DeserializeFromBytes(bytesWithoutChecksum);
 
                         replyLegacyBinaryBlocks.Add(replyLegacyBinaryBlock);
 
@@ -294,13 +294,13 @@ namespace CalvaRo.DownloadLoggerConfig
 
                             while (startOffset < responseBytes.Length)
                             {
-                                var hardwareChannelHeader = mDownloadLoggerConfigSuccessEventArgs.ControllerProfileHeaders[controllerProfileIndex];
+                                var controllerProfileHeader = mDownloadLoggerConfigSuccessEventArgs.ControllerProfileHeaders[controllerProfileIndex];
 
-                                hardwareChannelHeader.DeserializeFromBytes(responseBytes, startOffset);
+                                controllerProfileHeader.DeserializeFromBytes(responseBytes, startOffset);
 
                                 ++controllerProfileIndex;
 
-                                startOffset += hardwareChannelHeader.GetSize();
+                                startOffset += controllerProfileHeader.GetSize();
                             }
                         }
                     }
@@ -341,7 +341,7 @@ namespace CalvaRo.DownloadLoggerConfig
         /// </summary>
         private void Download(ref int progress, ref bool error, ref string errorMsg, SerialPortManager serialPortManager, CommandManager commandManager, EscapeProtocolProcessor escapeProcessor, Dictionary<char, DownloadParams> commandParamsLookup)
         {
-            foreach (var commandParams in commandParamsLookup)
+            foreach (var commandEntry in commandParamsLookup)
             {
                 // Cancellation is only checked between commands. During a command, the inner
                 // receive loop checks it.
@@ -362,7 +362,7 @@ namespace CalvaRo.DownloadLoggerConfig
 
                     try
                     {
-                        Download(ref progress, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor, commandParams.Key, commandParams.Value);
+                        Download(ref progress, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor, commandEntry.Key, commandEntry.Value);
                     }
                     catch (Exception e)
                     {

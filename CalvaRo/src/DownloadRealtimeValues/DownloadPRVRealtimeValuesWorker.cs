@@ -220,18 +220,18 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
             Thread.Sleep(downloadParams.WaitTimeMs * 2);
 
             var serialBytes = commandManager.ReceiveReplyBytes(4000);
-            var escapedBytes = escapeProcessor.UnEscape(serialBytes, 0, serialBytes.Length);
-            if (escapedBytes.Length > 0)
+            var unescapedBytes = escapeProcessor.UnEscape(serialBytes, 0, serialBytes.Length);
+            if (unescapedBytes.Length > 0)
             {
                 // A decoded frame of fewer than 2 bytes makes this length negative and throws; the
                 // caller's retry loop catches it.
-                var bytesWithoutChecksum = new byte[escapedBytes.Length - 2];
-                Array.Copy(escapedBytes, 0, bytesWithoutChecksum, 0, bytesWithoutChecksum.Length);
+                var bytesWithoutChecksum = new byte[unescapedBytes.Length - 2];
+                Array.Copy(unescapedBytes, 0, bytesWithoutChecksum, 0, bytesWithoutChecksum.Length);
                 EscapeProtocolProcessor.CalculateChecksum(bytesWithoutChecksum, out var calculatedChecksumHigh,
                     out var calculatedChecksumLow);
                 // The checksum trails the payload with the low byte first.
-                if (calculatedChecksumHigh == escapedBytes[escapedBytes.Length - 1] &&
-                    calculatedChecksumLow == escapedBytes[escapedBytes.Length - 2])
+                if (calculatedChecksumHigh == unescapedBytes[unescapedBytes.Length - 1] &&
+                    calculatedChecksumLow == unescapedBytes[unescapedBytes.Length - 2])
                 {
                     var binaryBlock = new LegacyBinaryBlock();
                     binaryBlock.DeserializeFromBytes(bytesWithoutChecksum);

@@ -76,39 +76,39 @@ public class DownloadRealtimeValuesWorker : SingleTask
             var escapeProcessor = new EscapeProtocolProcessor();
             serialPortManager.Open(ComPort);
 
-            var result = false;
-            var error = string.Empty;
+            var error = false;
+            var errorMsg = string.Empty;
             var progress = 0;
             var progressStep = 120 / 3;    // 40
-            // In this method "result" true means failure: the loop keeps polling while each pass
-            // succeeds and stops on the first failed batch of tries or on cancellation.
-            while (!result && !IsCancellationRequested)
+            // The loop keeps polling while each pass succeeds and stops on the first failed batch
+            // of tries or on cancellation.
+            while (!error && !IsCancellationRequested)
             {
-                // Up to five attempts per pass; the first attempt that leaves result false ends
+                // Up to five attempts per pass; the first attempt that leaves error false ends
                 // the retries.
                 for (var tryCount = 0; tryCount < 5; tryCount++)
                 {
-                    result = false;
-                    error = string.Empty;
+                    error = false;
+                    errorMsg = string.Empty;
                     progress = 0;
                     try
                     {
-                        Download(ref progress, progressStep, ref result, ref error, serialPortManager, commandManager, escapeProcessor, 'l', mLoggerHeaderDownloadParams);
+                        Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor, 'l', mLoggerHeaderDownloadParams);
                     }
                     catch (Exception e)
                     {
                         // An exception counts as a failed attempt, so the next try still runs.
-                        result = true;
-                        error = e.Message;
+                        error = true;
+                        errorMsg = e.Message;
                     }
 
-                    if (!result)
+                    if (!error)
                     {
                         break;
                     }
                 }
 
-                if (!result)
+                if (!error)
                 {
                     // The same event args instance is raised on every pass, so handlers see it
                     // overwritten by the next download.
@@ -119,11 +119,11 @@ public class DownloadRealtimeValuesWorker : SingleTask
 
             serialPortManager.Close();
 
-            // Only reached with result true after all five tries failed or a cancelled download
+            // Only reached with error true after all five tries failed or a cancelled download
             // set it, so cancellation also reports an error.
-            if (result)
+            if (error)
             {
-                DownloadRealtimeValuesError?.Invoke(this, new ReportErrorEventArgs(error));
+                DownloadRealtimeValuesError?.Invoke(this, new ReportErrorEventArgs(errorMsg));
             }
         }
         catch (Exception e)
@@ -133,8 +133,7 @@ public class DownloadRealtimeValuesWorker : SingleTask
     }
 
     /// <summary>
-    /// The parameter named error is the failure flag (true means failed), bound to the caller's
-    /// result.
+    /// Sets error to true on failure, with the message in errorMsg.
     /// </summary>
     private void Download(ref int progress, int progressStep, ref bool error, ref string errorMsg, SerialPortManager serialPortManager,
         CommandManager commandManager, EscapeProtocolProcessor escapeProcessor, char downloadCommand, DownloadParams downloadParams)
@@ -193,18 +192,18 @@ public class DownloadRealtimeValuesWorker : SingleTask
                 break;
             }
 
-            var b = new LegacyBinaryBlock();
-            b.DeserializeFromBytes(data);
-            binaryBlocks.Add(b);
+            var binaryBlock = new LegacyBinaryBlock();
+            binaryBlock.DeserializeFromBytes(data);
+            binaryBlocks.Add(binaryBlock);
 
             // Acknowledges with the running byte offset including this block, e.g. blocks of 100
             // and 50 bytes are acked with 100 then 150.
-            commandManager.SendBinaryAckNack(6, offset + (uint)b.Header.Length);
+            commandManager.SendBinaryAckNack(6, offset + (uint)binaryBlock.Header.Length);
 
-            offset += (uint)b.Header.Length;
+            offset += (uint)binaryBlock.Header.Length;
 
             // Block type 1 marks the last block of the transfer.
-            if (b.Header.Type == 1)
+            if (binaryBlock.Header.Type == 1)
             {
                 break;
             }
@@ -259,10 +258,10 @@ public class DownloadRealtimeValuesWorker : SingleTask
                 {
                     // The array has a fixed length, so more channel headers in the data than slots
                     // will throw and count as a failed attempt.
-                    var logger = mDownloadRealtimeValuesSuccessEventArgs.LoggerHardwareChannelHeaders[count];
-                    logger.DeserializeFromBytes(allData, index);
+                    var channelHeader = mDownloadRealtimeValuesSuccessEventArgs.LoggerHardwareChannelHeaders[count];
+                    channelHeader.DeserializeFromBytes(allData, index);
                     count++;
-                    index += logger.GetSize();
+                    index += channelHeader.GetSize();
                 }
 
                 // Records how many slots were filled this pass; slots beyond this count keep older

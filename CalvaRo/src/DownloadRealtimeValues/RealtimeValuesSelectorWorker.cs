@@ -47,28 +47,27 @@ public class RealtimeValuesSelectorWorker : SingleTask
             var escapeProcessor = new EscapeProtocolProcessor();
             serialPortManager.Open(ComPort);
 
-            // Here "result" true also means failure; it starts as failure so an error is reported
-            // if no attempt ever clears it.
-            var result = true;
-            string error = "Unknown Error";
+            // Starts as failure so an error is reported if no attempt ever clears it.
+            var error = true;
+            string errorMsg = "Unknown Error";
 
             for (var tryCount = 0; tryCount < 5; tryCount++)
             {
-                result = false;
-                error = string.Empty;
+                error = false;
+                errorMsg = string.Empty;
 
                 try
                 {
-                    Download(ref result, ref error, serialPortManager, commandManager, escapeProcessor, mGenericHeaderDownloadParams);
+                    Download(ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor, mGenericHeaderDownloadParams);
                 }
                 catch (Exception e)
                 {
-                    result = true;
+                    error = true;
                     // Keeps the full exception text, including the stack trace, as the error
                     // message.
-                    error = e.ToString();
+                    errorMsg = e.ToString();
                 }
-                if (!result)
+                if (!error)
                 {
                     break;
                 }
@@ -76,7 +75,7 @@ public class RealtimeValuesSelectorWorker : SingleTask
 
             // IsController is only updated on success; on failure it keeps whatever value it had
             // before.
-            if (!result)
+            if (!error)
             {
                 mSelector.IsController = mGenericHeader.IsController();
                 mSelector.HasError = false;
@@ -85,7 +84,7 @@ public class RealtimeValuesSelectorWorker : SingleTask
             else
             {
                 mSelector.HasError = true;
-                mSelector.Error = error;
+                mSelector.Error = errorMsg;
             }
 
             // Not reached if an earlier step throws, in which case the port stays open.
@@ -148,17 +147,17 @@ public class RealtimeValuesSelectorWorker : SingleTask
                 break;
             }
 
-            var b = new LegacyBinaryBlock();
-            b.DeserializeFromBytes(data);
-            binaryBlocks.Add(b);
+            var binaryBlock = new LegacyBinaryBlock();
+            binaryBlock.DeserializeFromBytes(data);
+            binaryBlocks.Add(binaryBlock);
 
             // The ack carries the total byte count received so far, including this block.
-            commandManager.SendBinaryAckNack(6, offset + (uint)b.Header.Length);
+            commandManager.SendBinaryAckNack(6, offset + (uint)binaryBlock.Header.Length);
 
-            offset += (uint)b.Header.Length;
+            offset += (uint)binaryBlock.Header.Length;
 
             // Type 1 marks the final block and ends the transfer.
-            if (b.Header.Type == 1)
+            if (binaryBlock.Header.Type == 1)
             {
                 break;
             }

@@ -254,17 +254,17 @@ public class ReZeroDownloadWorker : SingleTask
         }
         else if (downloadParams is MultipleHeadersParams multipleHeadersParams)
         {
-            int index = 0;
+            int dataBlockCount = 0;
             for (int i = 0; i < blocks.Count; i++)
             {
                 if (blocks[i].Data.Length > 0)
                 {
                     // Block i goes to header slot i, so more blocks than slots throws.
                     multipleHeadersParams.Headers[i].DeserializeFromBytes(blocks[i].Data);
-                    index++;
+                    dataBlockCount++;
                 }
             }
-            mReZeroDownloadSuccessEventArgs.LoggerFileDataHeaderCount = index;
+            mReZeroDownloadSuccessEventArgs.LoggerFileDataHeaderCount = dataBlockCount;
         }
         progress += progressStep;
         UpdateProgress?.Invoke(this, new UpdateProgressEventArgs(progress, 1, 120));

@@ -37,13 +37,13 @@ namespace CalvaRo.SerialCommunications
             byte[] commandBytes = binaryCommand.SerializeToBytes();
             // The checksum covers everything except the last two bytes, which are reserved for the
             // checksum itself.
-            EscapeProtocolProcessor.CalculateChecksum(commandBytes, 0, commandBytes.Length - 2, false, out byte lowerChecksum, out byte upperChecksum);
-            // The upper byte goes first on the wire, then the lower byte, both in the object and
+            EscapeProtocolProcessor.CalculateChecksum(commandBytes, 0, commandBytes.Length - 2, false, out byte upperChecksum, out byte lowerChecksum);
+            // The lower byte goes first on the wire, then the upper byte, both in the object and
             // in the byte array.
-            binaryCommand.Trailer.Checksum0 = upperChecksum;
-            binaryCommand.Trailer.Checksum1 = lowerChecksum;
-            commandBytes[commandBytes.Length - 2] = upperChecksum;
-            commandBytes[commandBytes.Length - 1] = lowerChecksum;
+            binaryCommand.Trailer.Checksum0 = lowerChecksum;
+            binaryCommand.Trailer.Checksum1 = upperChecksum;
+            commandBytes[commandBytes.Length - 2] = lowerChecksum;
+            commandBytes[commandBytes.Length - 1] = upperChecksum;
             // Escaping happens only after the checksum is placed, so the checksum is computed over
             // the unescaped bytes.
             return EscapeProtocolProcessor.CreateEscapedBytes(commandBytes);
@@ -132,11 +132,11 @@ namespace CalvaRo.SerialCommunications
 
             // For example 70 bytes go out as two 32-byte chunks with a 10 ms pause after each,
             // then a final 6 bytes.
-            int ringTransferCount = commandBytes.Length / BinaryTransferChunkSize;
+            int fullChunkCount = commandBytes.Length / BinaryTransferChunkSize;
             int lastTransferCount = commandBytes.Length % BinaryTransferChunkSize;
             int offset = 0;
 
-            for (int i = 0; i < ringTransferCount; i++)
+            for (int i = 0; i < fullChunkCount; i++)
             {
                 mSerialPortManager.Write(commandBytes, offset, BinaryTransferChunkSize);
                 offset += BinaryTransferChunkSize;
@@ -240,12 +240,12 @@ namespace CalvaRo.SerialCommunications
 
             byte[] messageBytes = binaryMessageBlock.SerializeToBytes();
             // Unlike the command path, this overload takes no flag argument.
-            EscapeProtocolProcessor.CalculateChecksum(messageBytes, 0, messageBytes.Length - 2, out byte lowerChecksum,
-                out byte upperChecksum);
-            binaryMessageBlock.Checksum0 = upperChecksum;
-            binaryMessageBlock.Checksum1 = lowerChecksum;
-            messageBytes[messageBytes.Length - 2] = upperChecksum;
-            messageBytes[messageBytes.Length - 1] = lowerChecksum;
+            EscapeProtocolProcessor.CalculateChecksum(messageBytes, 0, messageBytes.Length - 2, out byte upperChecksum,
+                out byte lowerChecksum);
+            binaryMessageBlock.Checksum0 = lowerChecksum;
+            binaryMessageBlock.Checksum1 = upperChecksum;
+            messageBytes[messageBytes.Length - 2] = lowerChecksum;
+            messageBytes[messageBytes.Length - 1] = upperChecksum;
             byte[] escapedBytes = EscapeProtocolProcessor.CreateEscapedBytes(messageBytes);
 
             // Pending input is drained before each of the two writes so that the device's answer

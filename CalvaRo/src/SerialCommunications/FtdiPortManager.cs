@@ -25,10 +25,10 @@ namespace CalvaRo.SerialCommunications
             {
                 // WMI matches entities whose caption contains "(COM", which is how serial ports
                 // are listed among Plug and Play devices.
-                ObjectQuery objqry = new ObjectQuery("SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
-                ManagementObjectSearcher objsearcher = new ManagementObjectSearcher(objqry);
+                ObjectQuery query = new ObjectQuery("SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
+                ManagementObjectSearcher searcher = new ManagementObjectSearcher(query);
 
-                foreach (ManagementObject managementObject in objsearcher.Get().Cast<ManagementObject>())
+                foreach (ManagementObject managementObject in searcher.Get().Cast<ManagementObject>())
                 {
                     PropertyDataCollection propertyDataCollection = managementObject.Properties;
 

@@ -101,9 +101,9 @@ namespace CalvaRo.Tasks
 
             try
             {
-                // Runs the private Task wrapper rather than Run directly, so the running flag is
-                // always cleared when Run ends.
-                mTask = System.Threading.Tasks.Task.Factory.StartNew(Task, mCancellation.Token, options, TaskScheduler.Default);
+                // Runs the private RunAndClearRunningFlag wrapper rather than Run directly, so the
+                // running flag is always cleared when Run ends.
+                mTask = System.Threading.Tasks.Task.Factory.StartNew(RunAndClearRunningFlag, mCancellation.Token, options, TaskScheduler.Default);
             }
             catch
             {
@@ -180,7 +180,7 @@ namespace CalvaRo.Tasks
         /// <summary>
         /// Execute the actual task, and handle task running markers.
         /// </summary>
-        void Task()
+        void RunAndClearRunningFlag()
         {
             try
             {

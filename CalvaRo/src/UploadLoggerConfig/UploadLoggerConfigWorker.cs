@@ -250,9 +250,9 @@ namespace CalvaRo.UploadLoggerConfig
                 // The unescaped frame ends with a two byte CRC, least significant byte first. The
                 // CRC is checked over the bytes before it. A frame of one byte gives a negative
                 // length here and throws, which the retry loop catches.
-                var tmp = new byte[payLoadBytes.Length - 2];
-                Array.Copy(payLoadBytes, 0, tmp, 0, tmp.Length);
-                EscapeProtocolProcessor.CalculateChecksum(tmp, out var msbCrc, out var lsbCrc);
+                var bytesWithoutChecksum = new byte[payLoadBytes.Length - 2];
+                Array.Copy(payLoadBytes, 0, bytesWithoutChecksum, 0, bytesWithoutChecksum.Length);
+                EscapeProtocolProcessor.CalculateChecksum(bytesWithoutChecksum, out var msbCrc, out var lsbCrc);
                 if (msbCrc != payLoadBytes[payLoadBytes.Length - 1] || lsbCrc != payLoadBytes[payLoadBytes.Length - 2])
                 {
                     errorMsg = "CRC error occurs when uploading " + param.Title;
@@ -260,7 +260,7 @@ namespace CalvaRo.UploadLoggerConfig
                 else
                 {
                     reply = new LegacyBinaryBlock();
-                    reply.DeserializeFromBytes(tmp);
+                    reply.DeserializeFromBytes(bytesWithoutChecksum);
                     errorMsg = string.Empty;
                 }
             }

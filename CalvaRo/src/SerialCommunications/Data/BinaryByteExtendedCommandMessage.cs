@@ -39,10 +39,10 @@ public class BinaryByteExtendedCommandMessage : IBinaryCommandMessage, ISerializ
 
     public void CopyFrom(ISerializable serializable)
     {
-        if (serializable is BinaryByteExtendedCommandMessage binaryByteCommandMessage)
+        if (serializable is BinaryByteExtendedCommandMessage binaryByteExtendedCommandMessage)
         {
-            CommandCode = binaryByteCommandMessage.CommandCode;
-            Reserved = binaryByteCommandMessage.Reserved;
+            CommandCode = binaryByteExtendedCommandMessage.CommandCode;
+            Reserved = binaryByteExtendedCommandMessage.Reserved;
         }
     }
 }

@@ -42,13 +42,13 @@ public class BinaryUploadCommandMessage : IBinaryCommandMessage, ISerializable
 
     public void CopyFrom(ISerializable serializable)
     {
-        if (serializable is BinaryUploadCommandMessage binaryUploadCommand)
+        if (serializable is BinaryUploadCommandMessage binaryUploadCommandMessage)
         {
-            CommandCode = binaryUploadCommand.CommandCode;
-            DataLength = binaryUploadCommand.DataLength;
+            CommandCode = binaryUploadCommandMessage.CommandCode;
+            DataLength = binaryUploadCommandMessage.DataLength;
             Data = new byte[DataLength];
             // Copies DataLength bytes; a source array shorter than DataLength throws.
-            Array.Copy(binaryUploadCommand.Data, Data, DataLength);
+            Array.Copy(binaryUploadCommandMessage.Data, Data, DataLength);
         }
     }
 }

@@ -116,10 +116,10 @@ namespace CalvaRo.SerialCommunications.Uploads
             BinarySyncCommandTrailer binarySyncCommandTrailer = new BinarySyncCommandTrailer();
             // The checksum starts after the two sync bytes and runs over the escaped header and
             // data, up to the current end.
-            EscapeProtocolProcessor.CalculateChecksum(binaryUploadString, 2,binaryUploadStringPosition - 2, true, out byte lowerChecksum, out byte upperChecksum);
+            EscapeProtocolProcessor.CalculateChecksum(binaryUploadString, 2,binaryUploadStringPosition - 2, true, out byte upperChecksum, out byte lowerChecksum);
 
-            binarySyncCommandTrailer.Checksum0 = upperChecksum;
-            binarySyncCommandTrailer.Checksum1 = lowerChecksum;
+            binarySyncCommandTrailer.Checksum0 = lowerChecksum;
+            binarySyncCommandTrailer.Checksum1 = upperChecksum;
 
             // Make sure the trailer it self is free of any ascii chars which are used by our beautiful
             // platform by ESC-escaping those bytes
