@@ -51,8 +51,7 @@ namespace CalvaRo.Times
             var date = DateTime.Now;
             if (DateTime.Now.IsDaylightSavingTime())
             {
-                var diff = new TimeSpan(1, 0, 0);
-                date = date.Subtract(diff);
+                date = date.Subtract(new TimeSpan(1, 0, 0));
             }
             return date;
         }
@@ -120,13 +119,11 @@ namespace CalvaRo.Times
 
             if (utcTime)
             {
-                var utcDateTime = new DateTime(year, month, day,
-                              hours, minutes, seconds, DateTimeKind.Utc);
-                return utcDateTime.ToFileTimeUtc();
+                return new DateTime(year, month, day,
+                              hours, minutes, seconds, DateTimeKind.Utc).ToFileTimeUtc();
             }
-            var localDateTime = new DateTime(year, month, day,
-                              hours, minutes, seconds, DateTimeKind.Local);
-            return localDateTime.ToFileTime();
+            return new DateTime(year, month, day,
+                              hours, minutes, seconds, DateTimeKind.Local).ToFileTime();
         }
         public static DateTime ToDateTime(int seconds, int minutes, int hours,
             int day, int month, int year, bool utcTime)
@@ -165,8 +162,7 @@ namespace CalvaRo.Times
             long ticks = TimeDateToTicks(seconds, minutes, hours, 1, 2, 2010, utcTime) -
                   TimeDateToTicks(0, 0, 0, 1, 2, 2010, utcTime);
             // Example: 250 ms gives 0.25 * 10,000,000 = 2,500,000 ticks.
-            double dblMs = millisecs / 1000.0;
-            ticks += (long)(dblMs * TickSecond);
+            ticks += (long)(millisecs / 1000.0 * TickSecond);
             return ticks;
         }
         public static int TicksToDateComponents(long time, bool utcTime,
@@ -303,7 +299,7 @@ namespace CalvaRo.Times
         /// </summary>
         public static string GetWeekDayNumberName(int weekDay)
         {
-            string weekDayName = weekDay switch
+            return weekDay switch
             {
                 1 => "Sun",
                 2 => "Mon",
@@ -313,7 +309,6 @@ namespace CalvaRo.Times
                 6 => "Fri",
                 _ => "Sat"
             };
-            return weekDayName;
         }
     }
 }

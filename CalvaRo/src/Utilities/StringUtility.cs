@@ -14,8 +14,7 @@ namespace CalvaRo.Utilities
             // The byte is cast straight to a char, so only values 0 to 255 are tested, with no
             // text decoding.
             var c = (char)bytes[position];
-            var unicodeCategory = char.GetUnicodeCategory(c);
-            if (unicodeCategory == UnicodeCategory.Control)
+            if (char.GetUnicodeCategory(c) == UnicodeCategory.Control)
             {
                 // Found a character control character
                 // If it is CR or LF (13 and 10), leave it as it is
