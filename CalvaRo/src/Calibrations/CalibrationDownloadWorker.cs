@@ -138,7 +138,7 @@ namespace CalvaRo.Calibrations
                             CalibrationDownloadSuccess?.Invoke(this, mCalibrationDownloadSuccessEventArgs);
                             // Waits about 2 seconds before the next poll. The second argument is
                             // interpreted by SingleTask.
-                            Wait(1000 * 2, 20);
+                            Wait(RealtimePollingIntervalMs, SleepTimeMsDuringPolling);
                         }
                     }
                 }

@@ -35,19 +35,19 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
 
         mGenericHeaderDownloadParams = new SingleHeaderParams(
             mDownloadRealtimeValuesSuccessEventArgs.GenericHeader,
-            350,
+            Common.InitialWaitTimeMsBeforeReceiving,
             "Generic Header",
-            new BinaryByteCommandMessage {CommandCode = (byte) 'g'});
+            new BinaryByteCommandMessage {CommandCode = (byte)Common.DownloadGenericHeaderCommandChar});
         mLoggerHeaderDownloadParams = new SingleHeaderParams(
             mDownloadRealtimeValuesSuccessEventArgs.LoggerCoreHeader,
-            350,
+            Common.InitialWaitTimeMsBeforeReceiving,
             "Logger Header",
-            new BinaryByteCommandMessage {CommandCode = (byte) 'l'});
+            new BinaryByteCommandMessage {CommandCode = (byte)Common.DownloadLoggerHeaderCommandChar});
         mControllerHeaderDownloadParams = new SingleHeaderParams(
             mDownloadRealtimeValuesSuccessEventArgs.ControllerCoreHeader,
-            350,
+            Common.InitialWaitTimeMsBeforeReceiving,
             "Controller Header",
-            new BinaryByteCommandMessage {CommandCode = (byte) 'c'});
+            new BinaryByteCommandMessage {CommandCode = (byte)Common.DownloadControllerHeaderCommandChar});
 
         ComPort = "COM1";
     }
@@ -78,7 +78,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
             const int progressStep = 40;
 
             // general
-            for (var retry = 0; retry < 5; retry++)
+            for (var retry = 0; retry < Common.NumberOfRetries; retry++)
             {
                 error = false;
                 errorMsg = string.Empty;
@@ -86,7 +86,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
                 try
                 {
                     Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager, commandManager,
-                        escapeProcessor, 'g', mGenericHeaderDownloadParams);
+                        escapeProcessor, Common.DownloadGenericHeaderCommandChar, mGenericHeaderDownloadParams);
                 }
                 catch (Exception ex)
                 {
@@ -103,11 +103,11 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
             if (!error)
             {
                 // Repeats until an error occurs or cancellation is requested. Each success raises
-                // the event, then waits 2000 passed to Wait.
+                // the event, then waits RealtimePollingIntervalMs.
                 while (!error && !IsCancellationRequested)
                 {
                     // logger
-                    for (var retry = 0; retry < 5; retry++)
+                    for (var retry = 0; retry < Common.NumberOfRetries; retry++)
                     {
                         error = false;
                         errorMsg = string.Empty;
@@ -116,7 +116,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
                         {
                             Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager,
                                 commandManager,
-                                escapeProcessor, 'l', mLoggerHeaderDownloadParams);
+                                escapeProcessor, Common.DownloadLoggerHeaderCommandChar, mLoggerHeaderDownloadParams);
                         }
                         catch (Exception ex)
                         {
@@ -135,7 +135,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
                     if (!error && mDownloadRealtimeValuesSuccessEventArgs.GenericHeader.IsController())
                     {
                         // controller
-                        for (var retry = 0; retry < 5; retry++)
+                        for (var retry = 0; retry < Common.NumberOfRetries; retry++)
                         {
                             error = false;
                             errorMsg = string.Empty;
@@ -144,7 +144,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
                             {
                                 Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager,
                                     commandManager,
-                                    escapeProcessor, 'c', mControllerHeaderDownloadParams);
+                                    escapeProcessor, Common.DownloadControllerHeaderCommandChar, mControllerHeaderDownloadParams);
                             }
                             catch (Exception ex)
                             {
@@ -162,7 +162,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
                     if (!error)
                     {
                         DownloadRealtimeValuesSuccess?.Invoke(this, mDownloadRealtimeValuesSuccessEventArgs);
-                        Wait(2000, 20);
+                        Wait(Common.RealtimePollingIntervalMs, Common.SleepTimeMsDuringPolling);
                     }
                 }
             }
@@ -219,7 +219,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
             // The wait is twice WaitTimeMs, so 350 gives 700 ms.
             Thread.Sleep(downloadParams.WaitTimeMs * 2);
 
-            var serialBytes = commandManager.ReceiveReplyBytes(4000);
+            var serialBytes = commandManager.ReceiveReplyBytes(Common.FullFrameTimeoutMs);
             var unescapedBytes = escapeProcessor.UnEscape(serialBytes, 0, serialBytes.Length);
             if (unescapedBytes.Length > 0)
             {
@@ -239,11 +239,11 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
 
                     // The acknowledgement carries the total including this block. For example, 100
                     // then 60 acknowledges 100 and then 160.
-                    commandManager.SendBinaryAckNack(6, bytesReceived + (uint) binaryBlock.Header.Length);
+                    commandManager.SendBinaryAckNack(Common.BinaryAck, bytesReceived + (uint) binaryBlock.Header.Length);
                     bytesReceived += (uint) binaryBlock.Header.Length;
 
                     // A block of Type 1 ends the transfer.
-                    if (binaryBlock.Header.Type == 1)
+                    if (binaryBlock.Header.Type == Common.BinaryEndBlock)
                     {
                         break;
                     }
@@ -297,7 +297,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
 
             singleHeaderParams.Header.DeserializeFromBytes(dataBytes);
 
-            if (downloadCommand == 'l')
+            if (downloadCommand == Common.DownloadLoggerHeaderCommandChar)
             {
                 // Channel headers follow the core header back to back until the data runs out.
                 offsetCount = singleHeaderParams.Header.GetSize();
@@ -314,7 +314,7 @@ public class DownloadPRVRealtimeValuesWorker : SingleTask
                 // recorded.
                 mDownloadRealtimeValuesSuccessEventArgs.LoggerHardwareChannelHeaderCount = index;
             }
-            else if (downloadCommand == 'c')
+            else if (downloadCommand == Common.DownloadControllerHeaderCommandChar)
             {
                 offsetCount = singleHeaderParams.Header.GetSize();
                 var index = 0;

@@ -46,8 +46,8 @@ public class DownloadRealtimeValuesWorker : SingleTask
         mDownloadRealtimeValuesSuccessEventArgs = new DownloadRealtimeValuesSuccessEventArgs();
         mUpdateTextEventArgs = new UpdateTextEventArgs(string.Empty);
         mUpdateProgressEventArgs = new UpdateProgressEventArgs(0, 0, 120);
-        mLoggerHeaderDownloadParams = new SingleHeaderParams(mDownloadRealtimeValuesSuccessEventArgs.LoggerCoreHeader, 350,
-            "Logger Header", new BinaryByteCommandMessage { CommandCode = 108 });
+        mLoggerHeaderDownloadParams = new SingleHeaderParams(mDownloadRealtimeValuesSuccessEventArgs.LoggerCoreHeader, Common.InitialWaitTimeMsBeforeReceiving,
+            "Logger Header", new BinaryByteCommandMessage { CommandCode = (byte)Common.DownloadLoggerHeaderCommandChar });
         ComPort = "COM1";
     }
 
@@ -86,14 +86,14 @@ public class DownloadRealtimeValuesWorker : SingleTask
             {
                 // Up to five attempts per pass; the first attempt that leaves error false ends
                 // the retries.
-                for (var tryCount = 0; tryCount < 5; tryCount++)
+                for (var tryCount = 0; tryCount < Common.NumberOfRetries; tryCount++)
                 {
                     error = false;
                     errorMsg = string.Empty;
                     progress = 0;
                     try
                     {
-                        Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor, 'l', mLoggerHeaderDownloadParams);
+                        Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor, Common.DownloadLoggerHeaderCommandChar, mLoggerHeaderDownloadParams);
                     }
                     catch (Exception e)
                     {
@@ -113,7 +113,7 @@ public class DownloadRealtimeValuesWorker : SingleTask
                     // The same event args instance is raised on every pass, so handlers see it
                     // overwritten by the next download.
                     DownloadRealtimeValuesSuccess?.Invoke(this, mDownloadRealtimeValuesSuccessEventArgs);
-                    Wait(2000, 20);
+                    Wait(Common.RealtimePollingIntervalMs, Common.SleepTimeMsDuringPolling);
                 }
             }
 
@@ -167,7 +167,7 @@ public class DownloadRealtimeValuesWorker : SingleTask
             // per block.
             Thread.Sleep(downloadParams.WaitTimeMs * 2);
 
-            var receivedBytes = commandManager.ReceiveReplyBytes(4000);
+            var receivedBytes = commandManager.ReceiveReplyBytes(Common.FullFrameTimeoutMs);
             var unEscapedBytes = escapeProcessor.UnEscape(receivedBytes, 0, receivedBytes.Length);
 
             // An empty result from UnEscape is treated as an incomplete or missing frame.
@@ -198,18 +198,18 @@ public class DownloadRealtimeValuesWorker : SingleTask
 
             // Acknowledges with the running byte offset including this block, e.g. blocks of 100
             // and 50 bytes are acked with 100 then 150.
-            commandManager.SendBinaryAckNack(6, offset + (uint)binaryBlock.Header.Length);
+            commandManager.SendBinaryAckNack(Common.BinaryAck, offset + (uint)binaryBlock.Header.Length);
 
             offset += (uint)binaryBlock.Header.Length;
 
             // Block type 1 marks the last block of the transfer.
-            if (binaryBlock.Header.Type == 1)
+            if (binaryBlock.Header.Type == Common.BinaryEndBlock)
             {
                 break;
             }
         }
 
-        if (!error && IsCancellationRequested && (binaryBlocks.Count == 0 || binaryBlocks[binaryBlocks.Count - 1].Header.Type != 1))
+        if (!error && IsCancellationRequested && (binaryBlocks.Count == 0 || binaryBlocks[binaryBlocks.Count - 1].Header.Type != Common.BinaryEndBlock))
         {
             error = true;
             errorMsg = "Download cancelled!";
@@ -250,7 +250,7 @@ public class DownloadRealtimeValuesWorker : SingleTask
 
             // For the logger header, the bytes after the core header are a sequence of hardware
             // channel headers.
-            if (downloadCommand == 'l')
+            if (downloadCommand == Common.DownloadLoggerHeaderCommandChar)
             {
                 var index = singleHeaderParams.Header.GetSize();
                 var count = 0;

@@ -32,7 +32,7 @@ public class RealtimeValuesSelectorWorker : SingleTask
     {
         mSelector = new SelectorEventArgs();
         mGenericHeader = new GenericHeader();
-        mGenericHeaderDownloadParams = new SingleHeaderParams(mGenericHeader, 350, "Generic Header", new BinaryByteCommandMessage { CommandCode = 103 });
+        mGenericHeaderDownloadParams = new SingleHeaderParams(mGenericHeader, Common.InitialWaitTimeMsBeforeReceiving, "Generic Header", new BinaryByteCommandMessage { CommandCode = (byte)Common.DownloadGenericHeaderCommandChar });
         ComPort = "COM1";
     }
 
@@ -51,7 +51,7 @@ public class RealtimeValuesSelectorWorker : SingleTask
             var error = true;
             string errorMsg = "Unknown Error";
 
-            for (var tryCount = 0; tryCount < 5; tryCount++)
+            for (var tryCount = 0; tryCount < Common.NumberOfRetries; tryCount++)
             {
                 error = false;
                 errorMsg = string.Empty;
@@ -125,7 +125,7 @@ public class RealtimeValuesSelectorWorker : SingleTask
             // Fixed delay before each read, twice the header's wait time.
             Thread.Sleep(downloadParams.WaitTimeMs * 2);
 
-            var receivedBytes = commandManager.ReceiveReplyBytes(4000);
+            var receivedBytes = commandManager.ReceiveReplyBytes(Common.FullFrameTimeoutMs);
             var unEscapedBytes = escapeProcessor.UnEscape(receivedBytes, 0, receivedBytes.Length);
 
             if (unEscapedBytes.Length == 0)
@@ -152,12 +152,12 @@ public class RealtimeValuesSelectorWorker : SingleTask
             binaryBlocks.Add(binaryBlock);
 
             // The ack carries the total byte count received so far, including this block.
-            commandManager.SendBinaryAckNack(6, offset + (uint)binaryBlock.Header.Length);
+            commandManager.SendBinaryAckNack(Common.BinaryAck, offset + (uint)binaryBlock.Header.Length);
 
             offset += (uint)binaryBlock.Header.Length;
 
             // Type 1 marks the final block and ends the transfer.
-            if (binaryBlock.Header.Type == 1)
+            if (binaryBlock.Header.Type == Common.BinaryEndBlock)
             {
                 break;
             }

@@ -32,13 +32,13 @@ public class ReZeroDownloadWorker : SingleTask
         // fills the event data in place.
         mReZeroDownloadSuccessEventArgs= new();
         mGenericHeaderDownloadParams = new(mReZeroDownloadSuccessEventArgs.GenericHeader,
-                                           350,
+                                           Common.InitialWaitTimeMsBeforeReceiving,
                                            "Generic Header",
-                                           new BinaryByteCommandMessage() { CommandCode = 0x67 });
+                                           new BinaryByteCommandMessage() { CommandCode = (byte)Common.DownloadGenericHeaderCommandChar });
         mLoggerHeaderDownloadParams = new(mReZeroDownloadSuccessEventArgs.LoggerCoreHeader,
-                                           350,
+                                           Common.InitialWaitTimeMsBeforeReceiving,
                                            "Logger Header",
-                                           new BinaryByteCommandMessage() { CommandCode = 0x6C });
+                                           new BinaryByteCommandMessage() { CommandCode = (byte)Common.DownloadLoggerHeaderCommandChar });
         ComPort = "COM1";
     }
     public string ComPort { get; set; }
@@ -55,7 +55,7 @@ public class ReZeroDownloadWorker : SingleTask
             // Starts as an error so a run that never completes a download still reports one.
             bool error = true;
             string errorMsg = "Unknown Error";
-            const int retryCount = 5;
+            const int retryCount = Common.NumberOfRetries;
             int progress = 0;
             const int progressStep = 50;
             // Up to five tries; the error kept is the one from the last failed try.
@@ -66,7 +66,7 @@ public class ReZeroDownloadWorker : SingleTask
                 progress = 0;
                 try
                 {
-                    Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor, 'g', mGenericHeaderDownloadParams);
+                    Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor, Common.DownloadGenericHeaderCommandChar, mGenericHeaderDownloadParams);
                 }
                 catch (Exception exc)
                 {
@@ -90,7 +90,7 @@ public class ReZeroDownloadWorker : SingleTask
                         progress = 0;
                         try
                         {
-                            Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor,'l', mLoggerHeaderDownloadParams);
+                            Download(ref progress, progressStep, ref error, ref errorMsg, serialPortManager, commandManager, escapeProcessor,Common.DownloadLoggerHeaderCommandChar, mLoggerHeaderDownloadParams);
                         }
                         catch (Exception exc)
                         {
@@ -108,7 +108,7 @@ public class ReZeroDownloadWorker : SingleTask
                         // download.
                         ReZeroDownloadSuccess?.Invoke(this, mReZeroDownloadSuccessEventArgs);
                         // Pause between downloads so the logger is polled at a steady rate.
-                        Wait(2000, 20);  // how often to download
+                        Wait(Common.RealtimePollingIntervalMs, Common.SleepTimeMsDuringPolling);  // how often to download
                     }
                 }
             }            
@@ -161,7 +161,7 @@ public class ReZeroDownloadWorker : SingleTask
         {
             //give logger time to process
             Thread.Sleep(downloadParams.WaitTimeMs * 2);
-            byte[] replyBytes = commandManager.ReceiveReplyBytes(4000);
+            byte[] replyBytes = commandManager.ReceiveReplyBytes(Common.FullFrameTimeoutMs);
             byte[] unescapedBytes = escapeProcessor.UnEscape(replyBytes, 0, replyBytes.Length);
             if (unescapedBytes.Length != 0)
             {
@@ -182,10 +182,10 @@ public class ReZeroDownloadWorker : SingleTask
                     blocks.Add(block);                    
                     // Each block is acknowledged with the running address after it, e.g. blocks of
                     // 100 and 60 bytes send 100 then 160.
-                    commandManager.SendBinaryAckNack(0x06, address + (uint)block.Header.Length);
+                    commandManager.SendBinaryAckNack(Common.BinaryAck, address + (uint)block.Header.Length);
                     address += (uint)block.Header.Length;
                     // A type 1 block marks the last frame of the reply.
-                    if (block.Header.Type == 1)
+                    if (block.Header.Type == Common.BinaryEndBlock)
                     {
                         break;
                     }
@@ -204,7 +204,7 @@ public class ReZeroDownloadWorker : SingleTask
                 break;
             }
         }
-        if (!error && IsCancellationRequested && (blocks.Count == 0 || blocks[blocks.Count - 1].Header.Type != 1))
+        if (!error && IsCancellationRequested && (blocks.Count == 0 || blocks[blocks.Count - 1].Header.Type != Common.BinaryEndBlock))
         {
             error = true;
             errorMsg = "Download cancelled!";
@@ -235,7 +235,7 @@ public class ReZeroDownloadWorker : SingleTask
                 index += blocks[i].Data.Length;
             }
             singleHeaderParams.Header.DeserializeFromBytes(dataBytes);
-            if (downloadCommand == 'l')
+            if (downloadCommand == Common.DownloadLoggerHeaderCommandChar)
             {
                 // Channel headers follow the core header in the joined data and are read until
                 // data or the eight slots run out.

@@ -203,7 +203,7 @@ namespace CalvaRo.UploadLoggerConfig
                 }
 
                 // Up to five attempts per block. Each attempt starts with the error state cleared.
-                for (var i = 0; i < 5; i++)
+                for (var i = 0; i < Common.NumberOfRetries; i++)
                 {
                     error = false;
                     errorMsg = string.Empty;
@@ -241,8 +241,7 @@ namespace CalvaRo.UploadLoggerConfig
         {
             LegacyBinaryBlock reply = null;
             Thread.Sleep(param.WaitTimeMs * 2);
-            // Reads at most 4000 bytes. The limit is derived from MaxProgressValue.
-            var escapedBytes = commandManager.ReceiveReplyBytes(MaxProgressValue * 4);
+            var escapedBytes = commandManager.ReceiveReplyBytes(Common.FullFrameTimeoutMs);
             
             var payLoadBytes = escapeProcessor.UnEscape(escapedBytes, 0, escapedBytes.Length);
             if (payLoadBytes.Length != 0)
