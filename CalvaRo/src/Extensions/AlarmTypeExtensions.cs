@@ -1,3 +1,5 @@
+using CalvaRo.LoggerHeaders;
+
 namespace CalvaRo.Extensions
 {
     public static class AlarmTypeExtensions
@@ -9,15 +11,15 @@ namespace CalvaRo.Extensions
         {
             switch (alarmType)
             {
-                case 1:
+                case (byte)AlarmType.LowLevelAlarm:
                     return "Low Level Alarm";
-                case 2:
+                case (byte)AlarmType.HighLevelAlarm:
                     return "High Level Alarm";
-                case 3:
+                case (byte)AlarmType.InBandAlarm:
                     return "In Band Alarm";
-                case 4:
+                case (byte)AlarmType.OutBandAlarm:
                     return "Out Band Alarm";
-                case 5:
+                case (byte)AlarmType.MaximumDailyDemand:
                     return "Maximum Daily Demand";
                 default:
                     return "Disabled";

@@ -12,8 +12,8 @@ public class BinaryCommandHeader : ISerializable
     public BinaryCommandHeader()
     {
         DeviceAddress = 0;
-        // New headers default to block type 2.
-        BlockType = 2;
+        // New headers default to the command block type.
+        BlockType = Common.BinaryCommandBlock;
         AddressPointer = 0;
         BlockLength = 0;        
     }

@@ -9,7 +9,7 @@ public static class LegacyBinaryBlockExtensions
     /// </summary>
     public static bool IsWriteCommandAck(this LegacyBinaryBlock block)
     {
-        if (block.Header.Type != 4 || block.Data == null || block.Data.Length != 1)
+        if (block.Header.Type != Common.BinaryReadyToReceiveBlock || block.Data == null || block.Data.Length != 1)
         {
             return false;
         }
@@ -21,10 +21,10 @@ public static class LegacyBinaryBlockExtensions
     /// </summary>
     public static bool IsBinaryAck( this LegacyBinaryBlock block)
     {
-        if (block.Header.Type != 3 || block.Data == null || block.Data.Length != 1)
+        if (block.Header.Type != Common.BinaryAckNakBlock || block.Data == null || block.Data.Length != 1)
         {
             return false;
         }
-        return block.Data[0] == 0x06;
+        return block.Data[0] == Common.BinaryAck;
     }
 }

@@ -1,4 +1,5 @@
 using System.IO;
+using CalvaRo.EscapeProtocol;
 using CalvaRo.Serializations;
 
 namespace CalvaRo.SerialCommunications.LegacyData
@@ -46,10 +47,10 @@ namespace CalvaRo.SerialCommunications.LegacyData
         /// </summary>
         public BinarySyncCommandHeader()
         {
-            SynChar1 = 0x41;
-            SynChar2 = 0x41;
+            SynChar1 = EscapeProtocolProcessor.Start;
+            SynChar2 = EscapeProtocolProcessor.Start;
             DeviceAddress = 0x00;
-            BlockType = 0x02;
+            BlockType = Common.BinaryCommandBlock;
             AddressPointer = 0x00000000;
             BlockLength = 0x00000000;
         }

@@ -1,4 +1,5 @@
 using System.IO;
+using CalvaRo.EscapeProtocol;
 using CalvaRo.Serializations;
 
 namespace CalvaRo.SerialCommunications.LegacyData
@@ -39,8 +40,8 @@ namespace CalvaRo.SerialCommunications.LegacyData
             Checksum0 = 0;
             Checksum1 = 0;
 
-            EotChar0 = 0x43;
-            EotChar1 = 0x43;
+            EotChar0 = EscapeProtocolProcessor.End;
+            EotChar1 = EscapeProtocolProcessor.End;
         }
 
         /// <summary>

@@ -41,10 +41,10 @@ namespace CalvaRo.SerialCommunications.Uploads
             for (int i = 0; i < data.Length; i++)
             {
                 uploadBytes[uploadOffset] = data[i];
-                if (uploadBytes[uploadOffset] == 0x41 || uploadBytes[uploadOffset] == 0x43 || uploadBytes[uploadOffset]  == 0x45)
+                if (uploadBytes[uploadOffset] == EscapeProtocolProcessor.Start || uploadBytes[uploadOffset] == EscapeProtocolProcessor.End || uploadBytes[uploadOffset]  == EscapeProtocolProcessor.Esc)
                 {
                     uploadBytes[uploadOffset + 1] = (byte)(uploadBytes[uploadOffset] + 0x10);
-                    uploadBytes[uploadOffset] = 0x45;
+                    uploadBytes[uploadOffset] = EscapeProtocolProcessor.Esc;
                     uploadOffset++;
                 }
 
@@ -86,9 +86,9 @@ namespace CalvaRo.SerialCommunications.Uploads
 
             for (int i = 2; i < headerBytes.Length; i++)
             {
-                if (headerBytes[i] == 0x41 || headerBytes[i] == 0x43 || headerBytes[i] == 0x45)
+                if (headerBytes[i] == EscapeProtocolProcessor.Start || headerBytes[i] == EscapeProtocolProcessor.End || headerBytes[i] == EscapeProtocolProcessor.Esc)
                 {
-                    binaryUploadString[headerOffset++] = 0x45;
+                    binaryUploadString[headerOffset++] = EscapeProtocolProcessor.Esc;
                     binaryUploadString[headerOffset] = headerBytes[i];
                     binaryUploadString[headerOffset] += 0x10;
                     headerOffset++;
@@ -135,7 +135,7 @@ namespace CalvaRo.SerialCommunications.Uploads
             // with the position, so it still stops before the last two bytes.
             for (int i = headerIndex; i < binaryUploadStringPosition - 2; i++)
             {
-                if (binaryUploadString[i] == 0x41 || binaryUploadString[i] == 0x43 || binaryUploadString[i] == 0x45)
+                if (binaryUploadString[i] == EscapeProtocolProcessor.Start || binaryUploadString[i] == EscapeProtocolProcessor.End || binaryUploadString[i] == EscapeProtocolProcessor.Esc)
                 {
                     for (int j = binaryUploadStringPosition; j > i; j--)
                     {
@@ -143,7 +143,7 @@ namespace CalvaRo.SerialCommunications.Uploads
                     }
 
                     binaryUploadString[i + 1] += 0x10;
-                    binaryUploadString[i] = 0x45;
+                    binaryUploadString[i] = EscapeProtocolProcessor.Esc;
                     binaryUploadStringPosition++;
                 }
             }
