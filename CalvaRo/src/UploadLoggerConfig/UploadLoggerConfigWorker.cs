@@ -203,7 +203,7 @@ namespace CalvaRo.UploadLoggerConfig
                 }
 
                 // Up to five attempts per block. Each attempt starts with the error state cleared.
-                for (var i = 0; i < 5; i++)
+                for (var i = 0; i < Common.NumberOfRetries; i++)
                 {
                     error = false;
                     errorMsg = string.Empty;
@@ -241,8 +241,7 @@ namespace CalvaRo.UploadLoggerConfig
         {
             LegacyBinaryBlock reply = null;
             Thread.Sleep(param.WaitTimeMs * 2);
-            // Reads at most 4000 bytes. The limit is derived from MaxProgressValue.
-            var escapedBytes = commandManager.ReceiveReplyBytes(MaxProgressValue * 4);
+            var escapedBytes = commandManager.ReceiveReplyBytes(Common.FullFrameTimeoutMs);
             
             var payLoadBytes = escapeProcessor.UnEscape(escapedBytes, 0, escapedBytes.Length);
             if (payLoadBytes.Length != 0)
@@ -250,9 +249,9 @@ namespace CalvaRo.UploadLoggerConfig
                 // The unescaped frame ends with a two byte CRC, least significant byte first. The
                 // CRC is checked over the bytes before it. A frame of one byte gives a negative
                 // length here and throws, which the retry loop catches.
-                var tmp = new byte[payLoadBytes.Length - 2];
-                Array.Copy(payLoadBytes, 0, tmp, 0, tmp.Length);
-                EscapeProtocolProcessor.CalculateChecksum(tmp, out var msbCrc, out var lsbCrc);
+                var bytesWithoutChecksum = new byte[payLoadBytes.Length - 2];
+                Array.Copy(payLoadBytes, 0, bytesWithoutChecksum, 0, bytesWithoutChecksum.Length);
+                EscapeProtocolProcessor.CalculateChecksum(bytesWithoutChecksum, out var msbCrc, out var lsbCrc);
                 if (msbCrc != payLoadBytes[payLoadBytes.Length - 1] || lsbCrc != payLoadBytes[payLoadBytes.Length - 2])
                 {
                     errorMsg = "CRC error occurs when uploading " + param.Title;
@@ -260,7 +259,7 @@ namespace CalvaRo.UploadLoggerConfig
                 else
                 {
                     reply = new LegacyBinaryBlock();
-                    reply.DeserializeFromBytes(tmp);
+                    reply.DeserializeFromBytes(bytesWithoutChecksum);
                     errorMsg = string.Empty;
                 }
             }
