@@ -246,7 +246,7 @@ namespace SymeVia.LoggerConfigurations
 
             HardwareChannelType hardwareType = default;
             byte sensor = default;
-            long register = default;
+            long meterPulses = default;
 
             // When the logger has neither digital nor 4-20 mA channels, all rows stay hidden and
             // only the title is reset.
@@ -275,8 +275,8 @@ namespace SymeVia.LoggerConfigurations
                                 mChannelTextBoxes[i].Visible = true;
 
                                 // Getting value and converting
-                                mLoggerHeader.GetHardwareChannelUnitsPulse(i, out uint pulse);
-                                double valueUnitsPulse = pulse;
+                                mLoggerHeader.GetHardwareChannelUnitsPulse(i, out uint unitsPulse);
+                                double valueUnitsPulse = unitsPulse;
                                 // The header stores volume per pulse in thousandths of a litre.
                                 // For example, a stored 2500 becomes 2.5 litres per pulse before
                                 // conversion to the configured unit.
@@ -293,12 +293,12 @@ namespace SymeVia.LoggerConfigurations
                                 mChannelLitresPulseTextBoxes[i].Visible = true;
 
                                 // Getting value and converting
-                                mLoggerHeader.GetHardwareChannelMeterPulses(i, out register);
-                                double valueRegister = register;
+                                mLoggerHeader.GetHardwareChannelMeterPulses(i, out meterPulses);
+                                double valueRegister = meterPulses;
                                 // Register volume in litres is the pulse count times the raw
                                 // per-pulse value over 1000. For example, 4000 pulses × 2500 /
                                 // 1000 gives 10000 litres.
-                                valueRegister *= pulse;
+                                valueRegister *= unitsPulse;
                                 valueRegister /= 1000;
                                 valueRegister = UnitConverter.ConvertFromLitres(mUnitsConfiguration.VolumeUnit, valueRegister);
 

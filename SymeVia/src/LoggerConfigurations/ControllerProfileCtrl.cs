@@ -143,12 +143,12 @@ namespace SymeVia.LoggerConfigurations
             mTimeComboBox.SelectedIndex = (int)timeMode;
             mPeriodComboBox.SelectedIndex = (int)timeModelPeriodType;
 
-            int[] fromTimeModel = mControllerHeader.GetProfileStartDate(mProfileNumber);
-            int[] toTimeModel = mControllerHeader.GetProfileEndDate(mProfileNumber);
+            int[] fromDate = mControllerHeader.GetProfileStartDate(mProfileNumber);
+            int[] toDate = mControllerHeader.GetProfileEndDate(mProfileNumber);
             // Both dates come from day-month-year arrays; an out-of-range result would throw from
             // the picker and end up in the message box in Set, which clears mIgnoreEvent.
-            mFromDateTimePicker.Value = TimeUtility.TimeArrayDMYToDateTime(fromTimeModel, true);
-            mToDateTimerPicker.Value = TimeUtility.TimeArrayDMYToDateTime(toTimeModel, true);
+            mFromDateTimePicker.Value = TimeUtility.TimeArrayDMYToDateTime(fromDate, true);
+            mToDateTimerPicker.Value = TimeUtility.TimeArrayDMYToDateTime(toDate, true);
 
             mControlModeLabel.Text = OriginalControlModeTitle;
             mProfilePeriodLabel.Text = OriginalProfilePeriodTitle;

@@ -288,11 +288,11 @@ namespace SymeVia.LoggerConfigurations
                 mROCLabel.Text = "ROC (m/s)";
                 mROCTextBox.Visible = true;
                 mROCTextBox.Text = roc.ToString();
-                mLoggerHeader.GetTransientThreshold1(mRecordingChannel, out double linkSlack);
+                mLoggerHeader.GetTransientThreshold1(mRecordingChannel, out double slowDiff);
                 mThresholdOrSlowDiffLabel.Visible = true;
                 mThresholdOrSlowDiffLabel.Text = "Slow Diff (m)";
                 mThresholdOrSlowDiffTextBox.Visible = true;
-                mThresholdOrSlowDiffTextBox.Text = linkSlack.ToString();
+                mThresholdOrSlowDiffTextBox.Text = slowDiff.ToString();
             }
         }
 
@@ -456,17 +456,17 @@ namespace SymeVia.LoggerConfigurations
 
             // Standard values?
             var loggingRate = loggingRateArray[3];
-            var exists = 0;
+            var selectedLoggingRate = 0;
             foreach (var standardLoggingRateValue in StandardTransientLoggingRateValues)
             {
                 if (standardLoggingRateValue == loggingRate)
                 {
-                    exists = loggingRate;
+                    selectedLoggingRate = loggingRate;
                 }
             }
             // If the device holds a rate that is not in the standard list, the list is copied with
             // that value appended. The combo can then show and keep the existing setting.
-            if (exists > 0)
+            if (selectedLoggingRate > 0)
             {
                 mLoggingRateValues = StandardTransientLoggingRateValues;
                 mLoggingRateStrings = StandardTransientLoggingRateStrings;
@@ -481,20 +481,20 @@ namespace SymeVia.LoggerConfigurations
                     mLoggingRateStrings[i] = StandardTransientLoggingRateStrings[i];
                 }
                 mLoggingRateValues[mLoggingRateValues.Length - 1] = loggingRate;
-                exists = loggingRate;
+                selectedLoggingRate = loggingRate;
                 // The appended entry's label is converted to the largest whole unit. For example,
                 // 7200 becomes "2Hours" and 90 becomes "1Minutes", with the remainder dropped.
-                if (exists >= 3600)
+                if (selectedLoggingRate >= 3600)
                 {
-                    mLoggingRateStrings[mLoggingRateValues.Length - 1] = (exists / 3600) + "Hours";
+                    mLoggingRateStrings[mLoggingRateValues.Length - 1] = (selectedLoggingRate / 3600) + "Hours";
                 }
-                else if (exists >= 60)
+                else if (selectedLoggingRate >= 60)
                 {
-                    mLoggingRateStrings[mLoggingRateValues.Length - 1] = (exists / 60) + "Minutes";
+                    mLoggingRateStrings[mLoggingRateValues.Length - 1] = (selectedLoggingRate / 60) + "Minutes";
                 }
                 else
                 {
-                    mLoggingRateStrings[mLoggingRateValues.Length - 1] = exists + "Seconds";
+                    mLoggingRateStrings[mLoggingRateValues.Length - 1] = selectedLoggingRate + "Seconds";
                 }
             }
             // Ui
@@ -512,7 +512,7 @@ namespace SymeVia.LoggerConfigurations
             {
                 mTransientLoggingRateComboBox.Items.Add(mLoggingRateStrings[i]);
                 // The last matching value wins. When the rate is appended, it is always selected.
-                if (mLoggingRateValues[i] == exists)
+                if (mLoggingRateValues[i] == selectedLoggingRate)
                 {
                     lIndex = i;
                 }
@@ -554,9 +554,9 @@ namespace SymeVia.LoggerConfigurations
                 var loggingRate = StandardTransientLoggingRateValues[mTransientLoggingRateComboBox.SelectedIndex];
                 // The rate is in milliseconds per sample. For example, 100000 samples at 10 ms
                 // give 1000 s, shown as 0 hour(s) 16 minute(s) 40 second(s).
-                var milliseconds = length * loggingRate / 1000;
-                var minutes = milliseconds / 60;
-                var seconds = milliseconds % 60;
+                var totalSeconds = length * loggingRate / 1000;
+                var minutes = totalSeconds / 60;
+                var seconds = totalSeconds % 60;
                 var hours = minutes / 60;
                 minutes = minutes % 60;
                 mTotalLoggingTimeLabel.Text = "Total logging time: " + hours + " hour(s) " + minutes
@@ -573,25 +573,25 @@ namespace SymeVia.LoggerConfigurations
                 }
                 // This is the number of samples for one event at this rate. For example, 5 s at 10
                 // ms gives 5 * 1000 / 10 = 500 samples.
-                var eventTime = duration * 1000 / loggingRate;
-                int preEventTime;
+                var eventSamples = duration * 1000 / loggingRate;
+                int preEventSamples;
                 // A fixed pre-event sample count is added to each event, and it depends on the
                 // rate. Any rate other than 100, 50 or 10 ms uses the largest count.
                 if (loggingRate == 100 || loggingRate == 50)
                 {
-                    preEventTime = 601;
+                    preEventSamples = 601;
                 }
                 else if (loggingRate == 10)
                 {
-                    preEventTime = 1001;
+                    preEventSamples = 1001;
                 }
                 else
                 {
-                    preEventTime = 2001;
+                    preEventSamples = 2001;
                 }
                 // For example, 100000 samples, 500 event samples and 1001 pre-event samples give
                 // 100000 / 1501 = 66 events. Integer division drops the partial event.
-                mTotalLoggingTimeLabel.Text = "Total logging event(s): " + length / (eventTime + preEventTime);
+                mTotalLoggingTimeLabel.Text = "Total logging event(s): " + length / (eventSamples + preEventSamples);
             }
         }
 
@@ -681,8 +681,8 @@ namespace SymeVia.LoggerConfigurations
             mFileChannelComboBox.Tag = hardwareChannel;
 
             // Current logging mode.
-            LoggingModes loggingMode1 = default;
-            mLoggerHeader.GetLoggingModeForLoggerConfiguration(mRecordingChannel, out loggingMode1);
+            LoggingModes loggingMode = default;
+            mLoggerHeader.GetLoggingModeForLoggerConfiguration(mRecordingChannel, out loggingMode);
 
             // Get allowed logging modes.
             mLoggerHeader.GetHardwareChannelType(hardwareChannel, out type);
@@ -708,7 +708,7 @@ namespace SymeVia.LoggerConfigurations
             {
                 mFileParameterComboBox.Items.Add(LoggingModesLookup.GetName(mNonTransientLoggingModes[i]));
 
-                if (mNonTransientLoggingModes[i] == loggingMode1)
+                if (mNonTransientLoggingModes[i] == loggingMode)
                 {
                     currentIndex = i;
                 }
@@ -1014,10 +1014,10 @@ namespace SymeVia.LoggerConfigurations
         /// <returns>The transient logging rate from ui.</returns>
         private byte GetTransientLoggingRateFromUi()
         {
-            var channel = mTransientLoggingRateComboBox.SelectedIndex;
+            var rateIndex = mTransientLoggingRateComboBox.SelectedIndex;
             // With no selection, the first rate is selected under the lock, so the fallback does
             // not mark the panel as changed.
-            if (channel < 0)
+            if (rateIndex < 0)
             {
                 // Lock.
                 mIgnoreEvent = true;
@@ -1027,11 +1027,11 @@ namespace SymeVia.LoggerConfigurations
 
                 // Unlock.
                 mIgnoreEvent = false;
-                channel = 0;
+                rateIndex = 0;
             }
             // The values are stored in a byte, so custom rates above 255 ms are truncated by the
             // cast.
-            return (byte)mLoggingRateValues[channel];
+            return (byte)mLoggingRateValues[rateIndex];
         }
 
         /// <summary>
@@ -1095,7 +1095,7 @@ namespace SymeVia.LoggerConfigurations
             error = false;
 
             // Save start and stop time
-            FileLoggingTypes tmpFileLoggingTypes = default;
+            FileLoggingTypes fileLoggingType = default;
             // Nothing is added unless a control was edited since the last populate. So an
             // unchanged panel contributes no commands and returns false.
             if (mUpdatable)
@@ -1110,45 +1110,45 @@ namespace SymeVia.LoggerConfigurations
                     , mStopTimeEnabledCheckBox.Checked);
 
                 // Type of file.
-                mLoggerHeader.GetFileType(mRecordingChannel, out tmpFileLoggingTypes);
+                mLoggerHeader.GetFileType(mRecordingChannel, out fileLoggingType);
 
                 // Logging/thin rate save. Before CyclicBlock!
-                if (tmpFileLoggingTypes == FileLoggingTypes.TransientLoggingFile)
+                if (fileLoggingType == FileLoggingTypes.TransientLoggingFile)
                 {
                     // Sampling.
-                    var sampleRateTmp = mLoggerHeader.LoggerFileDataHeaders[mRecordingChannel].SampleRate;
-                    var sampleRateModeTmp = mLoggerHeader.LoggerFileDataHeaders[mRecordingChannel].SampleRateMode;
+                    var sampleRate = mLoggerHeader.LoggerFileDataHeaders[mRecordingChannel].SampleRate;
+                    var sampleRateMode = mLoggerHeader.LoggerFileDataHeaders[mRecordingChannel].SampleRateMode;
 
                     // Logging.
-                    var loggingRateTmp = GetTransientLoggingRateFromUi();
-                    var loggingRateModeTmp = mLoggerHeader.LoggerFileDataHeaders[mRecordingChannel].SampleRateMode;
+                    var loggingRate = GetTransientLoggingRateFromUi();
+                    var loggingRateMode = mLoggerHeader.LoggerFileDataHeaders[mRecordingChannel].SampleRateMode;
 
                     // Set rates.
-                    LoggerHeader.AddSampleRateToUploadCommand(command, mRecordingChannel, sampleRateTmp
-                        , sampleRateModeTmp, loggingRateTmp, loggingRateModeTmp);
+                    LoggerHeader.AddSampleRateToUploadCommand(command, mRecordingChannel, sampleRate
+                        , sampleRateMode, loggingRate, loggingRateMode);
                 }
                 else // Non transient.
                 {
                     // Logging rate from ui along with info integer to indicate whether it was 1 minute or 1 Hz.
                     LoggerHeader.SetDataLoggingRate(mLoggingRateHourMinuteSecondCtrl.Second,
                                         mLoggingRateHourMinuteSecondCtrl.Minute, mLoggingRateHourMinuteSecondCtrl.Hour, 0
-                                        , out var hour, out var minute, out var sec, out var interval);
+                                        , out var loggingRate, out var loggingRateMode, out var sampleRate, out var sampleRateMode);
 
                     // Sampling
                     if (mProductType == ProductType.Logger)
                     {
                         LoggerHeader
-                            .SetDataSampleRate(1, 0, 0, 0, out sec, out interval);
+                            .SetDataSampleRate(1, 0, 0, 0, out sampleRate, out sampleRateMode);
                     }
                     else
                     {
                         LoggerHeader.SetDataSampleRate(mSamplingRateHourMinuteSecondCtrl.Second,
                             mSamplingRateHourMinuteSecondCtrl.Minute, mSamplingRateHourMinuteSecondCtrl.Hour,
-                            0, out sec, out interval);
+                            0, out sampleRate, out sampleRateMode);
                     }
 
                     // Set rates.
-                    LoggerHeader.AddSampleRateToUploadCommand(command, mRecordingChannel, sec, interval, hour, minute);
+                    LoggerHeader.AddSampleRateToUploadCommand(command, mRecordingChannel, sampleRate, sampleRateMode, loggingRate, loggingRateMode);
                 }
 
                 // Memory mode.
@@ -1171,7 +1171,7 @@ namespace SymeVia.LoggerConfigurations
                 }
 
                 // Logging mode.
-                if (tmpFileLoggingTypes == FileLoggingTypes.TransientLoggingFile)
+                if (fileLoggingType == FileLoggingTypes.TransientLoggingFile)
                 {
                     // Hardware channel.
                     var selectedIndex = mFileChannelComboBox.SelectedIndex;
@@ -1190,17 +1190,17 @@ namespace SymeVia.LoggerConfigurations
                     // goes out.
                     if (selectedIndex >= 0 && selectedIndex < LoggerHeader.TransientLoggingModeValues.Length)
                     {
-                        TransientLoggingModes tlmTmp = LoggerHeader.TransientLoggingModeValues[selectedIndex];
+                        TransientLoggingModes transientLoggingMode = LoggerHeader.TransientLoggingModeValues[selectedIndex];
 
                         // Maintain sample mode.
                         mLoggerHeader.GetSampleMode(mRecordingChannel, out var sampleMode);
 
                         // Logging mode.
-                        LoggerHeader.GetSetTransientLoggingMode(tlmTmp, out var loggingMode);
+                        LoggerHeader.GetSetTransientLoggingMode(transientLoggingMode, out var loggingMode);
                         LoggerHeader.AddLoggingModeToUploadCommand(command, mRecordingChannel, sampleMode, loggingMode);
 
                         // Add transient floating thresholds.
-                        if (tlmTmp == TransientLoggingModes.ThresholdFast)
+                        if (transientLoggingMode == TransientLoggingModes.ThresholdFast)
                         {
                             // The thresholds are sent as tenths in a short. For example, 2.5 m
                             // becomes 25. Fractions below 0.1 are truncated.
@@ -1210,19 +1210,19 @@ namespace SymeVia.LoggerConfigurations
                             // A text box that cannot be parsed sets error. That suppresses the
                             // comment and recording state below, although the commands already
                             // added stay in the command.
-                            if (!double.TryParse(mThresholdOrSlowDiffTextBox.Text, out var stShort))
+                            if (!double.TryParse(mThresholdOrSlowDiffTextBox.Text, out var threshold1))
                             {
                                 error = true;
                             }
                             else
                             {
-                                stShort *= 10;
-                                var st10 = (short)stShort;
+                                threshold1 *= 10;
+                                var threshold1Tenths = (short)threshold1;
                                 mLoggerHeader.GetTransientThreshold2(mRecordingChannel, out var thresh);
                                 thresh *= 10;
-                                var threshold10 = (short)thresh;
+                                var threshold2Tenths = (short)thresh;
                                 LoggerHeader.AddTransientROCThresholdToUploadCommand(command, mRecordingChannel, roc10
-                                    , st10, threshold10);
+                                    , threshold1Tenths, threshold2Tenths);
                                 // The duration must fit a ushort, so 0 to 65535 seconds. Negative
                                 // or larger text counts as an error.
                                 if (!ushort.TryParse(mDurationTextBox.Text, out var duration))
@@ -1235,19 +1235,19 @@ namespace SymeVia.LoggerConfigurations
                                 }
                             }
                         }
-                        else if (tlmTmp == TransientLoggingModes.ROCFast)
+                        else if (transientLoggingMode == TransientLoggingModes.ROCFast)
                         {
                             // In fast ROC mode the ROC and slow-diff boxes are both user values.
                             // The second threshold is carried over from the header.
-                            if (!double.TryParse(mROCTextBox.Text, out var thresh1))
+                            if (!double.TryParse(mROCTextBox.Text, out var roc))
                             {
                                 error = true;
                             }
                             else
                             {
                                 // The ROC is scaled to tenths. For example, 0.3 m/s becomes 3.
-                                thresh1 *= 10;
-                                var thresh10 = (short)thresh1;
+                                roc *= 10;
+                                var roc10 = (short)roc;
                                 if (!double.TryParse(mThresholdOrSlowDiffTextBox.Text, out var thresh))
                                 {
                                     error = true;
@@ -1259,7 +1259,7 @@ namespace SymeVia.LoggerConfigurations
                                     mLoggerHeader.GetTransientThreshold2(mRecordingChannel, out var thresh2);
                                     thresh2 *= 10;
                                     var threshold2 = (short)thresh2;
-                                    LoggerHeader.AddTransientROCThresholdToUploadCommand(command, mRecordingChannel, thresh10
+                                    LoggerHeader.AddTransientROCThresholdToUploadCommand(command, mRecordingChannel, roc10
                                         , threshold10, threshold2);
                                     if (!ushort.TryParse(mDurationTextBox.Text, out var duration))
                                     {
@@ -1301,7 +1301,7 @@ namespace SymeVia.LoggerConfigurations
                     LoggerHeader.AddFileScratchPadToUploadCommand(command, (byte)mRecordingChannel, mFileCommentTextBox.Text);
 
                     // State.
-                    if (tmpFileLoggingTypes == FileLoggingTypes.TransientLoggingFile)
+                    if (fileLoggingType == FileLoggingTypes.TransientLoggingFile)
                     {
                         var index = mFileChannelComboBox.SelectedIndex;
                         // A true flag is sent when the selected entry is "Disabled" or there is no

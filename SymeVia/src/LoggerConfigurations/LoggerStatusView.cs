@@ -277,21 +277,21 @@ namespace SymeVia.LoggerConfigurations
             mLBVoltageThresholdTextEdit.Text = vt.ToString();
             double vr = mLoggerHeader.LoggerCoreHeader.Battery1.VoltageReading;
             vr /= 10.0;
-            String s2 = "N/A";
+            String voltageReadingText = "N/A";
             // A raw logger battery reading of 0xFF is treated as "no reading" and shown as N/A.
             // The check uses the raw byte, not the scaled vr, so 25.5 V can never appear here.
             if (mLoggerHeader.LoggerCoreHeader.Battery1.VoltageReading != 0xFF)
             {
-                s2 = vr.ToString();
+                voltageReadingText = vr.ToString();
             }
-            mLBVoltageReadingTextEdit.Text = s2;
+            mLBVoltageReadingTextEdit.Text = voltageReadingText;
             double ah = mLoggerHeader.LoggerCoreHeader.Battery1.AmpHour;
             // Amp-hours are stored in fifths, so raw 36 displays as 7.2.
             ah /= 5.0;
             mLBBatteryAmpHourTextEdit.Text = ah.ToString();
-            int[] bir = mLoggerHeader.LoggerCoreHeader.GetBatteryDate(0);
-            bir[2] += 2000;
-            mLBDateOfBatteryTextEdit.Text = TimeUtility.TimeArrayDMYToDateTime(bir, true).ToShortDateString();
+            int[] batteryDate = mLoggerHeader.LoggerCoreHeader.GetBatteryDate(0);
+            batteryDate[2] += 2000;
+            mLBDateOfBatteryTextEdit.Text = TimeUtility.TimeArrayDMYToDateTime(batteryDate, true).ToShortDateString();
 
             //  Modem Battery...
             vt = mLoggerHeader.LoggerCoreHeader.Battery2.VoltageThreshold;
@@ -301,14 +301,14 @@ namespace SymeVia.LoggerConfigurations
             vr /= 10.0;
             // The modem battery uses a range check instead of a sentinel. After scaling by 10,
             // only raw values 3 to 255 (0.3 V to 25.5 V) are shown, and raw 0 to 2 show N/A.
-            s2 = (vr >= 0.3 && vr <= 25.5) ? (vr).ToString() : "N/A";
-            mMBVoltageReadingTextEdit.Text = s2;
+            voltageReadingText = (vr >= 0.3 && vr <= 25.5) ? (vr).ToString() : "N/A";
+            mMBVoltageReadingTextEdit.Text = voltageReadingText;
             ah = mLoggerHeader.LoggerCoreHeader.Battery2.AmpHour;
             ah /= 5.0;
             mMBBatteryAmpHourTextEdit.Text = ah.ToString();
-            bir = mLoggerHeader.LoggerCoreHeader.GetBatteryDate(1);
-            bir[2] += 2000;
-            mMBDateOfBatteryTextEdit.Text = TimeUtility.TimeArrayDMYToDateTime(bir, true).ToShortDateString();
+            batteryDate = mLoggerHeader.LoggerCoreHeader.GetBatteryDate(1);
+            batteryDate[2] += 2000;
+            mMBDateOfBatteryTextEdit.Text = TimeUtility.TimeArrayDMYToDateTime(batteryDate, true).ToShortDateString();
 
             //  Hardware Channels...
             for (int i = 0; i < 8; ++i)
@@ -343,8 +343,8 @@ namespace SymeVia.LoggerConfigurations
                         // a previous Set is not left behind.
                         if (mLoggerHeader.GetLastCalDate(i, out byte year, out byte month, out byte day))
                         {
-                            TimeUtility.DateComponentsToLongDateString(year, month, day, true, out String lcvs);
-                            mLastCalDateTexts[i].Text = lcvs;
+                            TimeUtility.DateComponentsToLongDateString(year, month, day, true, out String lastCalDateText);
+                            mLastCalDateTexts[i].Text = lastCalDateText;
                         }
                         else
                         {

@@ -267,7 +267,7 @@ namespace SymeVia.LoggerConfigurations
 
             HardwareChannelType type = default;
 
-            int transientChanNo = 0;
+            int pressureChannelCount = 0;
             for (int n = 0; n < noOfChannels; ++n)
             {
                 mLoggerHeader.GetHardwareChannelType(n, out type);
@@ -281,13 +281,13 @@ namespace SymeVia.LoggerConfigurations
                     case HardwareChannelType.MA420: continue;
                     default: continue;
                 }
-                ++transientChanNo;
+                ++pressureChannelCount;
             }
 
             // One extra slot holds the trailing Disabled entry. For example, 2 pressure channels
             // give 3 items, with Disabled at index 2 and value -1.
-            mTransientHardwareChannelStrings = new string[transientChanNo + 1];
-            mTransientHardwareChannelValues = new int[transientChanNo + 1];
+            mTransientHardwareChannelStrings = new string[pressureChannelCount + 1];
+            mTransientHardwareChannelValues = new int[pressureChannelCount + 1];
 
             int index = (0);
 
@@ -511,13 +511,13 @@ namespace SymeVia.LoggerConfigurations
             mNonTransientHardwareChannelStrings[index] = ("Disabled");
             mNonTransientHardwareChannelValues[index] = (-1);
 
-            FileLoggingTypes Method = default;
+            FileLoggingTypes fileType = default;
             LoggingModes loggingMode = default;
 
             //start
             for (int n = 0; n < noOfRecs; ++n)
             {
-                if (mLoggerHeader.GetFileType(n, out Method) && Method != FileLoggingTypes.TransientLoggingFile)
+                if (mLoggerHeader.GetFileType(n, out fileType) && fileType != FileLoggingTypes.TransientLoggingFile)
                 {
                     // Yes - populate.
 
@@ -854,16 +854,16 @@ namespace SymeVia.LoggerConfigurations
             error = false;
 
             // Shared parameters calculated in the top level view.
-            RecordingsConfigurationParameters serialPortParameters = GetRecordingsConfigurationParameters.Invoke();
+            RecordingsConfigurationParameters configurationParameters = GetRecordingsConfigurationParameters.Invoke();
 
-            if (serialPortParameters.Error)
+            if (configurationParameters.Error)
             {
                 error = true;
                 return results;
             }
 
             // Only do this if updatable (configuration check), OR the shared parameters say we need to (calculated for overlayed parameters).
-            if (mUpdatable || serialPortParameters.Updatable)
+            if (mUpdatable || configurationParameters.Updatable)
             {
                 ushort recordingChannels = mLoggerHeader.LoggerCoreHeader.RecordingChannels;
 
@@ -879,27 +879,27 @@ namespace SymeVia.LoggerConfigurations
                     {
                         // Overlayed Config Items.
 
-                        if (serialPortParameters.Updatable)
+                        if (configurationParameters.Updatable)
                         {
                             LoggerHeader.AddStartRecordTimeToUploadCommand(command, n,
-                                serialPortParameters.StartDateTime.Year,
-                                serialPortParameters.StartDateTime.Month,
-                                serialPortParameters.StartDateTime.Day,
-                                serialPortParameters.StartDateTime.Hour,
-                                serialPortParameters.StartDateTime.Minute,
-                                serialPortParameters.StartDateTime.Second);
+                                configurationParameters.StartDateTime.Year,
+                                configurationParameters.StartDateTime.Month,
+                                configurationParameters.StartDateTime.Day,
+                                configurationParameters.StartDateTime.Hour,
+                                configurationParameters.StartDateTime.Minute,
+                                configurationParameters.StartDateTime.Second);
 
                             LoggerHeader.AddStopRecordTimeToUploadCommand(command, n,
-                                serialPortParameters.StopDateTime.Year,
-                                serialPortParameters.StopDateTime.Month,
-                                serialPortParameters.StopDateTime.Day,
-                                serialPortParameters.StopDateTime.Hour,
-                                serialPortParameters.StopDateTime.Minute,
-                                serialPortParameters.StopDateTime.Second,
-                                serialPortParameters.StopDateTimeEnabled);
+                                configurationParameters.StopDateTime.Year,
+                                configurationParameters.StopDateTime.Month,
+                                configurationParameters.StopDateTime.Day,
+                                configurationParameters.StopDateTime.Hour,
+                                configurationParameters.StopDateTime.Minute,
+                                configurationParameters.StopDateTime.Second,
+                                configurationParameters.StopDateTimeEnabled);
 
                             // Parameter items.
-                            var p = serialPortParameters.FileParameters[n];
+                            var p = configurationParameters.FileParameters[n];
 
                             LoggerHeader.AddSampleRateToUploadCommand(command, n, p.SampleRate, p.SampleRateMode, p.LoggingRate, p.LoggingRateMode);
                             LoggerHeader.AddBlockCyclicToUploadCommand(command, n, p.IsCyclic);
@@ -960,7 +960,7 @@ namespace SymeVia.LoggerConfigurations
                                         // integers; the cast truncates toward zero, so a ROC of
                                         // 1.27 becomes 12.7 and is sent as 12.
                                         roc *= 10.0;
-                                        Int16 slow_diff = (Int16)roc;
+                                        Int16 rocTenths = (Int16)roc;
 
                                         if (!(Double.TryParse(mThresholdOrSlowDiffTextBox.Text, out double slowDiff)))
                                         {
@@ -981,7 +981,7 @@ namespace SymeVia.LoggerConfigurations
                                             threshold *= 10.0;
                                             Int16 thres_recovery = (Int16)threshold;
 
-                                            LoggerHeader.AddTransientROCThresholdToUploadCommand(command, n, slow_diff, thres_trig, thres_recovery);
+                                            LoggerHeader.AddTransientROCThresholdToUploadCommand(command, n, rocTenths, thres_trig, thres_recovery);
 
 
                                             if (!(UInt16.TryParse(mDurationTextBox.Text, out ushort duration)))

@@ -410,14 +410,14 @@ public partial class TimeFlowCtrl : UserControl
         int timeHours = 0;
         // This is the count of active points. For example, 3 checks rows 0, 1 and 2. A count of 0
         // checks none, because the ushort is promoted to int, so 0 - 1 = -1.
-        ushort timeMintues = mControllerHeader!.GetProfileTimeControlTableActivePoints(mProfileNumber);
-        ushort flowNumber = mControllerHeader.GetProfileFlowControlTableActivePoints(mProfileNumber);
+        ushort timePoints = mControllerHeader!.GetProfileTimeControlTableActivePoints(mProfileNumber);
+        ushort flowPoints = mControllerHeader.GetProfileFlowControlTableActivePoints(mProfileNumber);
 
         //Populate All controls
         for (var i = 0; i < ControlCount; i++)
         {
             //Enable Time State Boxes
-            mTimeCheckBoxes[i].Checked = i <= timeMintues - 1;
+            mTimeCheckBoxes[i].Checked = i <= timePoints - 1;
 
             //Time Duration
             mControllerHeader.GetProfileTimeControlTableTime(mProfileNumber, i, out timeMinutes, out timeHours);
@@ -464,7 +464,7 @@ public partial class TimeFlowCtrl : UserControl
             }
 
             //Enable Flow State Boxes
-            mFlowCheckBoxes[i].Checked = i <= flowNumber - 1;
+            mFlowCheckBoxes[i].Checked = i <= flowPoints - 1;
 
             //Flow
             ushort dlsFlow = 0;
