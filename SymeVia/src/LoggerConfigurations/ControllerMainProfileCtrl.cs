@@ -282,9 +282,8 @@ namespace SymeVia.LoggerConfigurations
                         // The text box holds metres as typed, and the device value is decimetres,
                         // so 2.5 becomes 25; the ushort cast truncates toward zero, so 2.57 also
                         // becomes 25.
-                        manualControlPressureM *= (float)10.0; // Manual Control Pressure is in DM
-                        var val = (ushort)manualControlPressureM;
-                        ControllerHeader.AddManualControlPressureToUploadCommand(command, val);
+                        manualControlPressureM *= 10f; // Manual Control Pressure is in DM
+                        ControllerHeader.AddManualControlPressureToUploadCommand(command, (ushort)manualControlPressureM);
                     }
                     else
                     {

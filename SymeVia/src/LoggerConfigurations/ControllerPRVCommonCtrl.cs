@@ -553,9 +553,7 @@ public class ControllerPRVCommonCtrl : UserControl
           {
             deadBand *= 10.0f;
 
-            var deadBandShort = (ushort)deadBand;
-
-            ControllerHeader.AddDeadBandToUploadCommand( command, deadBandShort );
+            ControllerHeader.AddDeadBandToUploadCommand( command, (ushort)deadBand );
           }
           else
           {

@@ -229,16 +229,16 @@ namespace SymeVia.LoggerConfigurations
                 ControllerHeader.AddProfileEnableToUploadCommand(command, (byte)mProfileNumber, mControlModeCheckBox.Checked);
 
                 // An empty selection falls back to the first entry rather than failing the save.
-                int index = (int)mControlModeComboBox.SelectedIndex;
+                int index = mControlModeComboBox.SelectedIndex;
                 if (index < 0) index = 0;
                 ControllerHeader.AddProfileModeToUploadCommand(command, (byte)mProfileNumber, mControlModeValues[index]);
                 ControllerHeader.AddProfileCommentToUploadCommand(command, (byte)mProfileNumber, mCommentTextBox.Text);
 
-                index = (int)mTimeComboBox.SelectedIndex;
+                index = mTimeComboBox.SelectedIndex;
                 if (index < 0) index = 0;
                 ProfileTimeMode timeMode = (ProfileTimeMode)index;
 
-                index = (int)mPeriodComboBox.SelectedIndex;
+                index = mPeriodComboBox.SelectedIndex;
                 if (index < 0) index = 0;
                 ProfileTimeModePeriodType timePeriod = (ProfileTimeModePeriodType)index;
                 // Time mode and period type are packed into one byte sent with the start and end

@@ -253,7 +253,7 @@ namespace SymeVia.LoggerConfigurations
         private void PopulateTransientFileUi()
         {
             // Initialise All Recordings
-            int noOfRecs = (int)mLoggerHeader.LoggerCoreHeader.RecordingChannels;
+            int noOfRecs = mLoggerHeader.LoggerCoreHeader.RecordingChannels;
             RecordingStatus[] recordingStatus = new RecordingStatus[noOfRecs];
 
             for (int n = 0; n < noOfRecs; ++n)
@@ -261,7 +261,7 @@ namespace SymeVia.LoggerConfigurations
 
             // This is the best time to create the arrays used for population.
             // Hardware Channels - UI.
-            ushort noOfChannels = (ushort)mLoggerHeader.LoggerCoreHeader.HardwareChannels;
+            ushort noOfChannels = mLoggerHeader.LoggerCoreHeader.HardwareChannels;
 
             string textStr;
 
@@ -359,7 +359,7 @@ namespace SymeVia.LoggerConfigurations
 
                                 // Disabled is always the last item, so Count - 1 selects it.
                                 if (hardwareChannelIndex < 0)
-                                    mFileChannelComboBoxes[n].SelectedIndex = ((ushort)mFileChannelComboBoxes[n].Items.Count - 1);
+                                    mFileChannelComboBoxes[n].SelectedIndex = mFileChannelComboBoxes[n].Items.Count - 1;
                                 else
                                 {
                                     for (int i = 0; i < mTransientHardwareChannelValues.Length; ++i)
@@ -451,7 +451,7 @@ namespace SymeVia.LoggerConfigurations
         private void PopulateFileUi()
         {
             // Initialise All Recordings
-            int noOfRecs = (int)mLoggerHeader.LoggerCoreHeader.RecordingChannels;
+            int noOfRecs = mLoggerHeader.LoggerCoreHeader.RecordingChannels;
             RecordingStatus[] Status = new RecordingStatus[noOfRecs];
             for (int n = 0; n < noOfRecs; ++n)
             {
@@ -462,7 +462,7 @@ namespace SymeVia.LoggerConfigurations
             // This is the best time to create the arrays used for population.
 
             // Hardware Channels - UI.
-            ushort noOfChannels = (ushort)mLoggerHeader.LoggerCoreHeader.HardwareChannels;
+            ushort noOfChannels = mLoggerHeader.LoggerCoreHeader.HardwareChannels;
 
             // Every hardware channel is offered for a non-transient file, plus a final Disabled
             // entry with value -1.
@@ -546,7 +546,7 @@ namespace SymeVia.LoggerConfigurations
                         mFileChannelComboBoxes[n].Items.Add(mNonTransientHardwareChannelStrings[i]);
 
                     if (hardwareChannelIndex < 0)
-                        mFileChannelComboBoxes[n].SelectedIndex = ((ushort)mFileChannelComboBoxes[n].Items.Count - 1);
+                        mFileChannelComboBoxes[n].SelectedIndex = mFileChannelComboBoxes[n].Items.Count - 1;
                     else
                     {
                         for (int i = 0; i < mNonTransientHardwareChannelValues.Length; ++i)
@@ -680,10 +680,9 @@ namespace SymeVia.LoggerConfigurations
                     }
             }
 
-            var loggngModsCBox = mFileParamComboBoxes[fileNumber];
             // The old position is read before clearing, because clearing the items resets the
             // selection.
-            int paramCBIndex = loggngModsCBox.SelectedIndex;
+            int paramCBIndex = mFileParamComboBoxes[fileNumber].SelectedIndex;
 
             // Populate Dependent ComboBox.
 

@@ -54,8 +54,7 @@ namespace SymeVia.LoggerConfigurations
         {
             // A value outside the array's range throws IndexOutOfRangeException; a new enum member
             // therefore needs a new entry in the same position.
-            var retVal = sSettingsArray[(int)telemetryDefault];
-            return retVal;
+            return sSettingsArray[(int)telemetryDefault];
         }
     }
 
