@@ -150,7 +150,7 @@ namespace SymeVia.LoggerConfigurations
             FileLoggingTypes fileLoggingType = default;
             // There are always eight tabs. Files at or beyond RecordingChannels are hidden. For
             // example, 3 channels show File 1 to File 3 and hide the other five.
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < Common.MaxRecordingChannelCount; i++)
             {
                 if (i < mLoggerHeader.LoggerCoreHeader.RecordingChannels)
                 {

@@ -27,7 +27,7 @@ public partial class AlarmConditionCtrl : UserControl
 
         // The list has eight entries, which matches the 0..7 range checked when an alarm file
         // number is loaded.
-        for (int i = 0; i < 8; i++)
+        for (int i = 0; i < CalvaRo.Common.MaxRecordingChannelCount; i++)
         {
             this.mFileComboBox.Items.Add("File " + (i + 1));
         }
@@ -79,7 +79,7 @@ public partial class AlarmConditionCtrl : UserControl
         {
             // Nothing is loaded for a null header or an alarm number outside 0..7; the references
             // are still stored.
-            if (this.mLoggerHeader != null && this.mAlarmsHeader != null && this.mAlarmNumber >= 0 && this.mAlarmNumber < 8)
+            if (this.mLoggerHeader != null && this.mAlarmsHeader != null && this.mAlarmNumber >= 0 && this.mAlarmNumber < CalvaRo.Common.AlarmCount)
             {
                 this.PopulateUi();
             }
@@ -102,7 +102,7 @@ public partial class AlarmConditionCtrl : UserControl
 
         ushort alarmFileNumber = this.mAlarmsHeader!.AlarmsCoreHeader.GetAlarmFileNumber(this.mAlarmNumber);
         // An out-of-range file number leaves the combo box on its previous selection.
-        if (alarmFileNumber >= 0 && alarmFileNumber < 8)
+        if (alarmFileNumber >= 0 && alarmFileNumber < CalvaRo.Common.MaxRecordingChannelCount)
         {
             this.mFileComboBox.SelectedIndex = alarmFileNumber;
         }

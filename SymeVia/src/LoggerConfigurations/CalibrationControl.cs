@@ -93,7 +93,7 @@ namespace SymeVia.LoggerConfigurations
         /// <summary>
         /// Spare rows not used and should be hid.
         /// </summary>
-        public int InvisibleRows => 8 - mVisibleRows;
+        public int InvisibleRows => CalvaRo.Common.MaxHardwareChannelCount - mVisibleRows;
 
         #endregion
 
@@ -217,7 +217,7 @@ namespace SymeVia.LoggerConfigurations
         private void HideUis()
         {
             // The layout has exactly eight channel rows, numbered 1 to 8 in the designer.
-            for (int i = 0; i < 8; ++i)
+            for (int i = 0; i < CalvaRo.Common.MaxHardwareChannelCount; ++i)
             {
                 mChannelLabels[i].Visible = false;
                 mChannelTextBoxes[i].Visible = false;

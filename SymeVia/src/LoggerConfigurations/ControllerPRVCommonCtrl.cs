@@ -49,7 +49,7 @@ public class ControllerPRVCommonCtrl : UserControl
     mUpdatable = false;
     mIgnoreEvent = false;
 
-    for (var i = 0; i < 5; i++)
+    for (var i = 0; i < FromToDateTimeCount; i++)
     {
       mFromDateTimePickers[i].ValueChanged += OnSummerTimeValueChanged;
       mToDateTimePickers[i].ValueChanged += OnSummerTimeValueChanged;
@@ -83,7 +83,7 @@ public class ControllerPRVCommonCtrl : UserControl
   /// </summary>
   ~ControllerPRVCommonCtrl()
   {
-    for (var i = 0; i < 5; i++)
+    for (var i = 0; i < FromToDateTimeCount; i++)
     {
       mFromDateTimePickers[i].ValueChanged -= OnSummerTimeValueChanged;
       mToDateTimePickers[i].ValueChanged -= OnSummerTimeValueChanged;
@@ -159,7 +159,7 @@ public class ControllerPRVCommonCtrl : UserControl
 
     var i = 0;
 
-    for ( i = 0; i < 5; i++ )
+    for ( i = 0; i < FromToDateTimeCount; i++ )
     {
       var bstTimeArray = mControllerHeader.ControllerCoreHeader.GetBSTDate( i );
       var gmtTimeArray = mControllerHeader.ControllerCoreHeader.GetGMTDate( i );
@@ -484,7 +484,7 @@ public class ControllerPRVCommonCtrl : UserControl
 
     if ( mUpdatable )
     {
-      var dateBytesHeaders = new DateBytesHeader[5];
+      var dateBytesHeaders = new DateBytesHeader[FromToDateTimeCount];
 
       for ( var i = 0; i < dateBytesHeaders.Length; i++ )
       {

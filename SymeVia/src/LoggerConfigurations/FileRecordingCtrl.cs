@@ -521,7 +521,7 @@ namespace SymeVia.LoggerConfigurations
 
             // Memory mode.
             mLoggerHeader.GetIsCyclic(mRecordingChannel, out var cyclic);
-            mMemoryModeComboBox.SelectedIndex = cyclic ? 0 : 1;
+            mMemoryModeComboBox.SelectedIndex = cyclic ? (int)MemoryMode.Cyclic : (int)MemoryMode.Block;
             UpdateTransientTotalLoggingTime();
             // Comment.
             mLoggerHeader.GetFileScratchPad(mRecordingChannel, out var comment);
@@ -752,21 +752,21 @@ namespace SymeVia.LoggerConfigurations
             mLoggingRateLabel.Visible = true;
             mLoggingRateHourMinuteSecondCtrl.Visible = true;
             // The rate arrays are ordered second, minute, hour, so index 2 is the hour.
-            mLoggingRateHourMinuteSecondCtrl.Hour = loggingRate[2];
-            mLoggingRateHourMinuteSecondCtrl.Minute = loggingRate[1];
-            mLoggingRateHourMinuteSecondCtrl.Second = loggingRate[0];
+            mLoggingRateHourMinuteSecondCtrl.Hour = loggingRate[(int)HourMinuteSecond.Hour];
+            mLoggingRateHourMinuteSecondCtrl.Minute = loggingRate[(int)HourMinuteSecond.Minute];
+            mLoggingRateHourMinuteSecondCtrl.Second = loggingRate[(int)HourMinuteSecond.Second];
 
             // Sampling rate. 
             mLoggerHeader.GetDataSampleRate(mRecordingChannel, out var samplingRate);
             mSamplingRateLabel.Visible = true;
             mSamplingRateHourMinuteSecondCtrl.Visible = true;
-            mSamplingRateHourMinuteSecondCtrl.Hour = samplingRate[2];
-            mSamplingRateHourMinuteSecondCtrl.Minute = samplingRate[1];
-            mSamplingRateHourMinuteSecondCtrl.Second = samplingRate[0];
+            mSamplingRateHourMinuteSecondCtrl.Hour = samplingRate[(int)HourMinuteSecond.Hour];
+            mSamplingRateHourMinuteSecondCtrl.Minute = samplingRate[(int)HourMinuteSecond.Minute];
+            mSamplingRateHourMinuteSecondCtrl.Second = samplingRate[(int)HourMinuteSecond.Second];
 
             // Memory mode.
             mLoggerHeader.GetIsCyclic(mRecordingChannel, out var cyclic);
-            mMemoryModeComboBox.SelectedIndex = cyclic ? 0 : 1;
+            mMemoryModeComboBox.SelectedIndex = cyclic ? (int)MemoryMode.Cyclic : (int)MemoryMode.Block;
             UpdateNonTransientTotalLoggingTime();
             // Comment.
             mLoggerHeader.GetFileScratchPad(mRecordingChannel, out var comment);
@@ -1152,15 +1152,15 @@ namespace SymeVia.LoggerConfigurations
                 }
 
                 // Memory mode.
-                var cyclic = mMemoryModeComboBox.SelectedIndex == 0;
+                var cyclic = mMemoryModeComboBox.SelectedIndex == (int)MemoryMode.Cyclic;
                 // Telemetry files are always sent as cyclic. The combo is also reset to Cyclic
                 // under the event lock, so the reset does not mark the panel as changed again.
                 if (mIsTelemetry)
                 {
-                    if (mMemoryModeComboBox.SelectedIndex != 0)
+                    if (mMemoryModeComboBox.SelectedIndex != (int)MemoryMode.Cyclic)
                     {
                         mIgnoreEvent = true;
-                        mMemoryModeComboBox.SelectedIndex = 0;
+                        mMemoryModeComboBox.SelectedIndex = (int)MemoryMode.Cyclic;
                         mIgnoreEvent = false;
                     }
                     LoggerHeader.AddBlockCyclicToUploadCommand(command, mRecordingChannel, true);

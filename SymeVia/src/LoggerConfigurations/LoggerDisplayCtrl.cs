@@ -171,7 +171,7 @@ namespace SymeVia.LoggerConfigurations
 
             int leftHardwareChannel, leftDisplayMode, rightHardwareChannel, rightDisplayMode;
             HardwareChannelType hardwareChannelType = default;
-            for (int i = 0; i < 8; ++i)
+            for (int i = 0; i < Common.DisplayCount; ++i)
             {
                 leftHardwareChannel = mLoggerHeader!.LoggerCoreHeader.GetDisplayChannelLeft(i);
                 rightHardwareChannel = mLoggerHeader!.LoggerCoreHeader.GetDisplayChannelRight(i);

@@ -26,7 +26,7 @@ namespace SymeVia.LoggerConfigurations
             mChannelStatusTexts = new[] {mChannel1TextBox, mChannel2TextBox, mChannel3TextBox, mChannel4TextBox, mChannel5TextBox, mChannel6TextBox, mChannel7TextBox, mChannel8TextBox};
             mChannelCombos = new[] {mChannel1ComboBox, mChannel2ComboBox, mChannel3ComboBox, mChannel4ComboBox, mChannel5ComboBox, mChannel6ComboBox, mChannel7ComboBox, mChannel8ComboBox};
             // One unit list per channel, filled by PopulateUi and read back by SaveFromUi.
-            mChannelUnits = new Unit[8][];
+            mChannelUnits = new Unit[CalvaRo.Common.MaxHardwareChannelCount][];
             mUpdatable = false;
             mIgnoreEvent = false;
 
@@ -96,7 +96,7 @@ namespace SymeVia.LoggerConfigurations
 
             // Always walks all eight rows so channels beyond HardwareChannels are hidden rather
             // than left showing an earlier header.
-            for (var i = 0; i < 8; i++)
+            for (var i = 0; i < CalvaRo.Common.MaxHardwareChannelCount; i++)
             {
                 if (i < mLoggerHeader.LoggerCoreHeader.HardwareChannels)
                 {

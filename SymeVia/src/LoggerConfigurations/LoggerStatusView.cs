@@ -311,7 +311,7 @@ namespace SymeVia.LoggerConfigurations
             mMBDateOfBatteryTextEdit.Text = TimeUtility.TimeArrayDMYToDateTime(batteryDate, true).ToShortDateString();
 
             //  Hardware Channels...
-            for (int i = 0; i < 8; ++i)
+            for (int i = 0; i < CalvaRo.Common.MaxHardwareChannelCount; ++i)
             {
                 // The form has fixed slots for eight channels. Slots at or above HardwareChannels
                 // are hidden, so a count above 8 shows only the first eight, and 0 hides them all.
@@ -367,7 +367,7 @@ namespace SymeVia.LoggerConfigurations
             }
 
             //  File Recording Channels...
-            for (int i = 0; i < 8; ++i)
+            for (int i = 0; i < CalvaRo.Common.MaxRecordingChannelCount; ++i)
             {
                 // There are tab pages for eight files. Pages at or above RecordingChannels are
                 // hidden rather than removed, so a later Set with a larger count can show them

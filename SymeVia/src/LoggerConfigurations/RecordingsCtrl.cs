@@ -123,7 +123,7 @@ namespace SymeVia.LoggerConfigurations
             mNonTransientHardwareChannelStrings = null;
             mNonTransientHardwareChannelValues = null;
 
-            mNonTransientLoggingModes = new LoggingModes[8][];
+            mNonTransientLoggingModes = new LoggingModes[CalvaRo.Common.MaxRecordingChannelCount][];
 
             // Other.
             mUpdatable = false;
@@ -209,7 +209,7 @@ namespace SymeVia.LoggerConfigurations
         private void HideUis()
         {
             // Hide UI's.
-            for (int n = 0; n < 8; ++n)
+            for (int n = 0; n < CalvaRo.Common.MaxRecordingChannelCount; ++n)
             {
                 mFileLabels[n].Visible = false;
                 mFileChannelComboBoxes[n].Visible = false;

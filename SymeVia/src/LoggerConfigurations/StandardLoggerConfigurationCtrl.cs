@@ -100,7 +100,7 @@ namespace SymeVia.LoggerConfigurations
                     // Height shrinks by one 28-pixel row per channel below eight, e.g. 4 channels
                     // gives 290 - 4*28 = 178. More than eight channels would make it taller than
                     // 290.
-                    mRecordingsCtrl.Height = 290 - ((8 - mLoggerHeader.LoggerCoreHeader.RecordingChannels) * 28);
+                    mRecordingsCtrl.Height = 290 - ((CalvaRo.Common.MaxRecordingChannelCount - mLoggerHeader.LoggerCoreHeader.RecordingChannels) * 28);
                     if (mLoggerHeader.LoggerCoreHeader.LoggerHasDisplay())
                     {
                         mLoggerDisplayUnitsCtrl.Visible = true;
