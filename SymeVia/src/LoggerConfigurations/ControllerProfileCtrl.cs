@@ -143,12 +143,12 @@ namespace SymeVia.LoggerConfigurations
             mTimeComboBox.SelectedIndex = (int)timeMode;
             mPeriodComboBox.SelectedIndex = (int)timeModelPeriodType;
 
-            int[] fromTimeModel = mControllerHeader.GetProfileStartDate(mProfileNumber);
-            int[] toTimeModel = mControllerHeader.GetProfileEndDate(mProfileNumber);
+            int[] fromDate = mControllerHeader.GetProfileStartDate(mProfileNumber);
+            int[] toDate = mControllerHeader.GetProfileEndDate(mProfileNumber);
             // Both dates come from day-month-year arrays; an out-of-range result would throw from
             // the picker and end up in the message box in Set, which clears mIgnoreEvent.
-            mFromDateTimePicker.Value = TimeUtility.TimeArrayDMYToDateTime(fromTimeModel, true);
-            mToDateTimerPicker.Value = TimeUtility.TimeArrayDMYToDateTime(toTimeModel, true);
+            mFromDateTimePicker.Value = TimeUtility.TimeArrayDMYToDateTime(fromDate, true);
+            mToDateTimerPicker.Value = TimeUtility.TimeArrayDMYToDateTime(toDate, true);
 
             mControlModeLabel.Text = OriginalControlModeTitle;
             mProfilePeriodLabel.Text = OriginalProfilePeriodTitle;
@@ -229,16 +229,16 @@ namespace SymeVia.LoggerConfigurations
                 ControllerHeader.AddProfileEnableToUploadCommand(command, (byte)mProfileNumber, mControlModeCheckBox.Checked);
 
                 // An empty selection falls back to the first entry rather than failing the save.
-                int index = (int)mControlModeComboBox.SelectedIndex;
+                int index = mControlModeComboBox.SelectedIndex;
                 if (index < 0) index = 0;
                 ControllerHeader.AddProfileModeToUploadCommand(command, (byte)mProfileNumber, mControlModeValues[index]);
                 ControllerHeader.AddProfileCommentToUploadCommand(command, (byte)mProfileNumber, mCommentTextBox.Text);
 
-                index = (int)mTimeComboBox.SelectedIndex;
+                index = mTimeComboBox.SelectedIndex;
                 if (index < 0) index = 0;
                 ProfileTimeMode timeMode = (ProfileTimeMode)index;
 
-                index = (int)mPeriodComboBox.SelectedIndex;
+                index = mPeriodComboBox.SelectedIndex;
                 if (index < 0) index = 0;
                 ProfileTimeModePeriodType timePeriod = (ProfileTimeModePeriodType)index;
                 // Time mode and period type are packed into one byte sent with the start and end

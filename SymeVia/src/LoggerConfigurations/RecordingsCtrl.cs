@@ -123,7 +123,7 @@ namespace SymeVia.LoggerConfigurations
             mNonTransientHardwareChannelStrings = null;
             mNonTransientHardwareChannelValues = null;
 
-            mNonTransientLoggingModes = new LoggingModes[8][];
+            mNonTransientLoggingModes = new LoggingModes[CalvaRo.Common.MaxRecordingChannelCount][];
 
             // Other.
             mUpdatable = false;
@@ -209,7 +209,7 @@ namespace SymeVia.LoggerConfigurations
         private void HideUis()
         {
             // Hide UI's.
-            for (int n = 0; n < 8; ++n)
+            for (int n = 0; n < CalvaRo.Common.MaxRecordingChannelCount; ++n)
             {
                 mFileLabels[n].Visible = false;
                 mFileChannelComboBoxes[n].Visible = false;
@@ -253,7 +253,7 @@ namespace SymeVia.LoggerConfigurations
         private void PopulateTransientFileUi()
         {
             // Initialise All Recordings
-            int noOfRecs = (int)mLoggerHeader.LoggerCoreHeader.RecordingChannels;
+            int noOfRecs = mLoggerHeader.LoggerCoreHeader.RecordingChannels;
             RecordingStatus[] recordingStatus = new RecordingStatus[noOfRecs];
 
             for (int n = 0; n < noOfRecs; ++n)
@@ -261,13 +261,13 @@ namespace SymeVia.LoggerConfigurations
 
             // This is the best time to create the arrays used for population.
             // Hardware Channels - UI.
-            ushort noOfChannels = (ushort)mLoggerHeader.LoggerCoreHeader.HardwareChannels;
+            ushort noOfChannels = mLoggerHeader.LoggerCoreHeader.HardwareChannels;
 
             string textStr;
 
             HardwareChannelType type = default;
 
-            int transientChanNo = 0;
+            int pressureChannelCount = 0;
             for (int n = 0; n < noOfChannels; ++n)
             {
                 mLoggerHeader.GetHardwareChannelType(n, out type);
@@ -281,13 +281,13 @@ namespace SymeVia.LoggerConfigurations
                     case HardwareChannelType.MA420: continue;
                     default: continue;
                 }
-                ++transientChanNo;
+                ++pressureChannelCount;
             }
 
             // One extra slot holds the trailing Disabled entry. For example, 2 pressure channels
             // give 3 items, with Disabled at index 2 and value -1.
-            mTransientHardwareChannelStrings = new string[transientChanNo + 1];
-            mTransientHardwareChannelValues = new int[transientChanNo + 1];
+            mTransientHardwareChannelStrings = new string[pressureChannelCount + 1];
+            mTransientHardwareChannelValues = new int[pressureChannelCount + 1];
 
             int index = (0);
 
@@ -359,7 +359,7 @@ namespace SymeVia.LoggerConfigurations
 
                                 // Disabled is always the last item, so Count - 1 selects it.
                                 if (hardwareChannelIndex < 0)
-                                    mFileChannelComboBoxes[n].SelectedIndex = ((ushort)mFileChannelComboBoxes[n].Items.Count - 1);
+                                    mFileChannelComboBoxes[n].SelectedIndex = mFileChannelComboBoxes[n].Items.Count - 1;
                                 else
                                 {
                                     for (int i = 0; i < mTransientHardwareChannelValues.Length; ++i)
@@ -451,7 +451,7 @@ namespace SymeVia.LoggerConfigurations
         private void PopulateFileUi()
         {
             // Initialise All Recordings
-            int noOfRecs = (int)mLoggerHeader.LoggerCoreHeader.RecordingChannels;
+            int noOfRecs = mLoggerHeader.LoggerCoreHeader.RecordingChannels;
             RecordingStatus[] Status = new RecordingStatus[noOfRecs];
             for (int n = 0; n < noOfRecs; ++n)
             {
@@ -462,7 +462,7 @@ namespace SymeVia.LoggerConfigurations
             // This is the best time to create the arrays used for population.
 
             // Hardware Channels - UI.
-            ushort noOfChannels = (ushort)mLoggerHeader.LoggerCoreHeader.HardwareChannels;
+            ushort noOfChannels = mLoggerHeader.LoggerCoreHeader.HardwareChannels;
 
             // Every hardware channel is offered for a non-transient file, plus a final Disabled
             // entry with value -1.
@@ -511,13 +511,13 @@ namespace SymeVia.LoggerConfigurations
             mNonTransientHardwareChannelStrings[index] = ("Disabled");
             mNonTransientHardwareChannelValues[index] = (-1);
 
-            FileLoggingTypes Method = default;
+            FileLoggingTypes fileType = default;
             LoggingModes loggingMode = default;
 
             //start
             for (int n = 0; n < noOfRecs; ++n)
             {
-                if (mLoggerHeader.GetFileType(n, out Method) && Method != FileLoggingTypes.TransientLoggingFile)
+                if (mLoggerHeader.GetFileType(n, out fileType) && fileType != FileLoggingTypes.TransientLoggingFile)
                 {
                     // Yes - populate.
 
@@ -546,7 +546,7 @@ namespace SymeVia.LoggerConfigurations
                         mFileChannelComboBoxes[n].Items.Add(mNonTransientHardwareChannelStrings[i]);
 
                     if (hardwareChannelIndex < 0)
-                        mFileChannelComboBoxes[n].SelectedIndex = ((ushort)mFileChannelComboBoxes[n].Items.Count - 1);
+                        mFileChannelComboBoxes[n].SelectedIndex = mFileChannelComboBoxes[n].Items.Count - 1;
                     else
                     {
                         for (int i = 0; i < mNonTransientHardwareChannelValues.Length; ++i)
@@ -680,10 +680,9 @@ namespace SymeVia.LoggerConfigurations
                     }
             }
 
-            var loggngModsCBox = mFileParamComboBoxes[fileNumber];
             // The old position is read before clearing, because clearing the items resets the
             // selection.
-            int paramCBIndex = loggngModsCBox.SelectedIndex;
+            int paramCBIndex = mFileParamComboBoxes[fileNumber].SelectedIndex;
 
             // Populate Dependent ComboBox.
 
@@ -854,16 +853,16 @@ namespace SymeVia.LoggerConfigurations
             error = false;
 
             // Shared parameters calculated in the top level view.
-            RecordingsConfigurationParameters serialPortParameters = GetRecordingsConfigurationParameters.Invoke();
+            RecordingsConfigurationParameters configurationParameters = GetRecordingsConfigurationParameters.Invoke();
 
-            if (serialPortParameters.Error)
+            if (configurationParameters.Error)
             {
                 error = true;
                 return results;
             }
 
             // Only do this if updatable (configuration check), OR the shared parameters say we need to (calculated for overlayed parameters).
-            if (mUpdatable || serialPortParameters.Updatable)
+            if (mUpdatable || configurationParameters.Updatable)
             {
                 ushort recordingChannels = mLoggerHeader.LoggerCoreHeader.RecordingChannels;
 
@@ -879,27 +878,27 @@ namespace SymeVia.LoggerConfigurations
                     {
                         // Overlayed Config Items.
 
-                        if (serialPortParameters.Updatable)
+                        if (configurationParameters.Updatable)
                         {
                             LoggerHeader.AddStartRecordTimeToUploadCommand(command, n,
-                                serialPortParameters.StartDateTime.Year,
-                                serialPortParameters.StartDateTime.Month,
-                                serialPortParameters.StartDateTime.Day,
-                                serialPortParameters.StartDateTime.Hour,
-                                serialPortParameters.StartDateTime.Minute,
-                                serialPortParameters.StartDateTime.Second);
+                                configurationParameters.StartDateTime.Year,
+                                configurationParameters.StartDateTime.Month,
+                                configurationParameters.StartDateTime.Day,
+                                configurationParameters.StartDateTime.Hour,
+                                configurationParameters.StartDateTime.Minute,
+                                configurationParameters.StartDateTime.Second);
 
                             LoggerHeader.AddStopRecordTimeToUploadCommand(command, n,
-                                serialPortParameters.StopDateTime.Year,
-                                serialPortParameters.StopDateTime.Month,
-                                serialPortParameters.StopDateTime.Day,
-                                serialPortParameters.StopDateTime.Hour,
-                                serialPortParameters.StopDateTime.Minute,
-                                serialPortParameters.StopDateTime.Second,
-                                serialPortParameters.StopDateTimeEnabled);
+                                configurationParameters.StopDateTime.Year,
+                                configurationParameters.StopDateTime.Month,
+                                configurationParameters.StopDateTime.Day,
+                                configurationParameters.StopDateTime.Hour,
+                                configurationParameters.StopDateTime.Minute,
+                                configurationParameters.StopDateTime.Second,
+                                configurationParameters.StopDateTimeEnabled);
 
                             // Parameter items.
-                            var p = serialPortParameters.FileParameters[n];
+                            var p = configurationParameters.FileParameters[n];
 
                             LoggerHeader.AddSampleRateToUploadCommand(command, n, p.SampleRate, p.SampleRateMode, p.LoggingRate, p.LoggingRateMode);
                             LoggerHeader.AddBlockCyclicToUploadCommand(command, n, p.IsCyclic);
@@ -960,7 +959,7 @@ namespace SymeVia.LoggerConfigurations
                                         // integers; the cast truncates toward zero, so a ROC of
                                         // 1.27 becomes 12.7 and is sent as 12.
                                         roc *= 10.0;
-                                        Int16 slow_diff = (Int16)roc;
+                                        Int16 rocTenths = (Int16)roc;
 
                                         if (!(Double.TryParse(mThresholdOrSlowDiffTextBox.Text, out double slowDiff)))
                                         {
@@ -981,7 +980,7 @@ namespace SymeVia.LoggerConfigurations
                                             threshold *= 10.0;
                                             Int16 thres_recovery = (Int16)threshold;
 
-                                            LoggerHeader.AddTransientROCThresholdToUploadCommand(command, n, slow_diff, thres_trig, thres_recovery);
+                                            LoggerHeader.AddTransientROCThresholdToUploadCommand(command, n, rocTenths, thres_trig, thres_recovery);
 
 
                                             if (!(UInt16.TryParse(mDurationTextBox.Text, out ushort duration)))
