@@ -45,7 +45,6 @@ public class EscapeProtocolProcessor
     /// </summary>
     public byte[] UnEscape(byte[] inputs, int offset, int size)
     {
-        var success = false;
         var completed = Array.Empty<byte>();
         try
         {
@@ -106,10 +105,9 @@ public class EscapeProtocolProcessor
                     case EscapeStates.LookForSecondEnd:
                     {
                         mState = EscapeStates.LookForFirstStart;
-                        if (!success && mData.Count > 0)
+                        if (completed.Length == 0 && mData.Count > 0)
                         {
                             completed = mData.ToArray();
-                            success = true;
                         }
 
                         break;
@@ -119,10 +117,10 @@ public class EscapeProtocolProcessor
         }
         catch
         {
-            success = false;
+            completed = Array.Empty<byte>();
         }
 
-        return success ? completed : Array.Empty<byte>();
+        return completed;
     }
 
     /// <summary>
