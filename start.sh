@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Starts the logger simulator (pass --controller for a PRV controller), then the program.
+# Starts the logger simulator (pass --controller for a PRV controller, --transient for a transient
+# logger), then the program.
 set -euo pipefail
 cd "$(dirname "$0")"
 bash build.sh

@@ -4,9 +4,10 @@
 // download commands g l f c t A, and the 'w' upload handshake. Frames are built and read with
 // CalvaRo's own framing, checksum and header classes.
 //
-//   mono LoggerSimulator.exe [--controller] [--by-id DIR]
+//   mono LoggerSimulator.exe [--controller] [--transient] [--by-id DIR]
 //
 // --controller  a PRV controller (generic header with a controller module) instead of a plain logger
+// --transient   a transient logger (product code 2) whose file 1 is a transient file
 // --by-id DIR   where to put the FTDI link (default /dev/serial/by-id)
 // Prints "ready <link path>" on stdout once it listens, then one line per received upload
 // parameter: "<UploadCommandCodes name> <length> <hex bytes>". Other notes go to stderr.
@@ -27,17 +28,19 @@ static class Program
 
     static int Main(string[] args)
     {
-        bool controller = false;
+        bool controller = false, transient = false;
         string byIdDir = "/dev/serial/by-id";
         for (int i = 0; i < args.Length; i++)
         {
             if (args[i] == "--controller")
                 controller = true;
+            else if (args[i] == "--transient")
+                transient = true;
             else if (args[i] == "--by-id" && i + 1 < args.Length)
                 byIdDir = args[++i];
             else
             {
-                Console.Error.WriteLine("usage: LoggerSimulator.exe [--controller] [--by-id DIR]");
+                Console.Error.WriteLine("usage: LoggerSimulator.exe [--controller] [--transient] [--by-id DIR]");
                 return 2;
             }
         }
@@ -50,7 +53,7 @@ static class Program
             WatchSignals();
 
             using var port = new FileStream(devEnd, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-            var device = new Device(port, new SimulatedLogger(controller));
+            var device = new Device(port, new SimulatedLogger(controller, transient));
             Console.Out.WriteLine("ready " + link);
             Console.Out.Flush();
             device.Run();

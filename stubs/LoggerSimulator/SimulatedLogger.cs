@@ -12,13 +12,13 @@ namespace LoggerSimulator;
 
 sealed class SimulatedLogger
 {
-    // Channel layout, the same in both modes. The PRV realtime view reads channel 0 as the outlet
+    // Channel layout, the same in every mode. The PRV realtime view reads channel 0 as the outlet
     // pressure, channel 1 as the inlet pressure and channel 2 as the flow.
     const int Outlet = 0, Inlet = 1, Flow = 2, Current = 3, Channels = 4, Files = 3;
     const uint LitresPerPulseThousandths = 10000;   // 10 l per pulse
     const int TotalPulsesBase = 50000;
 
-    readonly bool controller;
+    readonly bool controller, transient;
     readonly DateTime started = DateTime.Now;
     TimeSpan clockOffset;   // set by a RealTime upload
     long meterBasePulses = 123456;   // the flow channel's meter register at start; a MeterReadPulses upload moves it
@@ -29,9 +29,10 @@ sealed class SimulatedLogger
     readonly TelemetryHeader telemetry = new();
     readonly AlarmsHeader alarms = new();
 
-    public SimulatedLogger(bool controller)
+    public SimulatedLogger(bool controller, bool transient)
     {
         this.controller = controller;
+        this.transient = transient;
         BuildGeneric();
         BuildLogger();
         BuildController();
@@ -83,7 +84,7 @@ sealed class SimulatedLogger
     {
         generic.Header.Type = 1;
         generic.Header.Revision = 2;
-        generic.ProductCode = 1;                       // anything but 2 (TransientLogger) is a Logger
+        generic.ProductCode = (ushort)(transient ? 2 : 1);   // 2 is a TransientLogger, anything else a Logger
         Module(generic.LoggerHeader, 1, logger.LoggerCoreHeader.GetSize());
         Module(generic.TelemetryHeader, 1, new TelemetryCoreHeader().GetSize());   // != 256: telemetry fitted
         Module(generic.AlarmHeader, 1, new AlarmsCoreHeader().GetSize());          // != 0: alarms supported
@@ -199,6 +200,17 @@ sealed class SimulatedLogger
             h.MemoryFirstAddress = (uint)(f * 0x40000);
             h.MemoryLastAddress = (uint)((f + 1) * 0x40000 - 1);
             h.DataStartAddress = h.MemoryFirstAddress;
+        }
+        if (transient)
+        {
+            // File 1 (outlet pressure) as a transient file: 10 ms, Threshold mode, 120 s events.
+            logger.LoggerFileDataHeaders[0].FileType = (byte)FileLoggingTypes.TransientLoggingFile;
+            logger.SetDataLoggingRate(0, 0, 0, 0, 10);
+            logger.SetTransientLoggingMode(0, TransientLoggingModes.ThresholdFast);
+            logger.SetTransientDuration(0, 120);
+            logger.SetTransientROC(0, 0.5);
+            logger.SetTransientThreshold1(0, 2.5);
+            logger.SetTransientThreshold2(0, 1.5);
         }
     }
 
@@ -416,6 +428,14 @@ sealed class SimulatedLogger
             case UploadCommandCodes.LoggingMode when d.Length >= 3 && File() != null:
                 File().SampleMode = d[1];
                 File().LoggingMode = d[2];
+                break;
+            case UploadCommandCodes.TransientROCThreshold when d.Length >= 7 && File() != null:
+                File().TransientRoc = BitConverter.ToInt16(d, 1);
+                File().TransientThreshold1 = BitConverter.ToInt16(d, 3);
+                File().TransientThreshold2 = BitConverter.ToInt16(d, 5);
+                break;
+            case UploadCommandCodes.TransientROCDuration when d.Length >= 3 && File() != null:
+                File().TransientRecordingDuration = BitConverter.ToUInt16(d, 1);
                 break;
             case UploadCommandCodes.Identity:
                 Array.Clear(core.LoggerIDs, 0, core.LoggerIDs.Length);
