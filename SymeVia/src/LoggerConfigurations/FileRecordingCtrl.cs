@@ -551,7 +551,7 @@ namespace SymeVia.LoggerConfigurations
             if (LoggerHeader.TransientLoggingModeValues[mFileParameterComboBox.SelectedIndex] ==
                 TransientLoggingModes.Simple)
             {
-                var loggingRate = StandardTransientLoggingRateValues[mTransientLoggingRateComboBox.SelectedIndex];
+                var loggingRate = mLoggingRateValues[mTransientLoggingRateComboBox.SelectedIndex];
                 // The rate is in milliseconds per sample. For example, 100000 samples at 10 ms
                 // give 1000 s, shown as 0 hour(s) 16 minute(s) 40 second(s).
                 var totalSeconds = length * loggingRate / 1000;
@@ -564,7 +564,7 @@ namespace SymeVia.LoggerConfigurations
             }
             else
             {
-                var loggingRate = StandardTransientLoggingRateValues[mTransientLoggingRateComboBox.SelectedIndex];
+                var loggingRate = mLoggingRateValues[mTransientLoggingRateComboBox.SelectedIndex];
                 // The duration box may be empty or hold text while the user is typing. In that
                 // case the label simply keeps its previous value.
                 if (!int.TryParse(mDurationTextBox.Text, out var duration))
@@ -1210,7 +1210,8 @@ namespace SymeVia.LoggerConfigurations
                             // A text box that cannot be parsed sets error. That suppresses the
                             // comment and recording state below, although the commands already
                             // added stay in the command.
-                            if (!double.TryParse(mThresholdOrSlowDiffTextBox.Text, out var threshold1))
+                            if (!double.TryParse(mROCTextBox.Text, out var threshold1)
+                                || !double.TryParse(mThresholdOrSlowDiffTextBox.Text, out var thresh))
                             {
                                 error = true;
                             }
@@ -1218,7 +1219,6 @@ namespace SymeVia.LoggerConfigurations
                             {
                                 threshold1 *= 10;
                                 var threshold1Tenths = (short)threshold1;
-                                mLoggerHeader.GetTransientThreshold2(mRecordingChannel, out var thresh);
                                 thresh *= 10;
                                 var threshold2Tenths = (short)thresh;
                                 LoggerHeader.AddTransientROCThresholdToUploadCommand(command, mRecordingChannel, roc10
