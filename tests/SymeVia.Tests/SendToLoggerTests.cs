@@ -1,4 +1,7 @@
 using System.Threading;
+using CalvaRo.LoggerHeaders;
+using CalvaRo.SerialCommunications.Data;
+using CalvaRo.SerialCommunications.Uploads;
 using SymeVia.LoggerConfigurations;
 
 using static SymeVia.Tests.Ui;
@@ -7,7 +10,7 @@ namespace SymeVia.Tests;
 
 /// <summary>
 /// Send to Logger, Standard / Advanced and Stop recording, each driven through MainView as a user
-/// drives it, against the logger simulator.
+/// drives it, against the logger simulator; and a transient file's panel loaded and saved.
 /// </summary>
 public class SendToLoggerTests
 {
@@ -107,6 +110,44 @@ public class SendToLoggerTests
         // StopRecodingView asked MainView for a new download, which shows the stopped file.
         WaitUntil(() => Ribbon(view, "Send To Logger").Enabled && recordings.Visible);
         Assert.Equal("Stopped", Find(recordings, "mFile3Button").Text);
+    }
+
+    [Fact]
+    public void BothThresholdsOfATransientFileAreSentAndDownloadedAgain()
+    {
+        using var simulator = new Simulator("--transient");
+        using var view = ShowDownloaded();
+
+        ((RadioButton)Find(view, "mAdvancedLoggerConfigurationRadioButton")).PerformClick();
+        var file1 = Find(Find(view, "mAdvancedLoggerConfigurationCtrl"), "mFile1RecordingCtrl");
+        Find(file1, "mROCTextBox").Text = "3.0";                   // Threshold High (m)
+        Find(file1, "mThresholdOrSlowDiffTextBox").Text = "1.0";   // No Sample Threshold
+        Ribbon(view, "Send To Logger").PerformClick();
+
+        // File 1: the ROC of 0.5 kept, threshold 1 of 3.0 and threshold 2 of 1.0, all in tenths.
+        Assert.Equal("TransientROCThreshold 7 00 05 00 1E 00 0A 00", simulator.WaitForLine("TransientROCThreshold "));
+        WaitUntil(() => Find(file1, "mROCTextBox").Text == "3" && Find(file1, "mThresholdOrSlowDiffTextBox").Text == "1",
+            "the new download's thresholds");
+    }
+
+    [Fact]
+    public void ATransientFileWhoseRateIsOutsideTheListLoadsAndKeepsItsRate()
+    {
+        var header = new LoggerHeader();
+        header.LoggerChannelHeaders[0].ChannelType = (ushort)HardwareChannelType.Pressure;
+        header.LoggerFileDataHeaders[0].FileType = (byte)FileLoggingTypes.TransientLoggingFile;
+        header.SetDataLoggingRate(0, 0, 0, 0, 20);
+        header.SetTransientLoggingMode(0, TransientLoggingModes.ThresholdFast);
+        using var file = new FileRecordingCtrl();
+
+        file.Set(header, 0, ProductType.TransientLogger, false, true);
+        Find(file, "mFileCommentTextBox").Text = "edited";
+        var command = new BinaryUploadCommand();
+        bool error = false;
+        Assert.True(file.SaveFromUi(command, ref error));
+
+        // File 0: sample rate 1 in mode 3 (ms), logging rate 20 in mode 3.
+        Assert.Equal(new byte[] { 0, 1, 3, 20, 3 }, command.CommandMessages.First(m => m.CommandCode == UploadCommandCodes.SampleRate).Data);
     }
 
     /// <summary>
