@@ -102,8 +102,9 @@ namespace CalvaRo.Tasks
             try
             {
                 // Runs the private RunAndClearRunningFlag wrapper rather than Run directly, so the
-                // running flag is always cleared when Run ends.
-                mTask = System.Threading.Tasks.Task.Factory.StartNew(RunAndClearRunningFlag, mCancellation.Token, options, TaskScheduler.Default);
+                // running flag is always cleared when Run ends. The token is not handed to the
+                // task: a cancel before it starts would drop it unrun, with the flag left set.
+                mTask = System.Threading.Tasks.Task.Factory.StartNew(RunAndClearRunningFlag, CancellationToken.None, options, TaskScheduler.Default);
             }
             catch
             {
