@@ -86,7 +86,7 @@ sealed class SimulatedLogger
         generic.Header.Revision = 2;
         generic.ProductCode = (ushort)(transient ? 2 : 1);   // 2 is a TransientLogger, anything else a Logger
         Module(generic.LoggerHeader, 1, logger.LoggerCoreHeader.GetSize());
-        Module(generic.TelemetryHeader, 1, new TelemetryCoreHeader().GetSize());   // != 256: telemetry fitted
+        Module(generic.TelemetryHeader, 1, new TelemetryCoreHeader().GetSize());   // != 0: telemetry fitted
         Module(generic.AlarmHeader, 1, new AlarmsCoreHeader().GetSize());          // != 0: alarms supported
         Module(generic.ControllerHeader, (ushort)(controller ? 1 : 0), new ControllerCoreHeader().GetSize());
     }

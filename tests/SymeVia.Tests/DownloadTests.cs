@@ -47,6 +47,15 @@ public class DownloadTests
     }
 
     [Fact]
+    public void OnlyAFittedTelemetryModuleCountsAsTelemetry()
+    {
+        var header = new GenericHeader();
+        Assert.False(header.IsTelemetry());
+        header.TelemetryHeader.Header.Type = 1;
+        Assert.True(header.IsTelemetry());
+    }
+
+    [Fact]
     public void ReplyWithABadChecksumEndsTheDownloadWithTheCrcError()
     {
         string folder = Path.Combine(Path.GetTempPath(), "by-id-" + Guid.NewGuid().ToString("N"));

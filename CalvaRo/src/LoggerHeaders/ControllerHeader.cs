@@ -1222,8 +1222,6 @@ namespace CalvaRo.LoggerHeaders
             message.CommandCode = UploadCommandCodes.DeadBand;
             message.DataLength = 2;
             message.Data = new byte[message.DataLength];
-            // The deadBand argument is overwritten, so the message always carries 10.
-            deadBand = 10;
             StandardTypeByteArrayConversions.CopyIntoByteArray(deadBand, message.Data, 0);
             command.CommandMessages.Add(message);
         }

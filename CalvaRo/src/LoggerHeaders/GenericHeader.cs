@@ -100,9 +100,7 @@ namespace CalvaRo.LoggerHeaders
 
         public bool IsTelemetry()
         {
-            // Unlike the other checks, this one compares against 256, so a default Type of 0
-            // counts as telemetry.
-            return TelemetryHeader.Header.Type != 256;
+            return TelemetryHeader.Header.Type != 0;
         }
 
         public bool SupportsAlarms()
