@@ -150,6 +150,91 @@ public class SendToLoggerTests
         Assert.Equal(new byte[] { 0, 1, 3, 20, 3 }, command.CommandMessages.First(m => m.CommandCode == UploadCommandCodes.SampleRate).Data);
     }
 
+    [Fact]
+    public void TheControllersDeadBandIsSentAsTyped()
+    {
+        using var simulator = new Simulator("--controller");
+        using var view = ShowDownloaded();
+
+        Find(view, "mDeadBandTextBox").Text = "1.5";
+        Ribbon(view, "Send To Logger").PerformClick();
+
+        // 1.5 m in tenths.
+        Assert.Equal("DeadBand 2 0F 00", simulator.WaitForLine("DeadBand "));
+    }
+
+    [Fact]
+    public void ATwoPointControllersProfileShowsAndSavesItsStates()
+    {
+        var controller = new ControllerHeader();
+        controller.ControllerCoreHeader.ControllerType = (byte)ControllerTypes.Type2PointNoInputs;
+        controller.SetProfileControlMode(0, PRVControlMode.TimeControl);
+        using var form = new Form();
+        var profile = new ControllerMainProfileCtrl();
+        form.Controls.Add(profile);
+        profile.Set(new LoggerHeader(), controller, new UnitsConfiguration());
+        form.Show();
+        Application.DoEvents();
+
+        Assert.True(Find(profile, "mTimePressureState1ComboBox").Visible);
+        Assert.False(Find(profile, "mTimePressure1TextBox").Visible);
+        Find<ComboBox>(profile, "mManualControlPressureStateComboBox").SelectedIndex = 0;   // Low
+        Find<ComboBox>(profile, "mTimePressureState1ComboBox").SelectedIndex = 2;          // Vent
+        var command = new BinaryUploadCommand();
+        bool error = false;
+        Assert.True(ClosingMessages(() => profile.SaveFromUi(command, ref error)));
+
+        Assert.False(error);
+        Assert.Equal(new byte[] { 1, 0 }, command.CommandMessages.Single(m => m.CommandCode == UploadCommandCodes.ManualControlPressure).Data);
+        // Profile 0, then row 1's minute, hour and state.
+        Assert.Equal(3, command.CommandMessages.Single(m => m.CommandCode == UploadCommandCodes.ProfileTimeTable).Data[5]);
+    }
+
+    [Fact]
+    public void FlowParametersKeepAnUntouchedUnitsPerPulseAndRefuseZero()
+    {
+        var header = new LoggerHeader();
+        header.LoggerCoreHeader.HardwareChannels = 1;
+        header.SetHardwareChannelType(0, HardwareChannelType.Digital);
+        header.SetHardwareChannelUnitsPulse(0, 2125);
+        using var form = new Form();
+        var flow = new CalibrationControl();
+        form.Controls.Add(flow);
+        flow.Set(header, false, new UnitsConfiguration());
+        form.Show();
+        Find(flow, "mChannel1RegisterTextBox").Text = "4250";
+        var command = new BinaryUploadCommand();
+        bool error = false;
+
+        Assert.True(flow.SaveFromUi(command, ref error));
+        Assert.Equal(new byte[] { 0, 0x4D, 8, 0, 0 }, command.CommandMessages.Single(m => m.CommandCode == UploadCommandCodes.DigitalUnitsPulse).Data);
+        Assert.Equal(2000, BitConverter.ToInt64(command.CommandMessages.Single(m => m.CommandCode == UploadCommandCodes.MeterReadPulses).Data, 1));
+
+        // A units per pulse of zero is refused with a message.
+        Find(flow, "mChannel1LitresPulseTextBox").Text = "0";
+        command = new BinaryUploadCommand();
+        Assert.False(ClosingMessages(() => flow.SaveFromUi(command, ref error)));
+        Assert.True(error);
+        Assert.DoesNotContain(command.CommandMessages, m => m.CommandCode == UploadCommandCodes.MeterReadPulses);
+    }
+
+    /// <summary>
+    /// Runs a save, closing any message box it shows.
+    /// </summary>
+    private static bool ClosingMessages(Func<bool> save)
+    {
+        EventHandler close = (sender, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal)?.Close();
+        Application.Idle += close;
+        try
+        {
+            return save();
+        }
+        finally
+        {
+            Application.Idle -= close;
+        }
+    }
+
     /// <summary>
     /// Shows MainView and runs Configure Logger until the download has filled the panels.
     /// </summary>

@@ -285,11 +285,11 @@ namespace SymeVia.LoggerConfigurations
 
                                 mChannelLitresPulseLabels[i].Visible = true;
                                 mChannelLitresPulseLabels[i].Text = UnitConverter.GetShortName(mUnitsConfiguration.VolumeUnit) + "/pulse";
-                                // The shown value is rounded to two decimals. Once any edit marks
-                                // the control changed, every visible row is reparsed from its text
-                                // on save. So the rounded figure is what gets written: a value of
-                                // 0.125 litres shown as "0.13" goes back as 130.
-                                mChannelLitresPulseTextBoxes[i].Text = Math.Round(valueUnitsPulse, 2).ToString("0.00");
+                                // Once any edit marks the control changed, every visible row is
+                                // reparsed from its text on save. So the value is shown with at
+                                // least two decimals and as many more as it takes to give the same
+                                // thousandths back: 0.125 litres shows as "0.125", not "0.13".
+                                mChannelLitresPulseTextBoxes[i].Text = valueUnitsPulse.ToString("0.00##########");
                                 mChannelLitresPulseTextBoxes[i].Visible = true;
 
                                 // Getting value and converting
@@ -382,6 +382,9 @@ namespace SymeVia.LoggerConfigurations
                             // rounded to the nearest integer. For example, 2.5 litres gives 2500.
                             // The register computation below divides by this same value.
                             units = (uint)Math.Round(UnitConverter.ConvertToLitres(mUnitsConfiguration.VolumeUnit, litresPulse) * 1000);
+                            // Zero thousandths would leave no pulse count for the register below.
+                            if (units == 0)
+                                throw new FormatException();
                         }
                         catch
                         {

@@ -273,8 +273,8 @@ namespace SymeVia.LoggerConfigurations
                 ControllerHeader.AddProfileModeToUploadCommand(command, 0, mControlModeValues[selectedIndex]);
                 ControllerHeader.AddProfileCommentToUploadCommand(command, 0, mCommentTextBox.Text);
 
-                // Only the metre text box is saved; the two-state combo marks the panel as edited
-                // but adds nothing to the command here.
+                // A full modulation controller takes the metre text box, the others the two-state
+                // combo.
                 if (mControllerHeader.GetControllerType() == ControllerTypes.TypeFullModulation)
                 {
                     if (float.TryParse(mManualControlPressureTextBox.Text, out float manualControlPressureM))
@@ -290,6 +290,11 @@ namespace SymeVia.LoggerConfigurations
                         MessageBox.Show("Invalid Manual Control Pressure");
                         error = true;
                     }
+                }
+                else
+                {
+                    // The combo lists the states 1 and 2 in that order.
+                    ControllerHeader.AddManualControlPressureToUploadCommand(command, (ushort)(mManualControlPressureStateComboBox.SelectedIndex + 1));
                 }
                 // A parse failure leaves updated false and, through the check below, also skips
                 // the time and flow section, so nothing from this save counts as done.

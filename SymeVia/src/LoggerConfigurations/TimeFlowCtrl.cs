@@ -263,9 +263,9 @@ public partial class TimeFlowCtrl : UserControl
         // When hiding, rows go first and headers last. When showing, headers go first, so the
         // header never appears alone during a partial redraw.
         if (!(timeVisible || flowVisible))
-            SetControlsVisibleDesending(ControllerTypes.TypeFullModulation);
+            SetControlsVisibleDesending(controllerType);
         else
-            SetControlsVisibleAsending(ControllerTypes.TypeFullModulation);
+            SetControlsVisibleAsending(controllerType);
     }
 
     /// <summary>
@@ -567,9 +567,15 @@ public partial class TimeFlowCtrl : UserControl
                     //Get Time Values (and place int storage holder to marshal for ush later)
                     mTimeMinutes[i] = (byte)mTimeHourMinuteCtrls[i].Minute;
                     mTimeHours[i] = (byte)mTimeHourMinuteCtrls[i].Hour;
-                    // Each row's pressure text is parsed whether or not the row is checked, so
-                    // unchecked rows must still hold numbers. Parsing uses the current culture.
-                    if (float.TryParse(mTimePressureTextBoxes[i].Text, out var value))
+                    // A two-point controller stores the row's selected state in the same field.
+                    // Otherwise each row's pressure text is parsed whether or not the row is
+                    // checked, so unchecked rows must still hold numbers. Parsing uses the current
+                    // culture.
+                    if (mControllerHeader!.GetControllerType() != ControllerTypes.TypeFullModulation)
+                    {
+                        mTimePressuredmStates[i] = TwoPointStateExtensions.TwoPointStates[mTimePressureStateComboBoxes[i].SelectedIndex];
+                    }
+                    else if (float.TryParse(mTimePressureTextBoxes[i].Text, out var value))
                     {
                         value = (float)UnitConverter.ConvertToMetersHead(mUnitsConfiguration!.PressureUnit, value);
                         // The value is converted back to tenths of a metre. The cast truncates, so
@@ -624,9 +630,14 @@ public partial class TimeFlowCtrl : UserControl
                         break;
                     }
 
-                    // Flow pressure is parsed from the text box on every row, in the same
-                    // tenths-of-a-metre scale as time pressure, and is truncated in the same way.
-                    if (float.TryParse(mFlowPressureTextBoxes[i].Text, out var pressure))
+                    // Flow pressure is the row's selected state for a two-point controller. Otherwise
+                    // it is parsed from the text box on every row, in the same tenths-of-a-metre
+                    // scale as time pressure, and is truncated in the same way.
+                    if (mControllerHeader!.GetControllerType() != ControllerTypes.TypeFullModulation)
+                    {
+                        mFlowPressuredmStates[i] = TwoPointStateExtensions.TwoPointStates[mFlowPressureStateComboBoxes[i].SelectedIndex];
+                    }
+                    else if (float.TryParse(mFlowPressureTextBoxes[i].Text, out var pressure))
                     {
                         pressure =
                             (float)UnitConverter.ConvertToMetersHead(mUnitsConfiguration!.PressureUnit, pressure);
